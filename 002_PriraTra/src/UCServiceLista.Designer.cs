@@ -1,0 +1,304 @@
+using IxriLia;
+using DevExpress.XtraEditors;
+namespace PriraTra
+{
+    partial class UCServiceLista
+    {
+        /// <summary> 
+        /// Variabile di progettazione necessaria.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Pulire le risorse in uso.
+        /// </summary>
+        /// <param name="disposing">ha valore true se le risorse gestite devono essere eliminate, false in caso contrario.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Codice generato da Progettazione componenti
+
+        /// <summary> 
+        /// Metodo necessario per il supporto della finestra di progettazione. Non modificare 
+        /// il contenuto del metodo con l'editor di codice.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.tblMain = new System.Windows.Forms.TableLayoutPanel();
+            this.gridMain = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.pnlTop = new DevExpress.XtraEditors.PanelControl();
+            this.ucLayoutGrid1 = new UCLayoutGrid();
+            this.lblTitoloGestione = new DevExpress.XtraEditors.LabelControl();
+            this.picImage = new System.Windows.Forms.PictureBox();
+            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(global::PriraTra.WaitForm1), true, true, DevExpress.XtraSplashScreen.ParentType.UserControl);
+            this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.colID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIDAzienda = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIDKeywordServizi1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIDKeywordServizi2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIDKeywordServizi3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIDLingua = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIDRisora = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTitolo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colVideo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDescrizione = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colPubblicato = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.tblMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTop)).BeginInit();
+            this.pnlTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picImage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tblMain
+            // 
+            this.tblMain.ColumnCount = 1;
+            this.tblMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tblMain.Controls.Add(this.gridMain, 0, 1);
+            this.tblMain.Controls.Add(this.pnlTop, 0, 0);
+            this.tblMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblMain.Location = new System.Drawing.Point(0, 0);
+            this.tblMain.Name = "tblMain";
+            this.tblMain.RowCount = 2;
+            this.tblMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 10F));
+            this.tblMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 90F));
+            this.tblMain.Size = new System.Drawing.Size(590, 449);
+            this.tblMain.TabIndex = 13;
+            // 
+            // gridMain
+            // 
+            this.gridMain.Cursor = System.Windows.Forms.Cursors.Default;
+            this.gridMain.DataSource = this.bindingSource1;
+            this.gridMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridMain.EmbeddedNavigator.Buttons.Append.Visible = false;
+            this.gridMain.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+            this.gridMain.EmbeddedNavigator.Buttons.Edit.Visible = false;
+            this.gridMain.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
+            this.gridMain.EmbeddedNavigator.Buttons.Remove.Visible = false;
+            this.gridMain.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gridMain.Location = new System.Drawing.Point(3, 47);
+            this.gridMain.MainView = this.gridView1;
+            this.gridMain.Name = "gridMain";
+            this.gridMain.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemCheckEdit1});
+            this.gridMain.Size = new System.Drawing.Size(584, 399);
+            this.gridMain.TabIndex = 8;
+            this.gridMain.UseEmbeddedNavigator = true;
+            this.gridMain.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            // 
+            // gridView1
+            // 
+            this.gridView1.Appearance.HeaderPanel.Image = global::PriraTra.Properties.Resources.customer_32x32;
+            this.gridView1.Appearance.HeaderPanel.Options.UseImage = true;
+            this.gridView1.Appearance.HeaderPanel.Options.UseTextOptions = true;
+            this.gridView1.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.gridView1.Appearance.HeaderPanel.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.gridView1.Appearance.HeaderPanel.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colID,
+            this.colIDAzienda,
+            this.colIDKeywordServizi1,
+            this.colIDKeywordServizi2,
+            this.colIDKeywordServizi3,
+            this.colIDLingua,
+            this.colIDRisora,
+            this.colTitolo,
+            this.colDescrizione,
+            this.colVideo,
+            this.colPubblicato});
+            this.gridView1.GridControl = this.gridMain;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
+            this.gridView1.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
+            this.gridView1.OptionsBehavior.Editable = false;
+            this.gridView1.OptionsView.ColumnAutoWidth = false;
+            this.gridView1.OptionsView.ShowAutoFilterRow = true;
+            this.gridView1.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridView1_FocusedRowChanged);
+            // 
+            // repositoryItemCheckEdit1
+            // 
+            this.repositoryItemCheckEdit1.AutoHeight = false;
+            this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
+            this.repositoryItemCheckEdit1.ValueChecked = 1F;
+            this.repositoryItemCheckEdit1.ValueUnchecked = 0F;
+            // 
+            // pnlTop
+            // 
+            this.pnlTop.Controls.Add(this.ucLayoutGrid1);
+            this.pnlTop.Controls.Add(this.lblTitoloGestione);
+            this.pnlTop.Controls.Add(this.picImage);
+            this.pnlTop.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlTop.Location = new System.Drawing.Point(3, 3);
+            this.pnlTop.Name = "pnlTop";
+            this.pnlTop.Size = new System.Drawing.Size(584, 38);
+            this.pnlTop.TabIndex = 9;
+            // 
+            // ucLayoutGrid1
+            // 
+            this.ucLayoutGrid1.Dock = System.Windows.Forms.DockStyle.Right;
+            this.ucLayoutGrid1.gridview = null;
+            this.ucLayoutGrid1.IDAzienda = 0;
+            this.ucLayoutGrid1.IDGestore = 0;
+            this.ucLayoutGrid1.IDLingua = 0;
+            this.ucLayoutGrid1.IDUtente = 0;
+            this.ucLayoutGrid1.Location = new System.Drawing.Point(309, 2);
+            this.ucLayoutGrid1.Name = "ucLayoutGrid1";
+            this.ucLayoutGrid1.parametrilocal = null;
+            this.ucLayoutGrid1.Size = new System.Drawing.Size(273, 34);
+            this.ucLayoutGrid1.TabIndex = 14;
+            // 
+            // lblTitoloGestione
+            // 
+            this.lblTitoloGestione.Appearance.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitoloGestione.Appearance.ForeColor = System.Drawing.Color.Blue;
+            this.lblTitoloGestione.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.lblTitoloGestione.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
+            this.lblTitoloGestione.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblTitoloGestione.Location = new System.Drawing.Point(45, 2);
+            this.lblTitoloGestione.Margin = new System.Windows.Forms.Padding(0);
+            this.lblTitoloGestione.Name = "lblTitoloGestione";
+            this.lblTitoloGestione.Size = new System.Drawing.Size(537, 34);
+            this.lblTitoloGestione.TabIndex = 13;
+            // 
+            // picImage
+            // 
+            this.picImage.Dock = System.Windows.Forms.DockStyle.Left;
+            this.picImage.Location = new System.Drawing.Point(2, 2);
+            this.picImage.Name = "picImage";
+            this.picImage.Size = new System.Drawing.Size(43, 34);
+            this.picImage.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.picImage.TabIndex = 0;
+            this.picImage.TabStop = false;
+            // 
+            // bindingSource1
+            // 
+            this.bindingSource1.DataSource = typeof(PriraTra.Servizio);
+            // 
+            // colID
+            // 
+            this.colID.FieldName = "ID";
+            this.colID.Name = "colID";
+            // 
+            // colIDAzienda
+            // 
+            this.colIDAzienda.FieldName = "IDAzienda";
+            this.colIDAzienda.Name = "colIDAzienda";
+            // 
+            // colIDKeywordServizi1
+            // 
+            this.colIDKeywordServizi1.FieldName = "IDKeywordServizi1";
+            this.colIDKeywordServizi1.Name = "colIDKeywordServizi1";
+            // 
+            // colIDKeywordServizi2
+            // 
+            this.colIDKeywordServizi2.FieldName = "IDKeywordServizi2";
+            this.colIDKeywordServizi2.Name = "colIDKeywordServizi2";
+            // 
+            // colIDKeywordServizi3
+            // 
+            this.colIDKeywordServizi3.FieldName = "IDKeywordServizi3";
+            this.colIDKeywordServizi3.Name = "colIDKeywordServizi3";
+            // 
+            // colIDLingua
+            // 
+            this.colIDLingua.FieldName = "IDLingua";
+            this.colIDLingua.Name = "colIDLingua";
+            // 
+            // colIDRisora
+            // 
+            this.colIDRisora.FieldName = "IDRisora";
+            this.colIDRisora.Name = "colIDRisora";
+            // 
+            // colTitolo
+            // 
+            this.colTitolo.FieldName = "Titolo";
+            this.colTitolo.Name = "colTitolo";
+            this.colTitolo.Tag = "Titolo";
+            this.colTitolo.Visible = true;
+            this.colTitolo.VisibleIndex = 0;
+            this.colTitolo.Width = 184;
+            // 
+            // colVideo
+            // 
+            this.colVideo.FieldName = "Video";
+            this.colVideo.Name = "colVideo";
+            this.colVideo.Tag = "Video";
+            this.colVideo.Visible = true;
+            this.colVideo.VisibleIndex = 2;
+            this.colVideo.Width = 121;
+            // 
+            // colDescrizione
+            // 
+            this.colDescrizione.FieldName = "Descrizione";
+            this.colDescrizione.Name = "colDescrizione";
+            this.colDescrizione.Tag = "Descrizione";
+            this.colDescrizione.Visible = true;
+            this.colDescrizione.VisibleIndex = 1;
+            this.colDescrizione.Width = 180;
+            // 
+            // colPubblicato
+            // 
+            this.colPubblicato.FieldName = "Pubblicato";
+            this.colPubblicato.Name = "colPubblicato";
+            this.colPubblicato.Tag = "Pubblicato";
+            this.colPubblicato.Visible = true;
+            this.colPubblicato.VisibleIndex = 3;
+            // 
+            // UCServiceLista
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.tblMain);
+            this.Name = "UCServiceLista";
+            this.Size = new System.Drawing.Size(590, 449);
+            this.tblMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTop)).EndInit();
+            this.pnlTop.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.picImage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private System.Windows.Forms.TableLayoutPanel tblMain;
+        private DevExpress.XtraGrid.GridControl gridMain;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraEditors.PanelControl pnlTop;
+        private UCLayoutGrid ucLayoutGrid1;
+        private DevExpress.XtraEditors.LabelControl lblTitoloGestione;
+        private System.Windows.Forms.PictureBox picImage;
+        private System.Windows.Forms.BindingSource bindingSource1;
+        private DevExpress.XtraGrid.Columns.GridColumn colID;
+        private DevExpress.XtraGrid.Columns.GridColumn colIDAzienda;
+        private DevExpress.XtraGrid.Columns.GridColumn colIDKeywordServizi1;
+        private DevExpress.XtraGrid.Columns.GridColumn colIDKeywordServizi2;
+        private DevExpress.XtraGrid.Columns.GridColumn colIDKeywordServizi3;
+        private DevExpress.XtraGrid.Columns.GridColumn colIDLingua;
+        private DevExpress.XtraGrid.Columns.GridColumn colIDRisora;
+        private DevExpress.XtraGrid.Columns.GridColumn colTitolo;
+        private DevExpress.XtraGrid.Columns.GridColumn colDescrizione;
+        private DevExpress.XtraGrid.Columns.GridColumn colVideo;
+        private DevExpress.XtraGrid.Columns.GridColumn colPubblicato;
+        private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
+
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace PriraTra
+{
+   public partial class listaStand : TipoStand
+    {
+    }
+}
