@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Data.Entity;
-using GTWin.PriraTra.Model;
 
 
 namespace PriraTra

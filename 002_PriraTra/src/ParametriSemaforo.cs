@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.Entity;
 using IxriLia;
-using GTWin.PriraTra.Model;
 
 namespace PriraTra
 {

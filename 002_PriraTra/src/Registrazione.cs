@@ -6,7 +6,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using System.Drawing.Imaging;
-using GTDataLayer;
 
 namespace PriraTra
 {

@@ -7,11 +7,6 @@ namespace PriraTra
 {
     public partial class UCRichiestaImb : UserControl
     {
-        /// <summary>
-        /// Supplies IDLingua for the description language and IDAzienda for the company filter. It
-        /// must be set before any getRichiestaTabellare method runs.
-        /// </summary>
-        Parametri parametriLocal;
 
         #region get Descrizione
 

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using DevExpress.Printing;
-using IxriLiaLocalizzazione;
 
 namespace PriraTra
 {

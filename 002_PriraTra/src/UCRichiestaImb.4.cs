@@ -1,4 +1,3 @@
-using DettAnag;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +7,6 @@ using System.Data;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.Utils;
-using IxriLia_localization;
 using DevExpress.XtraLayout.Converter;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;

@@ -1,4 +1,3 @@
-using PriraTra.MacchineFiscali;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 
-using GTUtility;
 using System.Net.FtpClient;
 using System.Drawing.Imaging;
 

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 using PriraTra.Properties;
 using DevExpress.XtraEditors;
 using IxriLia;
-using PriraTra.Base;
 using PriraTra;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;

@@ -74,7 +74,7 @@ namespace PriraTra
             this.userControlAzione1.grid = null;
             this.userControlAzione1.IDAzienda = 0;
             this.userControlAzione1.IDContatto = 0;
-            this.userControlAzione1.IDContattoSel = ((long)(0));
+            this.userControlAzione1.IDContattoSel = 0;
             this.userControlAzione1.IDGestore = 0;
             this.userControlAzione1.IDGestoreTratt = 2;
             this.userControlAzione1.IDLingua = 0;

@@ -5,8 +5,6 @@ using System.Text;
 using System.Data.Entity;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Controls;
-using PriraTra.Tools;
-using PriraTra.QueryModel;
 
 namespace PriraTra
 

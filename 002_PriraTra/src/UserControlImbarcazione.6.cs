@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using IxriLia_localization;
 using DevExpress.XtraEditors;
 
 namespace PriraTra

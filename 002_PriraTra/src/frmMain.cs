@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
-using GestoreTraduzioni;
 using IxriLia;
 using System.Threading;
 using PriraTra;

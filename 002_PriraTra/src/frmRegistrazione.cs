@@ -8,13 +8,10 @@ using System;
         using System.Net.FtpClient;
         using System.Net.Mail;
         using System.Threading;
-        using GTDBLibrary;
         using System.Data.SqlClient;
-        using BoatFinder.v14;
         using System.IO.Compression;
         using IxriLia;
         
-        using BoatFinder;
         using DevExpress.XtraEditors;
         using DevExpress.XtraEditors.Controls;
         using DevExpress.XtraGrid.Views.Layout;

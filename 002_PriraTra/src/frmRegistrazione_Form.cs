@@ -10,7 +10,6 @@ using DevExpress.XtraSplashScreen;
 using System.Net;
 using System.Net.Mail;
 using DevExpress.XtraReports.UI;
-using AroundClasses;
 using DevExpress.Data.Filtering;
 
 namespace PriraTra

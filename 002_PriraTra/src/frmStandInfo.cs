@@ -1,6 +1,3 @@
-using PriraTra.CacheLocal;
-using PriraTra.Classi;
-using PriraTra.MyClasses;
 using System;
 using System.Windows.Forms;
 

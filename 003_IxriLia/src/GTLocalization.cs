@@ -53,7 +53,7 @@ namespace IxriLia
         /// <param name="nomeStringa">Nome elemento in IxriLia.Localization.Localziation.Resx</param>
         /// <param name="stringaDefault">Stringa restituita in assenza di localizzazione</param>
         /// <returns></returns>
-        public string GetString(string nomeStringa, string stringaDefault)
+        public string GetString(string nomeStringa, string stringaDefault = "")
         {
             // Se nomeStringa non è valorizzata oppure
             if (String.IsNullOrWhiteSpace(nomeStringa) ||

@@ -1,0 +1,15 @@
+#!/bin/bash
+# Builds everything and runs the tests (under Xvfb, as WinForms needs a display).
+set -eo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build tests/PriraTra.Tests.csproj -c Release -nologo -v q
+runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+set +e
+xvfb-run -a mono "$runner" tests/bin/Release/net48/PriraTra.Tests.dll -noshadow -parallel none | tee /tmp/priratra-tests.log
+rc=${PIPESTATUS[0]}
+set -e
+# the plain closing line: "tests: N passed, N failed"
+grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*, Skipped: [0-9]*' /tmp/priratra-tests.log | tail -1 |
+  awk -F'[:,] *' '{ printf "tests: %d passed, %d failed, %d skipped\n", $2-$4-$6-$8, $4+$6, $8 }'
+exit $rc
