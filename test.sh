@@ -2,6 +2,8 @@
 # Builds everything and runs the tests (under Xvfb, as WinForms needs a display).
 set -eo pipefail
 cd "$(dirname "$0")"
+# one build of this tree at a time
+exec 9>"${TMPDIR:-/tmp}/priratra-build.lock"; flock 9
 export MONO_IOMAP=all
 dotnet build tests/PriraTra.Tests.csproj -c Release -nologo -v q
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
