@@ -674,7 +674,7 @@ namespace PriraTra
             doc.XmlResolver = null;
             // The file is fetched over the network each time the form opens, and a failed download
             // throws out of the constructor.
-            doc.Load("http://www.ecb.europa.eu/stats/eurofxref/eurofxref-daily.xml");
+            doc.Load(System.Configuration.ConfigurationManager.AppSettings["IndirizzoCambiValute"]);
 
             // The ECB file nests Cube elements, and only the innermost ones carry exactly two
             // attributes, currency and rate. Rates are units of that currency per euro, which is

@@ -511,7 +511,7 @@ namespace PriraTra
             XmlDocument doc = new XmlDocument();
             XmlReaderSettings settings = new XmlReaderSettings();
             settings.DtdProcessing = DtdProcessing.Prohibit;
-            using (XmlReader reader = XmlReader.Create("http://www.ecb.europa.eu/stats/eurofxref/eurofxref-daily.xml", settings))
+            using (XmlReader reader = XmlReader.Create(System.Configuration.ConfigurationManager.AppSettings["IndirizzoCambiValute"], settings))
             {
                 doc.Load(reader);
             }
