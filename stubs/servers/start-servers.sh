@@ -7,7 +7,7 @@
 set -e
 dir="${PRIRATRA_SERVERS_DIR:-${TMPDIR:-/tmp}/priratra-servers}"
 py="${PRIRATRA_PYTHON:-/usr/bin/python3}"
-mkdir -p "$dir/ftp" "$dir/mail"
+mkdir -p "$dir/ftp" "$dir/mail/new" "$dir/mail/cur" "$dir/mail/tmp"
 dir="$(cd "$dir" && pwd)"
 # the remote folders the settings row names (CartellaFtp*, CartellaLinks), one per stand type
 for t in 1 2 3 4 5 6; do mkdir -p "$dir/ftp/immagini/$t" "$dir/ftp/links/$t" "$dir/ftp/brochure/$t"; done
