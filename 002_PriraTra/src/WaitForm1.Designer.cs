@@ -1,0 +1,60 @@
+namespace PriraTra
+{
+    partial class WaitForm1
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.progressPanel1 = new DevExpress.XtraWaitForm.ProgressPanel();
+            this.SuspendLayout();
+            // 
+            // progressPanel1
+            // 
+            this.progressPanel1.Caption = "Attendere";
+            this.progressPanel1.Description = "Caricamento in corso...";
+            this.progressPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.progressPanel1.Location = new System.Drawing.Point(0, 0);
+            this.progressPanel1.Name = "progressPanel1";
+            this.progressPanel1.Size = new System.Drawing.Size(246, 66);
+            this.progressPanel1.TabIndex = 0;
+            // 
+            // WaitForm1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(246, 66);
+            this.Controls.Add(this.progressPanel1);
+            this.Name = "WaitForm1";
+            this.Text = "Attendere";
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraWaitForm.ProgressPanel progressPanel1;
+    }
+}
