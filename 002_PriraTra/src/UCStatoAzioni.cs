@@ -10,9 +10,8 @@ namespace PriraTra
             : base(idazienda, idgestore, idutente, titololabel, null,
                    null,
                    null,
-                   "DescrizioneStatoAzione",
-                   "DescrizioneStatoAzioneEng",
-                   "DescrizioneStatoAzioneEs", "DescrizioneStatoAzioneTed", "DescrizioneStatoAzioneFra")
+                   "DescrizioneStatoAzione", "DescrizioneStatoAzioneEng", "DescrizioneStatoAzioneEs",
+                   "DescrizioneStatoAzioneTed", "DescrizioneStatoAzioneFra")
         {
         }
     }

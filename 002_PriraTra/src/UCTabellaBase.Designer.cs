@@ -42,7 +42,6 @@ namespace PriraTra
 			this.txtDescrizione = new System.Windows.Forms.TextBox();
 			this.grdTabella = new DevExpress.XtraGrid.GridControl();
 			this.gridViewTabella = new DevExpress.XtraGrid.Views.Grid.GridView();
-			this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
 			this.tblmenu = new System.Windows.Forms.TableLayoutPanel();
 			this.btnModifica = new DevExpress.XtraEditors.SimpleButton();
 			this.btnSalvaeEsci = new DevExpress.XtraEditors.SimpleButton();
@@ -62,7 +61,6 @@ namespace PriraTra
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.grdTabella)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.gridViewTabella)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).BeginInit();
 			this.tblmenu.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -218,8 +216,6 @@ namespace PriraTra
 			this.grdTabella.Location = new System.Drawing.Point(5, 139);
 			this.grdTabella.MainView = this.gridViewTabella;
 			this.grdTabella.Name = "grdTabella";
-			this.grdTabella.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
-            this.repositoryItemCheckEdit1});
 			this.grdTabella.Size = new System.Drawing.Size(321, 177);
 			this.grdTabella.TabIndex = 11;
 			this.grdTabella.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
@@ -253,13 +249,6 @@ namespace PriraTra
 			this.gridViewTabella.OptionsView.ColumnAutoWidth = false;
 			this.gridViewTabella.OptionsView.ShowGroupPanel = false;
 			this.gridViewTabella.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridViewTabella_FocusedRowChanged);
-			// 
-			// repositoryItemCheckEdit1
-			// 
-			this.repositoryItemCheckEdit1.AutoHeight = false;
-			this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
-			this.repositoryItemCheckEdit1.ValueChecked = 1F;
-			this.repositoryItemCheckEdit1.ValueUnchecked = 0F;
 			// 
 			// tblmenu
 			// 
@@ -415,7 +404,6 @@ namespace PriraTra
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.grdTabella)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.gridViewTabella)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.repositoryItemCheckEdit1)).EndInit();
 			this.tblmenu.ResumeLayout(false);
 			this.ResumeLayout(false);
 
@@ -446,7 +434,6 @@ namespace PriraTra
 		private System.Windows.Forms.TextBox txtDescrizione;
         private DevExpress.XtraGrid.GridControl grdTabella;
 		private DevExpress.XtraGrid.Views.Grid.GridView gridViewTabella;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
         private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
     }
 }
