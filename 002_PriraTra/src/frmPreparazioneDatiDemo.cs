@@ -5,6 +5,8 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
+using ABData = PriraTra;
+using Demo = PriraTra;
 
 namespace PriraTra
 {

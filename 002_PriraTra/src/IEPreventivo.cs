@@ -1,0 +1,10 @@
+namespace PriraTra
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class IEPreventivo
+    {
+        public int ID { get; set; }
+    }
+}

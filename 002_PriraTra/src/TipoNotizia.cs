@@ -1,0 +1,17 @@
+namespace PriraTra
+{
+    using System;
+    using System.Collections.Generic;
+    
+    public partial class TipoNotizia
+    {
+        public TipoNotizia()
+        {
+            this.NewsAB = new HashSet<NewsAB>();
+        }
+    
+        public int ID { get; set; }
+    
+        public virtual ICollection<NewsAB> NewsAB { get; set; }
+    }
+}
