@@ -65,6 +65,7 @@ namespace DevExpress.XtraBars
         public PopupMenu() { LinksPersistInfo = new LinksInfo(ItemLinks); }
         public PopupMenu(IContainer container) : this() { container?.Add(this); }
 
+        public string Name { get; set; } = "";
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public LinksInfo LinksPersistInfo { get; private set; }
         public BarManager Manager { get; set; }

@@ -249,16 +249,17 @@ namespace DevExpress.XtraEditors
 
         void AddButton(EditorButton b)
         {
+            bool arrow = b.Image == null && string.IsNullOrEmpty(b.Caption) && (b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown || b.Kind == ButtonPredefines.Down);
             InnerButton btn = new InnerButton
             {
-                Text = b.Image == null ? b.FaceText : "",
+                Text = b.Image == null && !arrow ? b.FaceText : "",
                 Image = b.Image,
+                Arrow = arrow,
                 Width = b.Width > 0 ? b.Width : 20,
-                Dock = DockStyle.Right,
                 Margin = Padding.Empty,
+                Padding = Padding.Empty,
                 Enabled = b.Enabled,
-                TabStop = false,
-                FlatStyle = FlatStyle.System
+                TabStop = false
             };
             btn.Height = Math.Max(16, Height);
             btn.Click += (s, e) => { if (!Properties.ReadOnly || b.Kind != ButtonPredefines.Combo) PerformButtonClick(b); };
@@ -277,7 +278,20 @@ namespace DevExpress.XtraEditors
             if (strip != null) foreach (Control c in strip.Controls) c.Height = Math.Max(16, Height);
         }
 
-        internal sealed class InnerButton : Button { }
+        internal sealed class InnerButton : Button
+        {
+            /// <summary>A drop-down button face: a small triangle.</summary>
+            internal bool Arrow { get; set; }
+
+            protected override void OnPaint(PaintEventArgs pevent)
+            {
+                base.OnPaint(pevent);
+                if (!Arrow) return;
+                int x = Width / 2, y = Height / 2;
+                using (Brush br = new SolidBrush(Enabled ? SystemColors.ControlText : SystemColors.GrayText))
+                    pevent.Graphics.FillPolygon(br, new[] { new Point(x - 4, y - 2), new Point(x + 4, y - 2), new Point(x, y + 2) });
+            }
+        }
     }
 
     /// <summary>An editor whose drop-down button opens a popup.</summary>

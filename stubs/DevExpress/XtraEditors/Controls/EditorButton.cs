@@ -53,7 +53,6 @@ namespace DevExpress.XtraEditors.Controls
                 if (!string.IsNullOrEmpty(Caption)) return Caption;
                 switch (Kind)
                 {
-                    case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: return "\u25BE";
                     case ButtonPredefines.Ellipsis: return "...";
                     case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "X";
                     case ButtonPredefines.Plus: return "+";
@@ -62,7 +61,7 @@ namespace DevExpress.XtraEditors.Controls
                     case ButtonPredefines.Search: return "?";
                     case ButtonPredefines.Left: return "<";
                     case ButtonPredefines.Right: return ">";
-                    case ButtonPredefines.Up: return "\u25B4";
+                    case ButtonPredefines.Up: return "^";
                     default: return "";
                 }
             }

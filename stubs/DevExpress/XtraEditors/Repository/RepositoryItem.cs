@@ -28,6 +28,7 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler Click;
         internal event EventHandler Changed;
 
+        public string Name { get; set; } = "";
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
