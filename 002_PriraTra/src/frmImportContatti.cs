@@ -71,7 +71,7 @@ namespace PriraTra
             string[] righe = File.ReadAllLines(percorso, Encoding.UTF8);
             if (righe.Length == 0) return 0;
 
-            char separatore = righe[0].Contains(';') ? ';' : ',';
+            char separatore = righe[0].IndexOf(';') >= 0 ? ';' : ',';
             // Only the text fields of Contatto can be filled from the file.
             PropertyInfo[] colonne = dividiRiga(righe[0], separatore)
                 .Select(nome => typeof(Contatto).GetProperty(nome.Trim(), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase))
