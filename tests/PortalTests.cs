@@ -1,20 +1,20 @@
 using System;
-using System.Data.SQLite;
-using System.IO;
 using System.Linq;
+using System.Reflection;
 using Xunit;
 
 namespace PriraTra.Tests
 {
     /// <summary>
-    /// The portal database (welleliaEntities) made from the shipped db/wellelia.*.sql scripts.
+    /// The portal database (welleliaEntities) made from the shipped db/wellelia.*.sql scripts
+    /// (TestDatabase makes it beside PriraTra.db).
     /// </summary>
     public class PortalTests
     {
         [Fact]
         public void OldPortalCustomerAccountsLoadWithTheRowsTheImportReads()
         {
-            PortalDatabase.Crea();
+            TestDatabase.Create();
             var db = new welleliaEntities();
 
             // as frmPreparazioneDatiWELLELIA.getStand: the stand's account, then by its tipologia the
@@ -44,7 +44,7 @@ namespace PriraTra.Tests
         [Fact]
         public void NewAccountTakesTheNextIdAfterTheSampleOnes()
         {
-            PortalDatabase.Crea();
+            TestDatabase.Create();
             // the account registration writes (frmRegistrazione.getNuovoStand), then a boat published
             // on it (UserControlImbarcazione.getProdottoTipo1)
             var db = new welleliaEntities();
@@ -62,34 +62,130 @@ namespace PriraTra.Tests
     }
 
     /// <summary>
-    /// Makes wellelia.db afresh from the scripts copied to db/ beside the tests, in the folder
-    /// |DataDirectory| names (a temp folder when nothing set it yet).
+    /// The sign-in import of an old portal customer's records (frmPreparazioneDatiWELLELIA).
     /// </summary>
-    static class PortalDatabase
+    public class PortalImportTests
     {
-        public static void Crea()
+        /// <summary>
+        /// A company marked as an old portal customer, with its four stands on the four sample portal
+        /// accounts, imported as at its sign-in (frmPreparazioneDatiWELLELIA's Conferma).
+        /// </summary>
+        static int AziendaDelPortale()
         {
-            string cartella = AppDomain.CurrentDomain.GetData("DataDirectory") as string;
-            if (string.IsNullOrEmpty(cartella))
+            TestDatabase.Create();
+            var db = new ABEntities();
+            var azienda = new Azienda { RagioneSociale = "Rossi Nautica Srl", IDLingua = 1, AziendaNWNOLD = true, PreparazioneAziendaWELLELIA = false };
+            db.Azienda.Add(azienda);
+            for (int tipo = 1; tipo <= 4; tipo++)
             {
-                cartella = Path.Combine(Path.GetTempPath(), "priratra-tests-" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(cartella);
-                AppDomain.CurrentDomain.SetData("DataDirectory", cartella);
+                azienda.AziendaStand.Add(new AziendaStand { IDTipoStand = tipo, IDAccountWELLELIA = tipo });
             }
-            string file = Path.Combine(cartella, "wellelia.db");
-            SQLiteConnection.ClearAllPools();
-            if (File.Exists(file)) File.Delete(file);
-            string script = Path.Combine(Path.GetDirectoryName(typeof(PortalTests).Assembly.Location), "db");
-            using (var conn = new SQLiteConnection("data source=" + file))
+            db.SaveChanges();
+            return azienda.ID;
+        }
+
+        static void Importa(int idAzienda)
+        {
+            using (var form = new frmPreparazioneDatiWELLELIA(new Parametri { IDAzienda = idAzienda }))
             {
-                conn.Open();
-                foreach (string nome in new[] { "wellelia.schema.sql", "wellelia.data.sql" })
-                    using (var cmd = conn.CreateCommand())
-                    {
-                        cmd.CommandText = File.ReadAllText(Path.Combine(script, nome));
-                        cmd.ExecuteNonQuery();
-                    }
+                form.Show();
+                typeof(frmPreparazioneDatiWELLELIA).GetMethod("btnConferma_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { form, EventArgs.Empty });
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
             }
+        }
+
+        [Fact]
+        public void ImportBringsThePortalRecordsOfEachStandIntoTheCompany()
+        {
+            int id = AziendaDelPortale();
+            Importa(id);
+
+            var db = new ABEntities();
+            Assert.True(db.Azienda.First(P => P.ID == id).PreparazioneAziendaWELLELIA == true);
+            AziendaStand broker = db.AziendaStand.First(P => P.IDAzienda == id && P.IDTipoStand == 1);
+            Assert.Equal("Rossi Nautica Broker", broker.NomeStand);
+            Assert.Equal("Broker a Genova dal 1990.", broker.DescrizioneStandIt);
+            Assert.Equal(2, broker.AziendaStandVideo.Count);
+            Assert.True(broker.AziendaStandVideo.Single(P => P.LinkVideo == "https://video.example/rossi-nautica").Principale == true);
+
+            // boats: broker rows on stand 1, builder rows on stand 2, lookups matched by English text
+            var barche = db.Imbarcazione.Where(P => P.IDAzienda == id).OrderBy(P => P.IDImbarcazioneWELLELIA).ToList();
+            Assert.Equal(new int?[] { 101, 102, 201, 202 }, barche.Select(P => P.IDImbarcazioneWELLELIA).ToArray());
+            Assert.Equal(new int?[] { 1, 1, 2, 2 }, barche.Select(P => P.IDAziendaStand).ToArray());
+            Imbarcazione azimut = barche[0];
+            Assert.Equal(1, azimut.IDCategoriaImbarcazione);     // Motor boat
+            Assert.Equal(2, azimut.IDStatoImbarcazione);         // Used
+            Assert.Equal(1, azimut.IDMaterialeImbarcazione);     // Fiberglass
+            Assert.Equal(2, azimut.IDTipologiaImbarcazione);     // Flybridge
+            Assert.Equal(435, azimut.PotenzaMotore);
+            Assert.Equal("Azimut", db.CantiereImbarcazione.First(P => P.ID == azimut.IDCantiereImbarcazione).Descrizione);
+            Assert.Equal(id, db.ModelloImbarcazione.First(P => P.ID == azimut.IDModelloImbarcazione).IDAzienda);
+            Assert.Equal("Azimut 50", azimut.Risorsa.Descrizione);
+            Assert.Equal(0, barche[2].PrezzoGiornaliero);        // builder boats: no daily price
+
+            // rigging and services with their keywords and language
+            var attrezzature = db.Attrezzatura.Where(P => P.IDAzienda == id).OrderBy(P => P.IDAttrezzaturaWELLELIA).ToList();
+            Assert.Equal(new int?[] { 1, 2 }, attrezzature.Select(P => P.IDKeywordRigging).ToArray());
+            Assert.Equal(new int?[] { 1, 2 }, attrezzature.Select(P => P.IDLingua).ToArray());
+            Assert.Equal(new int?[] { 3, 3 }, attrezzature.Select(P => P.IDAziendaStand).ToArray());
+            var servizi = db.Servizio.Where(P => P.IDAzienda == id).OrderBy(P => P.IDServizioWELLELIA).ToList();
+            Assert.Equal(new int?[] { 401, 402 }, servizi.Select(P => P.IDServizioWELLELIA).ToArray());
+            Assert.Equal(new int?[] { 2, 3 }, servizi.Select(P => P.IDKeywordServizi2).ToArray());
+            Assert.Equal(3, servizi[0].Risorsa.IDTipoRisorsa);
+        }
+
+        [Fact]
+        public void ImportAgainUpdatesTheRecordsItImportedBefore()
+        {
+            int id = AziendaDelPortale();
+            Importa(id);
+            var portale = new welleliaEntities();
+            portale.links_broker.First(P => P.id_link_broker == 101).modello_link_broker = "Azimut 50 Fly";
+            portale.SaveChanges();
+
+            Importa(id);
+            var db = new ABEntities();
+            Assert.Equal(4, db.Imbarcazione.Count(P => P.IDAzienda == id));
+            Assert.Equal(4, db.Risorsa.Count(P => P.IDAzienda == id && P.IDTipoRisorsa == 1));
+            Assert.Equal("Azimut 50 Fly", db.Imbarcazione.First(P => P.IDImbarcazioneWELLELIA == 101).Risorsa.Descrizione);
+            Assert.Equal(2, db.AziendaStandVideo.Count(P => P.AziendaStand.IDAzienda == id && P.AziendaStand.IDTipoStand == 1));
+        }
+        [Fact]
+        public void ImportTakesLogoBrochureAndPhotosButNotThumbnailsFromTheFtpServer()
+        {
+            // needs the local FTP server of settings row 1 (stubs/servers/start-servers.sh)
+            int id = AziendaDelPortale();
+            var par = new ParametriGeneraliAB();
+            var ftp = new System.Net.FtpClient.FtpClient { Host = par.Hostftp, Credentials = new System.Net.NetworkCredential(par.UserFtp, par.PasswordFtp) };
+            ftp.Connect();
+            string foto = par.CartellaFtpImage + "2/101";
+            string[] file = { par.CartellaFtpLogoStand + "1.jpg", par.CartellaFtpBrochure + "2/101.pdf", foto + "/1.jpg", foto + "/1_thumb.jpg", foto + "/2.jpg" };
+            ftp.CreateDirectory(foto);
+            ftp.CreateDirectory(par.CartellaFtpBrochure + "2");
+            for (int i = 0; i < file.Length; i++)
+            {
+                using (var s = ftp.OpenWrite(file[i])) s.Write(new byte[] { (byte)i, 1, 2 }, 0, 3);
+            }
+            try
+            {
+                Importa(id);
+            }
+            finally
+            {
+                foreach (string f in file) ftp.DeleteFile(f);
+                ftp.DeleteDirectory(foto);
+            }
+
+            var db = new ABEntities();
+            Assert.Equal(new byte[] { 0, 1, 2 }, db.AziendaStand.First(P => P.IDAzienda == id && P.IDTipoStand == 1).Logo);
+            Assert.Null(db.AziendaStand.First(P => P.IDAzienda == id && P.IDTipoStand == 2).Logo);
+            Imbarcazione azimut = db.Imbarcazione.First(P => P.IDAzienda == id && P.IDImbarcazioneWELLELIA == 101);
+            Assert.Equal(new byte[] { 1, 1, 2 }, azimut.Brochure);
+            var foto2 = azimut.ImbarcazioneFoto.OrderBy(P => P.Posizione).ToList();
+            Assert.Equal(new int?[] { 1, 2 }, foto2.Select(P => P.Posizione).ToArray());
+            // positions follow the listing, the thumbnail (third file) is left out
+            Assert.Equal(new byte[] { 2, 4 }, foto2.Select(P => P.Foto[0]).OrderBy(b => b).ToArray());
         }
     }
 }

@@ -6,7 +6,9 @@
 --   account 3: tipologia 5 (rigging)       -> links_attrezzature 301, 302  (FTP subfolder 5/)
 --   account 4: tipologia 6 (services)      -> links_servizi      401, 402  (FTP subfolder 6/)
 -- Boat lookups go by their English text (the base column), which the import matches against
--- DescrizioneEng of the PriraTra lookups; the ref_ ids of links_broker are the ids below.
+-- DescrizioneEng of the PriraTra lookups; the ref_ ids of links_broker are the ids below. Rigging
+-- keywords are ids as text, the second one a sub-keyword of the first (a missing one would be
+-- imported as keyword 0).
 
 INSERT INTO account_tipologie (id_account_tipologia, nome_account_tipologia) VALUES
  (2, 'Broker'), (4, 'Yacht builder'), (5, 'Rigging'), (6, 'Services');
@@ -41,7 +43,11 @@ INSERT INTO keywords_rigging (id_keyword_rigging, ita_keyword_rigging, ing_keywo
  (1, 'Vele', 'Sails', 'Velas', 'Voiles', 'Segel'),
  (2, 'Verricelli', 'Winches', 'Winches', 'Winchs', 'Winschen'),
  (3, 'Ancore', 'Anchors', 'Anclas', 'Ancres', 'Anker'),
- (4, 'Elettronica', 'Electronics', 'Electrónica', 'Électronique', 'Elektronik');
+ (4, 'Elettronica', 'Electronics', 'Electrónica', 'Électronique', 'Elektronik'),
+ (5, 'Rande', 'Mainsails', 'Mayores', 'Grand-voiles', 'Großsegel'),
+ (6, 'Fiocchi', 'Jibs', 'Foques', 'Focs', 'Focks'),
+ (7, 'Elettrici', 'Electric', 'Eléctricos', 'Électriques', 'Elektrisch'),
+ (8, 'Strumenti', 'Instruments', 'Instrumentos', 'Instruments', 'Instrumente');
 
 INSERT INTO keywords_servizi (id_keyword_servizi, ref_padre_servizi, ita_keyword_servizi, ing_keyword_servizi, spa_keyword_servizi, fra_keyword_servizi, ted_keyword_servizi) VALUES
  (1, NULL, 'Manutenzione', 'Maintenance', 'Mantenimiento', 'Entretien', 'Wartung'),
@@ -125,8 +131,8 @@ INSERT INTO links_cantieri (id_link_cantiere, ref_account_link_cantiere, lingua_
 
 INSERT INTO links_attrezzature (id_link_attrezzatura, ref_account_link_attrezzatura, lingua_link_attrezzatura, titolo_link_attrezzatura,
   descrizione_link_attrezzatura, keyword_link_attrezzatura, keyword_2_link_attrezzatura, url_link_attrezzatura, pillola_link_attrezzatura, pubblicato_link_attrezzatura) VALUES
- (301, 3, 'Italian', 'Randa full batten 40 mq', 'Randa steccata in dacron per barche da 12-13 metri.', '1', NULL, '', 'https://video.example/randa', 1),
- (302, 3, 'English', 'Self-tailing winch 46', 'Two-speed self-tailing winch, chrome bronze.', '2', '4', '', NULL, 1);
+ (301, 3, 'Italian', 'Randa full batten 40 mq', 'Randa steccata in dacron per barche da 12-13 metri.', '1', '5', '', 'https://video.example/randa', 1),
+ (302, 3, 'English', 'Electric winch 46', 'Two-speed electric self-tailing winch, chrome bronze.', '2', '7', '', NULL, 1);
 
 INSERT INTO links_servizi (id_link_servizio, ref_account_link_servizio, lingua_link_servizio, tipo_link_servizio, titolo_link_servizio,
   descrizione_link_servizio, pillola_link_servizio, pubblicato_link_servizio, main_keyword_link_servizio, keyword_link_servizio, keyword_2_link_servizio) VALUES
