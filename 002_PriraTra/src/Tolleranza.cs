@@ -1284,7 +1284,6 @@ namespace PriraTra
                     listaRichiestaAttrezzatura.Add(xLista);
                 }
             }
-            listaRichiestaAttrezzatura = new List<RichiestaTolleranzaAttrezzatura>();
             return (listaRichiestaAttrezzatura);
         }
 
