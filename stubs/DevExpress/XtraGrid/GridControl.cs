@@ -14,14 +14,6 @@ namespace DevExpress.XtraGrid
 
     public partial class ViewFocusEventArgs : EventArgs
     {
-        internal ViewFocusEventArgs(BaseView view, BaseView previousView)
-        {
-            View = view;
-            PreviousView = previousView;
-        }
-
-        public BaseView View { get; private set; }
-        public BaseView PreviousView { get; private set; }
     }
 
     public partial class NavigatorButton
@@ -124,8 +116,7 @@ namespace DevExpress.XtraGrid
             set
             {
                 if (mainView == value) return;
-                BaseView precedente = mainView;
-                if (precedente != null) precedente.Collega(false);
+                if (mainView != null) mainView.Collega(false);
                 mainView = value;
                 if (value != null)
                 {
@@ -133,7 +124,7 @@ namespace DevExpress.XtraGrid
                     value.Collega(true);
                     if (!inizializzazione) value.CaricaDati();
                 }
-                FocusedViewChanged?.Invoke(this, new ViewFocusEventArgs(value, precedente));
+                FocusedViewChanged?.Invoke(this, new ViewFocusEventArgs());
             }
         }
 

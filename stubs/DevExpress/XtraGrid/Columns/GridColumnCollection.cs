@@ -69,10 +69,6 @@ namespace DevExpress.XtraGrid.Columns
 
         internal GridColumnSortInfoCollection(GridView view) { this.view = view; }
 
-        public int Count { get { return chiavi.Count; } }
-
-        public GridColumnSortInfo this[int index] { get { return chiavi[index]; } }
-
         public void AddRange(GridColumnSortInfo[] sortInfos)
         {
             foreach (GridColumnSortInfo s in sortInfos)

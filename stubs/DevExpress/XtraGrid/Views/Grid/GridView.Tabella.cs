@@ -160,10 +160,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void Mostra()
         {
             TabellaGriglia t = GridControl.Tabella;
-            if (colonneDaMostrare) t.Sincronizzato(RifaiColonne);
             if (colonneDaMostrare || righeDaMostrare)
                 t.Sincronizzato(() =>
                 {
+                    // Back at the top first: Mono's table keeps its scroll offset across a rebuild
+                    // and would then draw other rows than the current one.
+                    if (t.RowCount > 0 && t.Columns.Count > 0) t.CurrentCell = t.Rows[0].Cells[0];
+                    if (colonneDaMostrare) RifaiColonne();
                     t.Rows.Clear();
                     if (t.Columns.Count > 0) t.RowCount = righe.Count + PrimaRiga;
                     if (RigaFiltro && t.RowCount > 0) PreparaRigaFiltro(t.Rows[0]);
@@ -261,7 +264,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             int colonna = t.CurrentCell != null ? t.CurrentCell.ColumnIndex : 0;
             t.Sincronizzato(() =>
             {
-                try { t.CurrentCell = r < 0 ? null : t.Rows[r].Cells[colonna]; }
+                try
+                {
+                    t.CurrentCell = r < 0 ? null : t.Rows[r].Cells[colonna];
+                }
                 catch (InvalidOperationException) { } // the table is in the middle of its own change
             });
         }

@@ -316,6 +316,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             visibili.Clear();
             visibili.AddRange(Columns.Where(c => c.IndiceRichiesto >= 0).OrderBy(c => c.IndiceRichiesto));
             foreach (GridColumn c in Columns) c.IndiceRichiesto = -1;
+            ColonneCambiate();
             if (GridControl != null && GridControl.MainView == this) CaricaDati();
         }
 
