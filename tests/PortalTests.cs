@@ -188,4 +188,62 @@ namespace PriraTra.Tests
             Assert.Equal(new byte[] { 2, 4 }, foto2.Select(P => P.Foto[0]).OrderBy(b => b).ToArray());
         }
     }
+
+#if PUBBLICA_IMBARCAZIONE
+    // Ready for when UserControlImbarcazione joins the build: delete the #if and #endif lines.
+    /// <summary>
+    /// Publishing a boat (UserControlImbarcazione's Pubblica) writes its portal row on the account
+    /// of the boat's stand.
+    /// </summary>
+    public class PortalPublishTests
+    {
+        [Fact]
+        public void PublishingABrokerBoatWritesItsPortalRowOnTheStandsAccount()
+        {
+            TestDatabase.Create();
+            var db = new ABEntities();
+            var azienda = new Azienda { RagioneSociale = "Rossi Nautica Srl", IDLingua = 1 };
+            var stand = new AziendaStand { IDTipoStand = 1, IDAccountWELLELIA = 1 };
+            azienda.AziendaStand.Add(stand);
+            db.Azienda.Add(azienda);
+            db.SaveChanges();
+            var risorsa = new Risorsa { IDAzienda = azienda.ID, IDTipoRisorsa = 1 };
+            var barca = new Imbarcazione
+            {
+                IDAzienda = azienda.ID, IDAziendaStand = 1, IDCategoriaImbarcazione = 1, IDStatoImbarcazione = 2, IDZonaImbarcazione = 1,
+                IDTipologiaImbarcazione = 2, IDMaterialeImbarcazione = 1, Lunghezza = 12.8m, Larghezza = 4m, DaPescaggio = 1m,
+                APescaggio = 1.2m, PostiLetto = 4, PostiLettoAggiuntivi = 0, NumeroBagni = 1, OreMotore = 100, NumeroMotori = 2,
+                PotenzaMotore = 300, Catamarano = false, Prezzo = 250000m
+            };
+            risorsa.Imbarcazione.Add(barca);
+            db.Risorsa.Add(risorsa);
+            db.SaveChanges();
+
+            var p = new Parametri { IDAzienda = azienda.ID, IDLingua = 1, IDStand1 = stand.ID, LinguaLocal = new IxriLia.GTLocalization("it-IT") };
+            for (int volta = 0; volta < 2; volta++)
+            {
+                using (var form = new System.Windows.Forms.Form())
+                {
+                    var uc = new UserControlImbarcazione(barca.ID, azienda.ID, 1, 0, p, 1);
+                    form.Controls.Add(uc);
+                    form.Show();
+                    typeof(UserControlImbarcazione).GetMethod("btnPubblica_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(uc, new object[] { uc, EventArgs.Empty });
+                }
+            }
+
+            // stand type 1 is a broker stand on the portal (TipoStand.IDTipologiaWELLELIA 2): links_broker,
+            // one row however often the boat is published
+            int? idPortale = new ABEntities().Imbarcazione.First(P => P.ID == barca.ID).IDImbarcazioneWELLELIA;
+            var riga = new welleliaEntities().links_broker.Where(P => P.ref_account_link_broker == 1).OrderByDescending(P => P.id_link_broker).First();
+            Assert.Equal(idPortale, riga.id_link_broker);
+            Assert.Equal(103, riga.id_link_broker);
+            Assert.Equal(1, riga.pubblicato_link_broker);
+            Assert.Equal("Motor boat", riga.categoria_link_broker);
+            Assert.Equal("Flybridge", riga.tipologia_link_broker);
+            Assert.Equal(12.0, riga.lunghezza_link_broker);
+            Assert.Equal("300", riga.potenza_motore_link_broker);
+        }
+    }
+#endif
 }
