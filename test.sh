@@ -6,6 +6,8 @@ cd "$(dirname "$0")"
 exec 9>"${TMPDIR:-/tmp}/priratra-build.lock"; flock 9
 export MONO_IOMAP=all
 dotnet build tests/PriraTra.Tests.csproj -c Release -nologo -v q
+# the local FTP server and SMTP sink the tests talk to
+stubs/servers/start-servers.sh >/dev/null
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
 xvfb-run -a mono "$runner" tests/bin/Release/net48/PriraTra.Tests.dll -noshadow -parallel none | tee /tmp/priratra-tests.log
