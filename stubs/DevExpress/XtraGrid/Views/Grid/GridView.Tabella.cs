@@ -66,13 +66,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Vista != null) e.Cancel = !Vista.CellaModificabile(e.ColumnIndex, e.RowIndex);
         }
 
-        protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
-        {
-            base.OnCurrentCellDirtyStateChanged(e);
-            // A check box writes its value at the click, not when the cell is left.
-            if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
-        }
-
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
@@ -82,6 +75,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void OnCellContentClick(DataGridViewCellEventArgs e)
         {
             base.OnCellContentClick(e);
+            // A check box writes its value at the click, not when the cell is left.
+            if (IsCurrentCellInEditMode && CurrentCell is DataGridViewCheckBoxCell) EndEdit();
             if (Vista != null && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewButtonColumn) Vista.BottonePremuto(e.ColumnIndex, e.RowIndex);
         }
 
