@@ -1,0 +1,110 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using IxriLia;
+using Xunit;
+
+namespace PriraTra.Tests
+{
+    /// <summary>
+    /// Boat, rigging and service requests (jobs 12–14) through their sections as frmMain builds them,
+    /// and the services' photo editor (job 17).
+    /// </summary>
+    public class RequestTests
+    {
+        const int Azienda = 7101;
+
+        static Parametri NuoviParametri()
+        {
+            return new Parametri { IDAzienda = Azienda, IDUtente = 1, IDLingua = 1, PrefissoUtente = "T", LinguaLocal = new GTLocalization("it-IT") };
+        }
+
+        static T InFinestra<T>(T controllo) where T : Control
+        {
+            new Form().Controls.Add(controllo);
+            return controllo;
+        }
+
+        static object Campo(object o, string nome)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(nome, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+                if (f != null) return f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, nome);
+        }
+
+        static void Premi(object o, string pulsante)
+        {
+            MethodInfo m = o.GetType().GetMethod(pulsante + "_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+            m.Invoke(o, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Presses a button that opens a modal window, and works that window once it shows.</summary>
+        static void PremiConFinestra<F>(object o, string pulsante, Action<F> lavoro) where F : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                F finestra = Application.OpenForms.OfType<F>().FirstOrDefault(f => f.Visible);
+                if (finestra == null) return;
+                timer.Stop();
+                lavoro(finestra);
+            };
+            timer.Start();
+            Premi(o, pulsante);
+            timer.Dispose();
+        }
+
+        static int NuovoContatto(string nominativo)
+        {
+            var db = new ABEntities();
+            var c = new Contatto { IDAzienda = Azienda, Nominativo = nominativo, DataCreazione = DateTime.Today };
+            db.Contatto.Add(c);
+            db.SaveChanges();
+            return c.ID;
+        }
+
+        [Fact]
+        public void BoatRequestSavedWithItsChosenCategoryStoresItAndTheBoatsItMatches()
+        {
+            TestDatabase.Create();
+            int cliente = NuovoContatto("Paolo Neri");
+            var db = new ABEntities();
+            var vela = new Imbarcazione { IDAzienda = Azienda, IDCategoriaImbarcazione = 2, Lunghezza = 12m };
+            db.Imbarcazione.Add(vela);
+            db.Imbarcazione.Add(new Imbarcazione { IDAzienda = Azienda, IDCategoriaImbarcazione = 1, Lunghezza = 30m });
+            db.SaveChanges();
+
+            var main = InFinestra(new UserControlRichiestaMain(4, Azienda, "Richieste", null, 1, 1, NuoviParametri()));
+            main.LoadControl();
+            var richiesta = (UserControlRichiesta)Campo(main, "userControlRichiesta1");
+            Premi(richiesta, "btnNuovo");
+            ((LookUpEdit)Campo(richiesta, "cboContatto")).EditValue = cliente;
+            // the category is ticked in frmRichiestaTabellare
+            PremiConFinestra<frmRichiestaTabellare>(richiesta, "btnCategoria", f =>
+            {
+                var vista = (GridView)Campo(f, "gridViewRichieste");
+                int riga = Enumerable.Range(0, vista.RowCount).Single(i => (string)vista.GetRowCellValue(i, "Descrizione") == "Barca a vela");
+                vista.SetRowCellValue(riga, (DevExpress.XtraGrid.Columns.GridColumn)Campo(f, "colSelezionato"), true);
+                Premi(f, "btnConferma");
+            });
+            Assert.Equal("Barca a vela", ((TextBox)Campo(richiesta, "txtCategoria")).Text);
+            Premi(richiesta, "btnSalva");
+
+            Richiesta salvata = new ABEntities().Richiesta.Include("RichiestaTabellare").Include("RichiestaTolleranza").Single(P => P.IDAzienda == Azienda);
+            Assert.Equal(cliente, salvata.IDContatto);
+            RichiestaTabellare scelta = salvata.RichiestaTabellare.Single();
+            Assert.Equal(new int?[] { 1, 2 }, new[] { scelta.IDTipologiaRichiestaTabellare, scelta.IdentificativoTabellare });
+            Assert.Equal(new int?[] { vela.ID }, salvata.RichiestaTolleranza.Select(P => P.IDImbarcazione).ToArray());
+            // the list focuses the saved request and the panel shows the boat it matches
+            var interesse = (GridControl)Campo(richiesta, "grdInteresse");
+            Assert.Equal(vela.ID, ((RichiestaTolleranza)((System.Collections.IList)interesse.DataSource)[0]).IDImbarcazione);
+        }
+    }
+}
