@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraGrid.GridControl, written from the project's callers.
 using System;
-using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -14,6 +14,20 @@ namespace DevExpress.XtraGrid
 
     public partial class ViewFocusEventArgs : EventArgs
     {
+    }
+
+    /// <summary>The views of a grid, each once.</summary>
+    public partial class ViewCollection : Collection<BaseView>
+    {
+        public void AddRange(BaseView[] views)
+        {
+            foreach (BaseView v in views) Add(v);
+        }
+
+        protected override void InsertItem(int index, BaseView item)
+        {
+            if (!Contains(item)) base.InsertItem(index, item);
+        }
     }
 
     public partial class NavigatorButton
@@ -86,7 +100,7 @@ namespace DevExpress.XtraGrid
             Controls.Add(Didascalia);
             Controls.Add(navigatore);
 
-            ViewCollection = new List<BaseView>();
+            ViewCollection = new ViewCollection();
             RepositoryItems = new RepositoryItemCollection();
             EmbeddedNavigator = new GridNavigator();
         }
@@ -94,8 +108,8 @@ namespace DevExpress.XtraGrid
         public event ViewFocusEventHandler FocusedViewChanged;
 
         /// <summary>The views made in the designer; the grid shows MainView.</summary>
-        public List<BaseView> ViewCollection { get; private set; }
-        public List<BaseView> Views { get { return ViewCollection; } }
+        public ViewCollection ViewCollection { get; private set; }
+        public ViewCollection Views { get { return ViewCollection; } }
         public RepositoryItemCollection RepositoryItems { get; private set; }
         public GridNavigator EmbeddedNavigator { get; private set; }
 
