@@ -8,13 +8,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public partial class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        internal FocusedRowChangedEventArgs(int focusedRowHandle)
         {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
             FocusedRowHandle = focusedRowHandle;
         }
 
-        public int PrevFocusedRowHandle { get; private set; }
         public int FocusedRowHandle { get; private set; }
     }
 

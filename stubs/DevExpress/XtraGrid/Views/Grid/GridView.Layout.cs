@@ -1,7 +1,6 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView (its saved layout), written from the project's callers.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;

@@ -77,10 +77,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (value == focusedRowHandle) return;
                 if (!IsDataRow(value) && !(value == GridControl.AutoFilterRowHandle && OptionsView.ShowAutoFilterRow)) return;
-                int precedente = focusedRowHandle;
                 focusedRowHandle = value;
                 MostraFocus();
-                OnFocusedRowChanged(precedente);
+                OnFocusedRowChanged();
             }
         }
 
@@ -132,10 +131,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
         }
 
-        void OnFocusedRowChanged(int precedente)
+        void OnFocusedRowChanged()
         {
             if (Mostrata) GridControl.AggiornaNavigatore(focusedRowHandle, righe.Count);
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(precedente, focusedRowHandle));
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(focusedRowHandle));
         }
 
         // ---- data ----
@@ -151,7 +150,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             righe = RigheMostrate();
             focusedRowHandle = righe.Count > 0 ? 0 : GridControl.InvalidRowHandle;
             MostraRighe();
-            if (focusedRowHandle >= 0 || precedente != focusedRowHandle) OnFocusedRowChanged(precedente);
+            if (focusedRowHandle >= 0 || precedente != focusedRowHandle) OnFocusedRowChanged();
         }
 
         /// <summary>Sorts and filters again; the focus stays on the same row object when it is still shown.</summary>
@@ -166,7 +165,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             else if (nuovo < 0) nuovo = righe.Count > 0 ? 0 : GridControl.InvalidRowHandle;
             focusedRowHandle = nuovo;
             MostraRighe();
-            if (nuovo != precedente || !ReferenceEquals(GetRow(nuovo), attuale)) OnFocusedRowChanged(precedente);
+            if (nuovo != precedente || !ReferenceEquals(GetRow(nuovo), attuale)) OnFocusedRowChanged();
         }
 
         static IList Elenco(object ds)
