@@ -1,0 +1,284 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PriraTra.Tests
+{
+    /// <summary>
+    /// Start-up and company menu: registration of a demo company, sign-in, the demo's end, adding
+    /// a user and the user's language, each through the program's own forms.
+    /// </summary>
+    public class StartTests : IDisposable
+    {
+        // sign-in and registration set the thread's culture from the user's language
+        readonly System.Globalization.CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+        readonly System.Globalization.CultureInfo culturaUI = Thread.CurrentThread.CurrentUICulture;
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = cultura;
+            Thread.CurrentThread.CurrentUICulture = culturaUI;
+        }
+
+        [Fact]
+        public void RegistrazioneDemoCreaAziendaContrattoEUtenteCheEntraFinoAllaScadenza()
+        {
+            TestDatabase.Create();
+            using (var posta = new PostaDiProva())
+            using (var messaggi = new GuardiaMessaggi())
+            {
+                Utente utente = RegistraDemo("Cantiere Prova", messaggi);
+
+                var db = new ABEntities();
+                Azienda azienda = db.Azienda.Single(P => P.RagioneSociale == "Cantiere Prova");
+                AziendaContratto contratto = db.AziendaContratto.Single(P => P.IDAzienda == azienda.ID);
+                Assert.True(contratto.Demo == true && contratto.Attuale == true && contratto.Principale == true);
+                Assert.Equal(DateTime.Today.AddDays(9), contratto.DataFine);
+                Assert.Equal(contratto.ID, utente.IDContratto);
+                Assert.True(utente.PrincipaleAzienda == true);
+                // a demo gets every stand type; the customer and the sales accounts get a mail
+                Assert.Equal(db.TipoStand.Count(), db.AziendaStand.Count(P => P.IDAzienda == azienda.ID));
+                Assert.True(posta.Messaggi >= 2);
+
+                Parametri entrato = Entra(utente.Utente1, utente.PasswordUtente, out frmLogin login);
+                messaggi.Nessuno();
+                Assert.Equal(DialogResult.OK, login.DialogResult);
+                Assert.Equal(azienda.ID, entrato.IDAzienda);
+                Assert.True(entrato.Demo && entrato.EmailPrincipale);
+
+                // the same demo one day past its end is refused, offering the PRO upgrade (mode 1)
+                contratto.DataFine = DateTime.Today.AddDays(-1);
+                db.SaveChanges();
+                Parametri scaduto = Entra(utente.Utente1, utente.PasswordUtente, out login);
+                messaggi.Nessuno();
+                Assert.NotEqual(DialogResult.OK, login.DialogResult);
+                Assert.Equal(1, scaduto.IDTipoVisualizzazione);
+                Assert.Equal(1, new ABEntities().UtenteLog.Count(P => P.IDUtente == utente.ID));
+            }
+        }
+
+        [Fact]
+        public void UtenteAggiuntoFinoAlMassimoELinguaTenutaAlProssimoIngresso()
+        {
+            TestDatabase.Create();
+            using (new PostaDiProva())
+            using (var messaggi = new GuardiaMessaggi())
+            {
+                Utente principale = RegistraDemo("Velerie Prova", messaggi);
+                var db = new ABEntities();
+                db.ParametriGenerali.Single(P => P.ID == 1).MaxUtentiPerAzienda = 2;
+                db.SaveChanges();
+
+                Parametri parametri = Entra(principale.Utente1, principale.PasswordUtente, out frmLogin login);
+                var aggiunta = new frmAddUser(parametri);
+                Assert.True(Finestra.Campo<Button>(aggiunta, "btnAggiungi").Enabled);
+                Assert.True((bool)Finestra.Invoca(aggiunta, "AggiungiUtente"));
+                string nuovo = Finestra.Campo<TextBox>(aggiunta, "txtUtente").Text;
+
+                // the third one is refused and leaves the users as they were
+                aggiunta = new frmAddUser(parametri);
+                Assert.False(Finestra.Campo<Button>(aggiunta, "btnAggiungi").Enabled);
+                Assert.False((bool)Finestra.Invoca(aggiunta, "AggiungiUtente"));
+                var utenti = new ABEntities().Utente.Where(P => P.AziendaContratto.IDAzienda == parametri.IDAzienda).ToList();
+                Assert.Equal(2, utenti.Count);
+                Assert.Contains(utenti, P => P.Utente1 == nuovo && P.PrincipaleAzienda == false && P.Prefisso == "B");
+
+                // the main user switches to English (IDLingua 2); the next sign-in comes in English
+                var impostazioni = new frmUtente(parametri);
+                Finestra.Campo<ComboBox>(impostazioni, "cboLingua").SelectedIndex =
+                    new ABEntities().Lingua.OrderBy(P => P.IDLingua).ToList().FindIndex(P => P.IDLingua == 2);
+                Finestra.Invoca(impostazioni, "btnSalva_Click");
+                messaggi.Nessuno();
+                Assert.Equal(2, new ABEntities().Utente.Single(P => P.ID == principale.ID).IDLingua);
+
+                Parametri dopo = Entra(principale.Utente1, principale.PasswordUtente, out login);
+                Assert.Equal(2, dopo.IDLingua);
+                Assert.Equal(new ABEntities().Lingua.Single(P => P.IDLingua == 2).CodiceUI, dopo.CodiceLingue);
+                messaggi.Nessuno();
+            }
+        }
+
+        /// <summary>
+        /// Registers a demo company through frmRegistrazione (mode 0) and returns the user the
+        /// registration gave it (one of the free users the shipped data holds).
+        /// </summary>
+        static Utente RegistraDemo(string ragioneSociale, GuardiaMessaggi messaggi)
+        {
+            Cambi.Imposta();
+
+            var parametri = new Parametri { IDLingua = 1, DateTime = DateTime.Today, DateTimeServer = DateTime.Now };
+            var form = new frmRegistrazione(parametri, 0, 0);
+            Finestra.Invoca(form, "frmRegistrazione_Load");
+            Finestra.Campo<RadioButton>(form, "optDemo").Checked = true;
+            Finestra.Campo<TextBox>(form, "txtNominativo").Text = ragioneSociale;
+            Finestra.Campo<DevExpress.XtraEditors.TextEdit>(form, "txtEmail").Text = "info@" + ragioneSociale.Replace(" ", "").ToLower() + ".it";
+            Finestra.Invoca(form, "btnAvvia_Click");
+            messaggi.Nessuno();
+
+            return new ABEntities().Utente.Single(P => P.AziendaContratto.Azienda.RagioneSociale == ragioneSociale);
+        }
+
+        /// <summary>
+        /// Signs in through frmLogin as its Entra button does and returns what the login filled in.
+        /// </summary>
+        static Parametri Entra(string utente, string password, out frmLogin login)
+        {
+            var parametri = new Parametri { DateTime = DateTime.Today, DateTimeServer = DateTime.Now };
+            login = new frmLogin(parametri);
+            Finestra.Campo<TextBox>(login, "txtLoginEmail").Text = utente;
+            Finestra.Campo<TextBox>(login, "txtLoginPassword").Text = password;
+            Finestra.Invoca(login, "btnEntra_Click");
+            return parametri;
+        }
+    }
+
+    /// <summary>
+    /// Reaches a form's designer fields and handlers, as a click would.
+    /// </summary>
+    static class Finestra
+    {
+        public static T Campo<T>(object form, string nome)
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static object Invoca(object form, string metodo)
+        {
+            MethodInfo m = form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance);
+            return m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
+        }
+    }
+
+    /// <summary>
+    /// Closes any message box the code under test opens (they would wait for a click for ever)
+    /// and keeps its text, so a test can fail with it.
+    /// </summary>
+    sealed class GuardiaMessaggi : IDisposable
+    {
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
+        readonly List<string> testi = new List<string>();
+
+        public GuardiaMessaggi()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    FieldInfo testo = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    testi.Add(f.Text + ": " + (testo == null ? "" : testo.GetValue(f)));
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Nessuno()
+        {
+            Assert.True(testi.Count == 0, string.Join("\n", testi));
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// A mail sink on a free local port that the settings row 1 is pointed at; it accepts any
+    /// login and counts the mails it receives.
+    /// </summary>
+    sealed class PostaDiProva : IDisposable
+    {
+        readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        int messaggi;
+
+        public int Messaggi { get { return messaggi; } }
+
+        public PostaDiProva()
+        {
+            listener.Start();
+            var db = new ABEntities();
+            ParametriGenerali par = db.ParametriGenerali.Single(P => P.ID == 1);
+            par.smtpInvio = "127.0.0.1";
+            par.PortaInvio = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
+            db.SaveChanges();
+            new Thread(Ascolta) { IsBackground = true }.Start();
+        }
+
+        void Ascolta()
+        {
+            try
+            {
+                while (true)
+                {
+                    using (TcpClient client = listener.AcceptTcpClient())
+                    using (var stream = client.GetStream())
+                    using (var reader = new StreamReader(stream))
+                    using (var writer = new StreamWriter(stream) { NewLine = "\r\n", AutoFlush = true })
+                    {
+                        writer.WriteLine("220 localhost");
+                        string riga;
+                        while ((riga = reader.ReadLine()) != null)
+                        {
+                            string comando = riga.Split(' ')[0].ToUpperInvariant();
+                            if (comando == "EHLO") writer.Write("250-localhost\r\n250 AUTH PLAIN LOGIN\r\n");
+                            else if (comando == "AUTH" && riga.ToUpperInvariant().StartsWith("AUTH LOGIN"))
+                            {
+                                if (riga.Split(' ').Length < 3) { writer.WriteLine("334 VXNlcm5hbWU6"); reader.ReadLine(); }
+                                writer.WriteLine("334 UGFzc3dvcmQ6");
+                                reader.ReadLine();
+                                writer.WriteLine("235 ok");
+                            }
+                            else if (comando == "AUTH") writer.WriteLine("235 ok");
+                            else if (comando == "DATA")
+                            {
+                                writer.WriteLine("354 go");
+                                while ((riga = reader.ReadLine()) != null && riga != ".") { }
+                                Interlocked.Increment(ref messaggi);
+                                writer.WriteLine("250 ok");
+                            }
+                            else if (comando == "QUIT") { writer.WriteLine("221 bye"); break; }
+                            else writer.WriteLine("250 ok");
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                // the listener was stopped
+            }
+        }
+
+        public void Dispose()
+        {
+            listener.Stop();
+        }
+    }
+
+    /// <summary>
+    /// Points the exchange-rate setting at a small local file in the ECB daily format.
+    /// </summary>
+    static class Cambi
+    {
+        public static void Imposta()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "priratra-tests-cambi.xml");
+            File.WriteAllText(file, "<?xml version=\"1.0\"?><gesmes:Envelope xmlns:gesmes=\"http://www.gesmes.org/xml/2002-08-01\" " +
+                "xmlns=\"http://www.ecb.int/vocabulary/2002-08-01/eurofxref\"><Cube><Cube time=\"2024-01-02\">" +
+                "<Cube currency=\"USD\" rate=\"1.1\"/><Cube currency=\"GBP\" rate=\"0.86\"/></Cube></Cube></gesmes:Envelope>");
+            // Mono builds AppSettings afresh from the configuration it keeps, so the value is set there
+            string prima = ConfigurationManager.AppSettings["IndirizzoCambiValute"];
+            object sistema = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var configurazione = (Configuration)sistema.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(sistema, null);
+            configurazione.AppSettings.Settings["IndirizzoCambiValute"].Value = file;
+        }
+    }
+}
