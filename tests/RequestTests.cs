@@ -106,5 +106,35 @@ namespace PriraTra.Tests
             var interesse = (GridControl)Campo(richiesta, "grdInteresse");
             Assert.Equal(vela.ID, ((RichiestaTolleranza)((System.Collections.IList)interesse.DataSource)[0]).IDImbarcazione);
         }
+
+        [Fact]
+        public void ServiceRequestSavedIsListedWithTheServicesOfItsKeywords()
+        {
+            TestDatabase.Create();
+            int cliente = NuovoContatto("Sara Gialli");
+            var db = new ABEntities();
+            var tagliando = new Servizio { IDAzienda = Azienda, Titolo = "Tagliando motori", IDKeywordServizi1 = 1, IDKeywordServizi2 = 2 };
+            db.Servizio.Add(tagliando);
+            db.Servizio.Add(new Servizio { IDAzienda = Azienda, Titolo = "Invernaggio", IDKeywordServizi1 = 4 });
+            db.SaveChanges();
+
+            var main = InFinestra(new UCRichiestaServizioMain(33, Azienda, "Richieste servizi", null, 1, 1, NuoviParametri()));
+            main.LoadControl();
+            var richiesta = (UCRichiestaServizio)Campo(main, "ucRichiestaServizio1");
+            Premi(richiesta, "btnNuovo");
+            ((LookUpEdit)Campo(richiesta, "cboContatto")).EditValue = cliente;
+            ((LookUpEdit)Campo(richiesta, "cboKeyword1")).EditValue = 1;
+            // keyword 2 offers the children of keyword 1 only
+            var keyword2 = (LookUpEdit)Campo(richiesta, "cboKeyword2");
+            Assert.Equal(new[] { 3, 2 }, ((System.Collections.IEnumerable)keyword2.Properties.DataSource).Cast<KeywordServizi>().Select(P => P.ID).ToArray());
+            keyword2.EditValue = 2;
+            Premi(richiesta, "btnSalva");
+
+            var lista = (UCRichiestaServizioLista)Campo(main, "ucRichiestaServizioLista1");
+            var riga = (RichiestaServizio)lista.gridview.GetRow(lista.gridview.FocusedRowHandle);
+            Assert.Equal(new object[] { "Sara Gialli", 1, 2, 1 }, new object[] { riga.Contatto.Nominativo, riga.IDKeywordServizi1, riga.IDKeywordServizi2, riga.NumeroRichiesta });
+            Assert.Equal(new int?[] { tagliando.ID }, new ABEntities().RichiestaTolleranzaServizio.Where(P => P.IDRichiestaServizio == riga.ID).Select(P => P.IDServizio).ToArray());
+            Assert.Equal(riga.ID, richiesta.IDRichiesta);
+        }
     }
 }
