@@ -136,5 +136,34 @@ namespace PriraTra.Tests
             Assert.Equal(new int?[] { tagliando.ID }, new ABEntities().RichiestaTolleranzaServizio.Where(P => P.IDRichiestaServizio == riga.ID).Select(P => P.IDServizio).ToArray());
             Assert.Equal(riga.ID, richiesta.IDRichiesta);
         }
+
+        [Fact]
+        public void RiggingRequestSavedIsListedWithTheRiggingOfEitherKeyword()
+        {
+            TestDatabase.Create();
+            int cliente = NuovoContatto("Gino Blu");
+            var db = new ABEntities();
+            var vela = new Attrezzatura { IDAzienda = Azienda, Titolo = "Vela latina", IDKeywordRigging = 1 };
+            var randa = new Attrezzatura { IDAzienda = Azienda, Titolo = "Randa square top", IDKeywordRigging = 3, IDKeywordRigging2 = 5 };
+            db.Attrezzatura.Add(vela);
+            db.Attrezzatura.Add(randa);
+            db.Attrezzatura.Add(new Attrezzatura { IDAzienda = Azienda, Titolo = "Winch", IDKeywordRigging = 2 });
+            db.SaveChanges();
+
+            var main = InFinestra(new UCRichiestaRiggingMain(32, Azienda, "Richieste attrezzature", null, 1, 1, NuoviParametri()));
+            main.LoadControl();
+            var richiesta = (UCRichiestaRigging)Campo(main, "ucRichiestaRigging1");
+            Premi(richiesta, "btnNuovo");
+            ((LookUpEdit)Campo(richiesta, "cboContatto")).EditValue = cliente;
+            ((LookUpEdit)Campo(richiesta, "cboKeyword1")).EditValue = 1;
+            ((LookUpEdit)Campo(richiesta, "cboKeyword2")).EditValue = 5;
+            Premi(richiesta, "btnSalva");
+
+            var lista = (UCRichiestaRiggingLista)Campo(main, "ucRichiestaRiggingLista1");
+            var riga = (RichiestaAttrezzatura)lista.gridview.GetRow(lista.gridview.FocusedRowHandle);
+            Assert.Equal(new object[] { "Gino Blu", 1, 5 }, new object[] { riga.Contatto.Nominativo, riga.IDKeywordRigging1, riga.IDKeywordRigging2 });
+            var trovate = new ABEntities().RichiestaTolleranzaAttrezzatura.Where(P => P.IDRichiestaAttrezzatura == riga.ID).Select(P => P.IDAttrezzatura).ToList();
+            Assert.Equal(new int?[] { vela.ID, randa.ID }, trovate.OrderBy(P => P).ToArray());
+        }
     }
 }
