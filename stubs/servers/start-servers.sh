@@ -22,7 +22,9 @@ start() { # port log command...
   echo "port $port: did not start, see $log" >&2; return 1
 }
 start 2121 "$dir/ftp.log" "$py" -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d "$dir/ftp" -u priratra -P priratra
-start 2525 "$dir/mail.log" "$py" -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$dir/mail"
+# aiosmtpd's command line, with longer lines allowed: the program's HTML mails are one line each
+start 2525 "$dir/mail.log" "$py" -c 'import aiosmtpd.smtp, aiosmtpd.main; aiosmtpd.smtp.SMTP.line_length_limit = 1 << 20; aiosmtpd.main.main()' \
+  -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$dir/mail"
 echo "ftp root: $dir/ftp"
 echo "mail folder: $dir/mail/new"
 echo "exchange rates: file://$(cd "$(dirname "$0")" && pwd)/eurofxref-daily.xml"
