@@ -165,5 +165,42 @@ namespace PriraTra.Tests
             var trovate = new ABEntities().RichiestaTolleranzaAttrezzatura.Where(P => P.IDRichiestaAttrezzatura == riga.ID).Select(P => P.IDAttrezzatura).ToList();
             Assert.Equal(new int?[] { vela.ID, randa.ID }, trovate.OrderBy(P => P).ToArray());
         }
+
+        static byte[] Foto(int lato)
+        {
+            using (var immagine = new System.Drawing.Bitmap(lato, lato))
+            using (var ms = new System.IO.MemoryStream())
+            {
+                immagine.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                return ms.ToArray();
+            }
+        }
+
+        [Fact]
+        public void ServicePhotoMovedForwardIsStoredInItsNewPlace()
+        {
+            TestDatabase.Create();
+            var db = new ABEntities();
+            var servizio = new Servizio { IDAzienda = Azienda, Titolo = "Alaggio" };
+            servizio.ServizioFoto.Add(new ServizioFoto { Foto = Foto(2), Posizione = 1 });
+            servizio.ServizioFoto.Add(new ServizioFoto { Foto = Foto(3), Posizione = 2 });
+            db.Servizio.Add(servizio);
+            db.SaveChanges();
+
+            // as UCService opens it: the service and the context it saves with
+            var ab = new ABEntities();
+            Servizio caricato = ab.Servizio.Single(P => P.ID == servizio.ID);
+            var editor = InFinestra(new UCServiceFoto(caricato, ab));
+            var galleria = ((DevExpress.XtraBars.Ribbon.GalleryControl)Campo(editor, "gc")).Gallery;
+            Assert.Equal(2, galleria.GetAllItems().Count);
+            editor.GetType().GetMethod("galleryControlGallery1_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(editor, new object[] { null, new DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs(galleria, galleria.GetItemByCaption("2")) });
+            Premi(editor, "btnSpostaAvanti");
+            Premi(editor, "btnConferma");
+            ab.SaveChanges();
+
+            var salvate = new ABEntities().ServizioFoto.Where(P => P.IDServizio == servizio.ID).OrderBy(P => P.Posizione).ToList();
+            Assert.Equal(new[] { 3, 2 }, salvate.Select(P => System.Drawing.Image.FromStream(new System.IO.MemoryStream(P.Foto)).Width).ToArray());
+        }
     }
 }
