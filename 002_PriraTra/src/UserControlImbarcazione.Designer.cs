@@ -472,7 +472,7 @@ namespace PriraTra
             this.tblCarattaristicheDettagliate.Name = "tblCarattaristicheDettagliate";
             this.tblCarattaristicheDettagliate.RowCount = 2;
             this.tblCarattaristicheDettagliate.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tblCarattaristicheDettagliate.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 120F));
+            this.tblCarattaristicheDettagliate.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 175F));
             this.tblCarattaristicheDettagliate.Size = new System.Drawing.Size(237, 592);
             this.tblCarattaristicheDettagliate.TabIndex = 1;
             // 
@@ -881,7 +881,7 @@ namespace PriraTra
             this.groupControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupControl1.Location = new System.Drawing.Point(3, 3);
             this.groupControl1.Name = "groupControl1";
-            this.groupControl1.Size = new System.Drawing.Size(231, 466);
+            this.groupControl1.Size = new System.Drawing.Size(231, 411);
             this.groupControl1.TabIndex = 0;
             this.groupControl1.Text = "Caratteristiche";
             // 
@@ -908,7 +908,7 @@ namespace PriraTra
             this.layoutControl1.Location = new System.Drawing.Point(2, 20);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
-            this.layoutControl1.Size = new System.Drawing.Size(227, 444);
+            this.layoutControl1.Size = new System.Drawing.Size(227, 389);
             this.layoutControl1.TabIndex = 0;
             // 
             // txtLunghezza
@@ -1179,9 +1179,9 @@ namespace PriraTra
             // 
             this.grpMotore.Controls.Add(this.xtraScrollableControl4);
             this.grpMotore.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.grpMotore.Location = new System.Drawing.Point(3, 472);
+            this.grpMotore.Location = new System.Drawing.Point(3, 417);
             this.grpMotore.Name = "grpMotore";
-            this.grpMotore.Size = new System.Drawing.Size(231, 117);
+            this.grpMotore.Size = new System.Drawing.Size(231, 172);
             this.grpMotore.TabIndex = 1;
             this.grpMotore.Text = "Motore";
             // 
@@ -1199,7 +1199,7 @@ namespace PriraTra
             this.xtraScrollableControl4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.xtraScrollableControl4.Location = new System.Drawing.Point(2, 20);
             this.xtraScrollableControl4.Name = "xtraScrollableControl4";
-            this.xtraScrollableControl4.Size = new System.Drawing.Size(227, 95);
+            this.xtraScrollableControl4.Size = new System.Drawing.Size(227, 150);
             this.xtraScrollableControl4.TabIndex = 0;
             // 
             // lblModelloMotore
@@ -1242,57 +1242,63 @@ namespace PriraTra
             // 
             this.lblMotoriNumero.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.lblMotoriNumero.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.lblMotoriNumero.Location = new System.Drawing.Point(4, 44);
+            this.lblMotoriNumero.Location = new System.Drawing.Point(4, 47);
             this.lblMotoriNumero.Name = "lblMotoriNumero";
-            this.lblMotoriNumero.Size = new System.Drawing.Size(70, 14);
+            this.lblMotoriNumero.Size = new System.Drawing.Size(110, 14);
             this.lblMotoriNumero.TabIndex = 3;
             this.lblMotoriNumero.Tag = "NumeroMotori";
-            this.lblMotoriNumero.Text = "N. motori";
+            this.lblMotoriNumero.Text = "Numero motori";
             // 
             // txtMotoreN
             // 
-            this.txtMotoreN.Location = new System.Drawing.Point(4, 59);
+            this.txtMotoreN.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtMotoreN.Location = new System.Drawing.Point(118, 44);
             this.txtMotoreN.Name = "txtMotoreN";
             this.txtMotoreN.Properties.Precision = 0;
-            this.txtMotoreN.Size = new System.Drawing.Size(70, 20);
+            this.txtMotoreN.Size = new System.Drawing.Size(102, 20);
             this.txtMotoreN.TabIndex = 4;
             // 
             // lblMotoreOre
             // 
             this.lblMotoreOre.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.lblMotoreOre.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.lblMotoreOre.Location = new System.Drawing.Point(80, 44);
+            this.lblMotoreOre.Location = new System.Drawing.Point(4, 71);
             this.lblMotoreOre.Name = "lblMotoreOre";
-            this.lblMotoreOre.Size = new System.Drawing.Size(70, 14);
+            this.lblMotoreOre.Size = new System.Drawing.Size(110, 14);
             this.lblMotoreOre.TabIndex = 5;
             this.lblMotoreOre.Tag = "OreMotore";
             this.lblMotoreOre.Text = "Ore motore";
             // 
             // txtMotoreOre
             // 
-            this.txtMotoreOre.Location = new System.Drawing.Point(80, 59);
+            this.txtMotoreOre.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtMotoreOre.Location = new System.Drawing.Point(118, 68);
             this.txtMotoreOre.Name = "txtMotoreOre";
             this.txtMotoreOre.Properties.Precision = 0;
-            this.txtMotoreOre.Size = new System.Drawing.Size(70, 20);
+            this.txtMotoreOre.Size = new System.Drawing.Size(102, 20);
             this.txtMotoreOre.TabIndex = 6;
             // 
             // lblPotenzaMotore
             // 
             this.lblPotenzaMotore.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.lblPotenzaMotore.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.lblPotenzaMotore.Location = new System.Drawing.Point(156, 44);
+            this.lblPotenzaMotore.Location = new System.Drawing.Point(4, 95);
             this.lblPotenzaMotore.Name = "lblPotenzaMotore";
-            this.lblPotenzaMotore.Size = new System.Drawing.Size(70, 14);
+            this.lblPotenzaMotore.Size = new System.Drawing.Size(110, 14);
             this.lblPotenzaMotore.TabIndex = 7;
             this.lblPotenzaMotore.Tag = "PotenzaMotore";
-            this.lblPotenzaMotore.Text = "Potenza";
+            this.lblPotenzaMotore.Text = "Potenza motore";
             // 
             // txtMotorePotenza
             // 
-            this.txtMotorePotenza.Location = new System.Drawing.Point(156, 59);
+            this.txtMotorePotenza.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.txtMotorePotenza.Location = new System.Drawing.Point(118, 92);
             this.txtMotorePotenza.Name = "txtMotorePotenza";
             this.txtMotorePotenza.Properties.Precision = 0;
-            this.txtMotorePotenza.Size = new System.Drawing.Size(70, 20);
+            this.txtMotorePotenza.Size = new System.Drawing.Size(102, 20);
             this.txtMotorePotenza.TabIndex = 8;
             // 
             // grdInteresseImb
