@@ -11,9 +11,6 @@ namespace PriraTra
     /// </summary>
     public class UserControlImbarcazioneMain : UserControl
     {
-        int IDAziendaPassata;
-        Parametri parametriLocalPassata;
-
         private IContainer components;
         private TableLayoutPanel tblMain;
         private UserControlImbarcazioneLista userControlImbarcazioneLista1;
@@ -26,9 +23,6 @@ namespace PriraTra
         public UserControlImbarcazioneMain(int IDGestore, int IDAzienda, string Titolo, Image image, int idutente, int idlingua, Parametri parametri)
         {
             InitializeComponent();
-
-            IDAziendaPassata = IDAzienda;
-            parametriLocalPassata = parametri;
 
             userControlImbarcazioneLista1.IDAzienda = IDAzienda;
             userControlImbarcazioneLista1.IDGestore = IDGestore;
@@ -66,18 +60,6 @@ namespace PriraTra
             userControlImbarcazione1.pulsantiInit();
             userControlImbarcazioneLista1.LoadLista(0);
             userControlImbarcazioneLista1.LoadLayoutPredefinito();
-        }
-
-        /// <summary>
-        /// Uses the parametri passed in, not the one kept from the constructor.
-        /// </summary>
-        public void LoadLinguaRefresh(Parametri parametri, int idgestore)
-        {
-            GTFormLocalizer.CaricaLang(userControlImbarcazione1, parametri.LinguaLocal);
-            GTFormLocalizer.CaricaLang(userControlImbarcazioneLista1, parametri.LinguaLocal);
-
-            userControlImbarcazione1.getTabelleImbarcazione();
-            userControlImbarcazioneLista1.RefreshLingua(parametri);
         }
 
         protected override void Dispose(bool disposing)
