@@ -94,8 +94,6 @@ namespace PriraTra.Tests
             return campagna.ID;
         }
 
-#if LEAD_GENERATOR
-        // frmLeadGenerator joins the build with UCRichiestaImb; define LEAD_GENERATOR (or drop this #if) then.
         /// <summary>Runs the lead generator on the resource through its five steps and returns the campaign's ID.</summary>
         static int CampagnaDalWizard(Parametri p, Risorsa risorsa, int idAzione)
         {
@@ -150,7 +148,6 @@ namespace PriraTra.Tests
             Assert.Equal(new[] { "Anna Verdi", "Bruno Neri" }, trattative.Select(P => P.Contatto.Nominativo).OrderBy(N => N));
             Assert.All(trattative, t => Assert.Equal(DateTime.Today.AddDays(3), t.TrattativaAzioni.Single(A => A.IDAzione == idAzione).DataScadenza));
         }
-#endif
 
         [Fact]
         public void MailingOfTheCampaignActionsReachesEachContactOnceAndIsStored()
