@@ -50,6 +50,12 @@ namespace PriraTra.Tests
             else ((Control)c).Text = (string)valore;
         }
 
+        /// <summary>Where the SMTP sink of stubs/servers/start-servers.sh keeps each mail it receives.</summary>
+        static string CartellaPosta()
+        {
+            return Path.Combine(Environment.GetEnvironmentVariable("PRIRATRA_SERVERS_DIR") ?? Path.Combine(Environment.GetEnvironmentVariable("TMPDIR") ?? "/tmp", "priratra-servers"), "mail", "new");
+        }
+
         /// <summary>The step the wizard shows now.</summary>
         static T Passo<T>(Form wizard) where T : Control
         {
@@ -181,8 +187,7 @@ namespace PriraTra.Tests
             Premi(passo3, "btnInvia");
 
             // one mail per contact in the sink
-            string cartella = Path.Combine(Environment.GetEnvironmentVariable("PRIRATRA_SERVERS_DIR") ?? Path.Combine(Environment.GetEnvironmentVariable("TMPDIR") ?? "/tmp", "priratra-servers"), "mail", "new");
-            var mail = Directory.GetFiles(cartella).Select(File.ReadAllText).Where(T => T.Contains(token)).ToList();
+            var mail = Directory.GetFiles(CartellaPosta()).Select(File.ReadAllText).Where(T => T.Contains(token)).ToList();
             Assert.Equal(2, mail.Count);
             Assert.Single(mail, T => T.Contains("anna.verdi@clienti.example"));
             Assert.Single(mail, T => T.Contains("bruno.neri@clienti.example"));
@@ -195,6 +200,36 @@ namespace PriraTra.Tests
             Assert.Equal(2, salvato.TrattativaAzioni.Count);
             sezione.LoadLista();
             Assert.Equal("Vele in offerta " + token, ((Mailing)((GridView)Campo(sezione, "gridView1")).GetRow(0)).Titolo);
+        }
+        [Fact]
+        public void RecipientDroppedBeforeSendingGetsNoMailAndItsActionStaysOpen()
+        {
+            TestDatabase.Create();
+            var p = NuoviParametri();
+            var db = new ABEntities();
+            int idCampagna = CampagnaConAzioniEmail(db, DatiDiProva(db));
+            TestDatabase.Execute("UPDATE Utente SET ServerSmtp = '127.0.0.1', Porta = '2525', Email = @p0 WHERE ID = 1", "vendite@cantiere.example");
+            string token = Guid.NewGuid().ToString("N");
+
+            var wizard = new frmMailingLG(new ClassMailingLG(Azienda), p);
+            var passo1 = Passo<UCMailingLG1>(wizard);
+            Scrivi(passo1, "cboCampagna", idCampagna);
+            var azioni = (GridView)Campo(passo1, "gridView1");
+            azioni.SetRowCellValue(0, azioni.Columns["Selezionato"], true);
+            Premi(passo1, "btnAvanti");
+            // Bruno Neri, second in name order, is dropped
+            var passo2 = Passo<UCMailingLG2>(wizard);
+            ((GridView)Campo(passo2, "gridView1")).FocusedRowHandle = 1;
+            Premi(passo2, "btnElimina");
+            Premi(passo2, "btnAvanti");
+            var passo3 = Passo<UCMailingLG3>(wizard);
+            Scrivi(passo3, "txtOggetto", "Solo per Anna " + token);
+            Premi(passo3, "btnInvia");
+
+            Assert.Contains("anna.verdi@clienti.example", Directory.GetFiles(CartellaPosta()).Select(File.ReadAllText).Single(T => T.Contains(token)));
+            var azioniBruno = new ABEntities().TrattativaAzioni.Where(P => P.Trattativa.Contatto.Nominativo == "Bruno Neri").ToList();
+            Assert.Null(azioniBruno.Single().IDMailing);
+            Assert.Equal(1, new ABEntities().Mailing.Single(P => P.IDAzienda == Azienda).MailingContatti.Count);
         }
     }
 }
