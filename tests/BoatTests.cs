@@ -1,6 +1,3 @@
-// UserControlImbarcazione opens frmLeadGenerator, which is not in the build yet: delete this #if and the
-// #endif at the end when both join it.
-#if IMBARCAZIONE
 using System;
 using System.Drawing;
 using System.IO;
@@ -185,4 +182,3 @@ namespace PriraTra.Tests
         }
     }
 }
-#endif

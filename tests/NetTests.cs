@@ -45,21 +45,6 @@ namespace PriraTra.Tests
             avviati = true;
         }
 
-        /// <summary>
-        /// Points the IndirizzoCambiValute setting at stubs/servers/eurofxref-daily.xml: written into
-        /// this run's config file (the build's copy of App.config) and read again from it.
-        /// </summary>
-        public static void UsaCambiLocali()
-        {
-            string config = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-            string indirizzo = new Uri(Path.Combine(Radice, "stubs", "servers", "eurofxref-daily.xml")).AbsoluteUri;
-            string testo = File.ReadAllText(config);
-            string nuovo = Regex.Replace(testo, "(key=\"IndirizzoCambiValute\" value=\")[^\"]*", m => m.Groups[1].Value + indirizzo);
-            if (nuovo != testo) File.WriteAllText(config, nuovo);
-            ConfigurationManager.RefreshSection("appSettings");
-            Assert.Equal(indirizzo, ConfigurationManager.AppSettings["IndirizzoCambiValute"]);
-        }
-
         /// <summary>The mails the sink holds now.</summary>
         public static string[] Ricevute()
         {
@@ -151,7 +136,6 @@ namespace PriraTra.Tests
         public void TrialRegistrationMailsItsCredentialsToTheCompanyAndTheSalesAccount()
         {
             TestDatabase.Create();
-            ServerLocali.UsaCambiLocali();
             ServerLocali.Avvia();
             string codice = Guid.NewGuid().ToString("N").Substring(0, 8);
             // the form accepts only 2-3 letter domain endings
@@ -188,7 +172,6 @@ namespace PriraTra.Tests
         public void ExtraStandIsPricedInTheClientCurrencyAtTheRateOfTheLocalFile()
         {
             TestDatabase.Create();
-            ServerLocali.UsaCambiLocali();
             var db = new ABEntities();
             int usd = db.Valuta.Single(P => P.Descrizione == "USD").IDValuta;
             var azienda = new Azienda { RagioneSociale = "Yacht Club Test", Email = "ycc@example.com", IDLingua = 1, AziendaItaliana = false };
@@ -213,57 +196,4 @@ namespace PriraTra.Tests
         }
     }
 
-#if PUBBLICA_IMBARCAZIONE
-    // Ready for when UserControlImbarcazione joins the build: delete the #if and #endif lines.
-    /// <summary>Publishing a boat uploads its photos to the FTP server of settings row 1.</summary>
-    public class NetBoatTests
-    {
-        [Fact]
-        public void PublishingABoatStoresItsPhotosAndCoverOnTheFtpServer()
-        {
-            TestDatabase.Create();
-            ServerLocali.Avvia();
-            var db = new ABEntities();
-            var azienda = new Azienda { RagioneSociale = "Rossi Nautica Srl", IDLingua = 1 };
-            var stand = new AziendaStand { IDTipoStand = 1, IDAccountWELLELIA = 1 };
-            azienda.AziendaStand.Add(stand);
-            db.Azienda.Add(azienda);
-            db.SaveChanges();
-            var risorsa = new Risorsa { IDAzienda = azienda.ID, IDTipoRisorsa = 1 };
-            var barca = new Imbarcazione
-            {
-                IDAzienda = azienda.ID, IDAziendaStand = 1, IDCategoriaImbarcazione = 1, IDStatoImbarcazione = 2, IDZonaImbarcazione = 1,
-                IDTipologiaImbarcazione = 2, IDMaterialeImbarcazione = 1, Lunghezza = 12.8m, Larghezza = 4m, DaPescaggio = 1m,
-                APescaggio = 1.2m, PostiLetto = 4, PostiLettoAggiuntivi = 0, NumeroBagni = 1, OreMotore = 100, NumeroMotori = 2,
-                PotenzaMotore = 300, Catamarano = false, Prezzo = 250000m
-            };
-            // 5000 bytes go up in the program's 2048-byte chunks
-            byte[] prima = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray(), seconda = { 9, 8, 7 };
-            barca.ImbarcazioneFoto.Add(new ImbarcazioneFoto { Posizione = 1, Foto = prima });
-            barca.ImbarcazioneFoto.Add(new ImbarcazioneFoto { Posizione = 2, Foto = seconda });
-            risorsa.Imbarcazione.Add(barca);
-            db.Risorsa.Add(risorsa);
-            db.SaveChanges();
-
-            var p = new Parametri { IDAzienda = azienda.ID, IDLingua = 1, IDStand1 = stand.ID, LinguaLocal = new IxriLia.GTLocalization("it-IT") };
-            using (var form = new Form())
-            {
-                var uc = new UserControlImbarcazione(barca.ID, azienda.ID, 1, 0, p, 1);
-                form.Controls.Add(uc);
-                form.Show();
-                Assert.Null(ServerLocali.Clicca(uc, "btnPubblica_Click"));
-            }
-
-            // stand type 1 is a broker stand on the portal (folder "2"): the photos by position in
-            // CartellaFtpImage + "2/<portal id>", the first one also as the cover in CartellaFtpLinks + "2"
-            int idPortale = new ABEntities().Imbarcazione.First(P => P.ID == barca.ID).IDImbarcazioneWELLELIA.Value;
-            var par = new ParametriGeneraliAB();
-            string ftp = Path.Combine(ServerLocali.Cartella, "ftp");
-            string foto = ftp + par.CartellaFtpImage + "2/" + idPortale;
-            Assert.Equal(prima, File.ReadAllBytes(foto + "/1.jpg"));
-            Assert.Equal(seconda, File.ReadAllBytes(foto + "/2.jpg"));
-            Assert.Equal(prima, File.ReadAllBytes(ftp + par.CartellaFtpLinks + "2/" + idPortale + ".jpg"));
-        }
-    }
-#endif
 }

@@ -189,8 +189,6 @@ namespace PriraTra.Tests
         }
     }
 
-#if PUBBLICA_IMBARCAZIONE
-    // Ready for when UserControlImbarcazione joins the build: delete the #if and #endif lines.
     /// <summary>
     /// Publishing a boat (UserControlImbarcazione's Pubblica) writes its portal row on the account
     /// of the boat's stand.
@@ -245,5 +243,4 @@ namespace PriraTra.Tests
             Assert.Equal("300", riga.potenza_motore_link_broker);
         }
     }
-#endif
 }

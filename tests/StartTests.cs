@@ -112,8 +112,6 @@ namespace PriraTra.Tests
         /// </summary>
         static Utente RegistraDemo(string ragioneSociale, GuardiaMessaggi messaggi)
         {
-            Cambi.Imposta();
-
             var parametri = new Parametri { IDLingua = 1, DateTime = DateTime.Today, DateTimeServer = DateTime.Now };
             var form = new frmRegistrazione(parametri, 0, 0);
             Finestra.Invoca(form, "frmRegistrazione_Load");
@@ -260,25 +258,6 @@ namespace PriraTra.Tests
         public void Dispose()
         {
             listener.Stop();
-        }
-    }
-
-    /// <summary>
-    /// Points the exchange-rate setting at a small local file in the ECB daily format.
-    /// </summary>
-    static class Cambi
-    {
-        public static void Imposta()
-        {
-            string file = Path.Combine(Path.GetTempPath(), "priratra-tests-cambi.xml");
-            File.WriteAllText(file, "<?xml version=\"1.0\"?><gesmes:Envelope xmlns:gesmes=\"http://www.gesmes.org/xml/2002-08-01\" " +
-                "xmlns=\"http://www.ecb.int/vocabulary/2002-08-01/eurofxref\"><Cube><Cube time=\"2024-01-02\">" +
-                "<Cube currency=\"USD\" rate=\"1.1\"/><Cube currency=\"GBP\" rate=\"0.86\"/></Cube></Cube></gesmes:Envelope>");
-            // Mono builds AppSettings afresh from the configuration it keeps, so the value is set there
-            string prima = ConfigurationManager.AppSettings["IndirizzoCambiValute"];
-            object sistema = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            var configurazione = (Configuration)sistema.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(sistema, null);
-            configurazione.AppSettings.Settings["IndirizzoCambiValute"].Value = file;
         }
     }
 }

@@ -1,0 +1,15 @@
+#!/bin/bash
+# Starts PriraTra: builds it when needed, makes its databases from 002_PriraTra/db/*.sql when they are
+# missing, starts the local FTP server and SMTP sink (stubs/servers), points the exchange rates at the
+# local file, and runs the program (under Xvfb where there is no display).
+set -e
+cd "$(dirname "$0")"
+out=002_PriraTra/bin/Release/net48
+[ -f "$out/PriraTra.exe" ] || dotnet build 002_PriraTra/PriraTra.csproj -c Release -nologo -v q
+[ -f "$out/PriraTra.db" ] || cat 002_PriraTra/db/PriraTra.schema.sql 002_PriraTra/db/PriraTra.data.sql | sqlite3 "$out/PriraTra.db"
+[ -f "$out/wellelia.db" ] || cat 002_PriraTra/db/wellelia.schema.sql 002_PriraTra/db/wellelia.data.sql | sqlite3 "$out/wellelia.db"
+stubs/servers/start-servers.sh
+rates="file://$(pwd)/stubs/servers/eurofxref-daily.xml"
+sed -i "s#key=\"IndirizzoCambiValute\" value=\"[^\"]*\"#key=\"IndirizzoCambiValute\" value=\"$rates\"#" "$out/PriraTra.exe.config"
+export MONO_IOMAP=all
+if [ -n "$DISPLAY" ]; then exec mono "$out/PriraTra.exe"; else exec xvfb-run -a mono "$out/PriraTra.exe"; fi
