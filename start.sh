@@ -12,4 +12,6 @@ stubs/servers/start-servers.sh
 rates="file://$(pwd)/stubs/servers/eurofxref-daily.xml"
 sed -i "s#key=\"IndirizzoCambiValute\" value=\"[^\"]*\"#key=\"IndirizzoCambiValute\" value=\"$rates\"#" "$out/PriraTra.exe.config"
 export MONO_IOMAP=all
+# the program reads its dates back day-first, as on the Italian machines it was made for
+export LANG=it_IT.UTF-8
 if [ -n "$DISPLAY" ]; then exec mono "$out/PriraTra.exe"; else exec xvfb-run -a mono "$out/PriraTra.exe"; fi

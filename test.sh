@@ -5,6 +5,8 @@ cd "$(dirname "$0")"
 # one build of this tree at a time
 exec 9>"${TMPDIR:-/tmp}/priratra-build.lock"; flock 9
 export MONO_IOMAP=all
+# the program reads its dates back day-first, as on the Italian machines it was made for
+export LANG=it_IT.UTF-8
 dotnet build tests/PriraTra.Tests.csproj -c Release -nologo -v q
 # the local FTP server and SMTP sink the tests talk to
 stubs/servers/start-servers.sh >/dev/null
