@@ -42,7 +42,7 @@ namespace PriraTra
 
             txtNumeroUtenti.Text = NumeroUtenti.ToString() + " / " + ParametriGeneraliLocal.MaxUtentiPerAzienda.ToString();
             btnAggiungi.Enabled = NumeroUtenti < ParametriGeneraliLocal.MaxUtentiPerAzienda;
-            lblMessaggio.Text = btnAggiungi.Enabled ? "" : parametriLocal.LinguaLocal.GetString("ControlloDatiNumeroUtenti", "Numero massimo di utenti raggiunto");
+            lblMessaggio.Text = btnAggiungi.Enabled ? "" : parametriLocal.LinguaLocal.GetString("MaxUtentiRaggiunto", "Numero massimo di utenti raggiunto");
         }
 
         private List<Utente> getUtentiAzienda(ABEntities abEntities)
@@ -95,7 +95,7 @@ namespace PriraTra
             {
                 if (!AggiungiUtente())
                 {
-                    MessageBox.Show(parametriLocal.LinguaLocal.GetString("ControlloDatiNumeroUtenti", "Numero massimo di utenti raggiunto"), parametriLocal.LinguaLocal.GetString("ControlloDati", "Controllo dati"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(parametriLocal.LinguaLocal.GetString("MaxUtentiRaggiunto", "Numero massimo di utenti raggiunto"), parametriLocal.LinguaLocal.GetString("ControlloDati", "Controllo dati"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 setNumeroUtenti();
             }
