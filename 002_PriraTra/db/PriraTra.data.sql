@@ -148,6 +148,8 @@ INSERT INTO Utente (ID, IDAzienda, IDContratto, Utente1, Password, PasswordUtent
  (19, NULL, NULL, 'utente18', 'pw18', 'pw18', 0, 1, 0),
  (20, NULL, NULL, 'utente19', 'pw19', 'pw19', 0, 1, 0),
  (21, NULL, NULL, 'utente20', 'pw20', 'pw20', 0, 1, 0);
+-- their own sending account (frmUtente, the mailing wizard): the SMTP sink on this machine
+UPDATE Utente SET ServerSmtp = '127.0.0.1', Porta = '2525', NomeUtenteSmtp = Utente1, PasswordSmtp = Password, Email = Utente1 || '@localhost', NomeAddressFrom = Utente1 WHERE ID BETWEEN 2 AND 21;
 
 -- Settings row 1 (ParametriGeneraliAB): mail through the SMTP server on this machine (port 2525, no
 -- SSL), files through the FTP server on this machine (port 2121), one folder per kind.
