@@ -51,7 +51,7 @@ namespace PriraTra.Tests
 
             Assert.False(ParametriSemaforo.getEsistenzaSemaforo(2, 5, 42));
             Assert.True(ParametriSemaforo.getEsistenzaSemaforo(3, 5, 42));
-            Assert.Equal("utente01 ()", ParametriSemaforo.messaggio);
+            Assert.Equal("utente01 (utente01@localhost)", ParametriSemaforo.messaggio);
             Assert.False(ParametriSemaforo.getEsistenzaSemaforo(3, 5, 43));
             Assert.False(ParametriSemaforo.getEsistenzaSemaforo(3, 6, 42));
 

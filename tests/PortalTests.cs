@@ -190,6 +190,41 @@ namespace PriraTra.Tests
     }
 
     /// <summary>
+    /// A PRO registration opens, for each stand it adds, the company's own account on the portal
+    /// (frmRegistrazione.getNuovoStand), which publishing and the portal import then follow.
+    /// </summary>
+    public class PortalRegistrationTests
+    {
+        [Fact]
+        public void ProRegistrationOpensAPortalAccountForTheStand()
+        {
+            TestDatabase.Create();
+            ServerLocali.Avvia();
+            using (var messaggi = new GuardiaMessaggi())
+            {
+                var form = new frmRegistrazione(new Parametri { IDLingua = 1, DateTime = DateTime.Today, DateTimeServer = DateTime.Now }, 0, 0);
+                Finestra.Invoca(form, "frmRegistrazione_Load");
+                Finestra.Campo<System.Windows.Forms.RadioButton>(form, "optProfessional").Checked = true;
+                foreach (var campo in new[] { "txtIndirizzo", "txtCap", "txtComune", "txtNazione", "txtPartitaIva", "txtCodiceFiscale", "txtTelefono", "txtNomeStand", "txtPassword" })
+                    Finestra.Campo<System.Windows.Forms.TextBox>(form, campo).Text = campo.Substring(3) + "1";
+                Finestra.Campo<System.Windows.Forms.TextBox>(form, "txtNominativo").Text = "Vele Nuove Srl";
+                Finestra.Campo<DevExpress.XtraEditors.TextEdit>(form, "txtEmail").Text = "info@velenuove.it";
+                var stand = Finestra.Campo<DevExpress.XtraEditors.CheckedListBoxControl>(form, "chkListStand");
+                for (int i = 0; i < stand.Items.Count; i++) stand.Items[i].CheckState = i == 0 ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked;
+                Finestra.Invoca(form, "btnAvvia_Click");
+                messaggi.Nessuno();
+            }
+
+            var db = new ABEntities();
+            AziendaStand broker = db.AziendaStand.Single(P => P.Azienda.RagioneSociale == "Vele Nuove Srl");
+            var account = new welleliaEntities().account.Single(P => P.id_account == broker.IDAccountWELLELIA);
+            Assert.Equal("Vele Nuove Srl", account.ragione_sociale_account);
+            Assert.Equal("NomeStand1", account.nome_stand_account);
+            Assert.Equal(db.TipoStand.Single(P => P.ID == broker.IDTipoStand).IDTipologiaWELLELIA, account.tipologia_account);
+        }
+    }
+
+    /// <summary>
     /// Publishing a boat (UserControlImbarcazione's Pubblica) writes its portal row on the account
     /// of the boat's stand.
     /// </summary>

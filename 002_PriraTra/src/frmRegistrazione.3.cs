@@ -429,6 +429,7 @@ namespace PriraTra
                         AziendaStandLocal.IDAzienda = AziendaLocal.ID;
                         AziendaStandLocal.IDContratto = AziendaContrattoLocal.ID;
                         AziendaStandLocal.IDTipoStand = (int)item.Value;
+                        if (optProfessional.Checked) AziendaStandLocal.IDAccountWELLELIA = getNuovoStand(tipos.IDTipologiaWELLELIA ?? 0);
                         AziendaContrattoLocal.AziendaStand.Add(AziendaStandLocal);
                     }
                 }
