@@ -639,6 +639,7 @@ namespace PriraTra
                     this.abEntities.Attrezzatura.Add(tabellalocal);
                     
                 }    
+                addRichiestaTolleranza();
    
                 abEntities.SaveChanges();
 
@@ -756,6 +757,7 @@ namespace PriraTra
                     this.abEntities.Attrezzatura.Add(tabellalocal);
 
                 }
+                addRichiestaTolleranza();
                 abEntities.SaveChanges();
 
                 this.splashScreenManager1.CloseWaitForm();
@@ -1686,6 +1688,17 @@ namespace PriraTra
                     MessageBox.Show(ex.Message, "btnRisorsaWeb_Click", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
+        }
+
+        /// <summary>
+        /// The requests of the item's keywords (Tolleranza's reverse search) replace its matches,
+        /// as the boat panel does; they are written by the next SaveChanges.
+        /// </summary>
+        private void addRichiestaTolleranza()
+        {
+            abEntities.RichiestaTolleranzaAttrezzatura.RemoveRange(abEntities.RichiestaTolleranzaAttrezzatura.Where(P => P.IDAttrezzatura == tabellalocal.ID));
+            foreach (RichiestaTolleranzaAttrezzatura rt in new Tolleranza().RunRichiestaAttrezzatura(IDAzienda, tabellalocal, 20))
+                tabellalocal.RichiestaTolleranzaAttrezzatura.Add(rt);
         }
 
         private void getListaTolleranza()

@@ -569,6 +569,7 @@ namespace PriraTra
                     abEntities.Risorsa.Add(tabellarisorsa);
                     abEntities.Servizio.Add(tabellalocal);
                 }
+                addRichiestaTolleranza();
 
 
                 abEntities.SaveChanges();
@@ -631,6 +632,7 @@ namespace PriraTra
                     abEntities.Risorsa.Add(tabellarisorsa);
                     abEntities.Servizio.Add(tabellalocal);
                 }
+                addRichiestaTolleranza();
 
                 abEntities.SaveChanges();
                 splashScreenManager1.CloseWaitForm();
@@ -1678,6 +1680,16 @@ namespace PriraTra
             }
         }
 
+        /// <summary>
+        /// The requests of the service's keywords (Tolleranza's reverse search) replace its
+        /// matches, as the boat panel does; they are written by the next SaveChanges.
+        /// </summary>
+        private void addRichiestaTolleranza()
+        {
+            abEntities.RichiestaTolleranzaServizio.RemoveRange(abEntities.RichiestaTolleranzaServizio.Where(P => P.IDServizio == tabellalocal.ID));
+            foreach (RichiestaTolleranzaServizio rt in new Tolleranza().RunRichiestaServizio(IDAzienda, tabellalocal, 20))
+                tabellalocal.RichiestaTolleranzaServizio.Add(rt);
+        }
         /// <summary>
         /// This lists the interest requests linked to the current record. A new, unsaved record
         /// shows an empty list.
