@@ -110,7 +110,7 @@ namespace PriraTra.Tests
         /// Registers a demo company through frmRegistrazione (mode 0) and returns the user the
         /// registration gave it (one of the free users the shipped data holds).
         /// </summary>
-        static Utente RegistraDemo(string ragioneSociale, GuardiaMessaggi messaggi)
+        internal static Utente RegistraDemo(string ragioneSociale, GuardiaMessaggi messaggi)
         {
             var parametri = new Parametri { IDLingua = 1, DateTime = DateTime.Today, DateTimeServer = DateTime.Now };
             var form = new frmRegistrazione(parametri, 0, 0);
@@ -127,7 +127,7 @@ namespace PriraTra.Tests
         /// <summary>
         /// Signs in through frmLogin as its Entra button does and returns what the login filled in.
         /// </summary>
-        static Parametri Entra(string utente, string password, out frmLogin login)
+        internal static Parametri Entra(string utente, string password, out frmLogin login)
         {
             var parametri = new Parametri { DateTime = DateTime.Today, DateTimeServer = DateTime.Now };
             login = new frmLogin(parametri);
