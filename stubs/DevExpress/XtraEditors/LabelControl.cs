@@ -75,6 +75,21 @@ namespace DevExpress.XtraEditors
             if (autoSizeMode == LabelAutoSizeMode.Vertical) FitHeight();
         }
 
+        /// <summary>A label of fixed size draws its text clipped to its bounds (Mono's Label leaves out a
+        /// line that does not fit whole, so a label lower than its font showed no text).</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (AutoSize || Image != null) { base.OnPaint(e); return; }
+            int a = (int)TextAlign;
+            using (var format = new StringFormat())
+            using (Brush brush = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
+            {
+                format.Alignment = (a & 0x222) != 0 ? StringAlignment.Center : (a & 0x444) != 0 ? StringAlignment.Far : StringAlignment.Near;
+                format.LineAlignment = a >= 0x100 ? StringAlignment.Far : a >= 0x10 ? StringAlignment.Center : StringAlignment.Near;
+                e.Graphics.DrawString(Text, Font, brush, new RectangleF(Padding.Left, Padding.Top, Width - Padding.Horizontal, Height - Padding.Vertical), format);
+            }
+        }
+
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);

@@ -1,0 +1,111 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace PriraTra.Tests
+{
+    /// <summary>
+    /// The program's start as Program runs it: frmMain's constructor signs in, prepares the demo
+    /// company and copies the default grid layouts; its Load sets the menus and shows Home; closing
+    /// asks first and records the logout.
+    /// </summary>
+    public class MainTests : IDisposable
+    {
+        readonly System.Globalization.CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
+        readonly System.Globalization.CultureInfo culturaUI = Thread.CurrentThread.CurrentUICulture;
+
+        public void Dispose()
+        {
+            Thread.CurrentThread.CurrentCulture = cultura;
+            Thread.CurrentThread.CurrentUICulture = culturaUI;
+        }
+
+        [Fact]
+        public void NuovoUtenteDemoPreparatoVedeHomeEChiudendoRegistraIlLogout()
+        {
+            TestDatabase.Create();
+            // one default layout of the layout user, which the start copies once per language
+            TestDatabase.Execute("INSERT INTO GestoreLayout (IDAzienda, IDGestore, LayoutGestore, Predefinito, IDUtente, IDLingua, Descrizione, Sistema) " +
+                                 "SELECT 1, 1, X'3C2F3E', 1, IDUtenteLayout, 1, 'Predefinito', 1 FROM ParametriGenerali WHERE ID = 1");
+            frmMain main;
+            Utente utente;
+            using (new PostaDiProva())
+            using (var messaggi = new GuardiaMessaggi())
+            using (var dialoghi = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                utente = StartTests.RegistraDemo("Nautica Avvio", messaggi);
+
+                // the constructor shows the login and then the demo preparation modally: each is
+                // answered once, as the user would, while it is open
+                bool entrato = false, preparato = false;
+                dialoghi.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                    {
+                        if (f is frmLogin && !entrato)
+                        {
+                            entrato = true;
+                            Finestra.Campo<TextBox>(f, "txtLoginEmail").Text = utente.Utente1;
+                            Finestra.Campo<TextBox>(f, "txtLoginPassword").Text = utente.PasswordUtente;
+                            Finestra.Invoca(f, "btnEntra_Click");
+                        }
+                        else if (f is frmPreparazioneDatiDemo && !preparato)
+                        {
+                            preparato = true;
+                            Finestra.Invoca(f, "btnConferma_Click");
+                        }
+                    }
+                };
+                dialoghi.Start();
+                main = new frmMain();
+                dialoghi.Stop();
+                Assert.True(entrato && preparato);
+
+                main.Show();
+                Application.DoEvents();
+                messaggi.Nessuno();
+            }
+
+            // a demo user: no users, stands or renewal; boats, rigging and services; the PRO upgrade
+            foreach (string voce in new[] { "barbtnaddUtente", "barbtnaddStand", "barbtnStand1", "barbtnStand2", "barbtnStand3", "barbtnStand4", "barbtnRinnova" })
+                Assert.False(Finestra.Campo<DevExpress.XtraBars.BarItem>(main, voce).Enabled, voce);
+            Assert.True(Finestra.Campo<DevExpress.XtraBars.BarItem>(main, "barbtnVersionePro").Enabled);
+            Assert.True(main.btnImbarcazione.Enabled && main.btnAttrezzature.Enabled && main.btnServizi.Enabled);
+            Assert.IsType<Home>(main.tblMain.Controls.Cast<Control>().Single());
+
+            // the demo company's records and the layouts are now the new company's
+            var db = new ABEntities();
+            int demo = db.ParametriGenerali.Single(P => P.ID == 1).IDAziendaDemo.Value;
+            Utente preparatoUtente = db.Utente.Single(P => P.ID == utente.ID);
+            Assert.True(preparatoUtente.Azienda.PreparazioneAziendaDemo == true && preparatoUtente.PreparazioneLayout == true);
+            Assert.Equal(db.Contatto.Count(P => P.IDAzienda == demo), db.Contatto.Count(P => P.IDAzienda == preparatoUtente.IDAzienda));
+            Assert.True(db.Contatto.Any(P => P.IDAzienda == preparatoUtente.IDAzienda));
+            Assert.Equal(db.Lingua.Count(), db.GestoreLayout.Count(P => P.IDUtente == utente.ID && P.IDAzienda == preparatoUtente.IDAzienda && P.Predefinito == true));
+
+            // closing asks first; answered Yes, it records the logout and frees connections and locks
+            ParametriSemaforo.lockSemaforo(utente.ID, 1, 1);
+            string domanda = null;
+            using (var risposta = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                risposta.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
+                    if (box == null || domanda != null) return;
+                    domanda = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                    box.GetType().GetMethod("YesClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { null, EventArgs.Empty });
+                };
+                risposta.Start();
+                main.Close();
+            }
+            Assert.Equal(Finestra.Campo<Parametri>(main, "parametri").LinguaLocal.GetString("ChiudiProgramma", ""), domanda);
+            Assert.True(main.IsDisposed);
+            db = new ABEntities();
+            Assert.NotNull(db.UtenteLog.Single(P => P.IDUtente == utente.ID).DataLogout);
+            Assert.False(db.UtenteConnessione.Any(P => P.IDUtente == utente.ID));
+            Assert.False(db.Semaforo.Any(P => P.IDUtente == utente.ID));
+        }
+    }
+}
