@@ -77,6 +77,12 @@ namespace PriraTra.Tests
             timer.Dispose();
         }
 
+        /// <summary>What the list shows in these columns of its focused row.</summary>
+        static object[] Celle(DevExpress.XtraGrid.Views.Grid.GridView vista, params string[] colonne)
+        {
+            return colonne.Select(c => vista.GetRowCellValue(vista.FocusedRowHandle, c)).ToArray();
+        }
+
         /// <summary>The photo and the list picture on the FTP server, in the folders of the portal typology; removed after.</summary>
         static void FotoSulServer(int tipologia, int idPortale)
         {
@@ -123,7 +129,7 @@ namespace PriraTra.Tests
                 var riga = (Attrezzatura)lista.gridview.GetRow(lista.gridview.FocusedRowHandle);
                 Assert.Equal(attrezzatura.IDAttrezzatura, riga.ID);
                 Assert.Equal(new object[] { "Winch elettrico 52", "Verricelli", "Elettrici", "Italiano" },
-                             new object[] { riga.Titolo, riga.KeywordRigging.ita_keyword_rigging, riga.KeywordRigging1.ita_keyword_rigging, riga.Lingua.Descrizione });
+                             Celle(lista.gridview, "Titolo", "KeywordRigging.ita_keyword_rigging", "KeywordRigging1.ita_keyword_rigging", "Lingua.Descrizione"));
                 Assert.Equal(1, riga.AttrezzaturaFoto.Single().Posizione);
                 // the seed's open request for electric winches (keywords 2 and 7) is matched
                 Assert.Equal(new int?[] { 1 }, new ABEntities().RichiestaTolleranzaAttrezzatura.Where(P => P.IDAttrezzatura == riga.ID).Select(P => P.IDRichiestaAttrezzatura).ToArray());
@@ -165,8 +171,8 @@ namespace PriraTra.Tests
                 var lista = Finestra.Campo<UCServiceLista>(main, "ucServiceLista1");
                 var riga = (Servizio)lista.gridview.GetRow(lista.gridview.FocusedRowHandle);
                 Assert.Equal(servizio.IDServizio, riga.ID);
-                Assert.Equal(new object[] { "Revisione entrobordo", 1, 2, null },
-                             new object[] { riga.Titolo, riga.IDKeywordServizi1, riga.IDKeywordServizi2, riga.IDKeywordServizi3 });
+                Assert.Equal(new object[] { "Revisione entrobordo", "Manutenzione", "Motori", null, "Italiano" },
+                             Celle(lista.gridview, "Titolo", "KeywordServizi.ita_keyword_servizi", "KeywordServizi1.ita_keyword_servizi", "KeywordServizi2.ita_keyword_servizi", "Lingua.Descrizione"));
                 Assert.Equal(1, riga.ServizioFoto.Single().Posizione);
                 // the seed's open request for engine maintenance (keywords 1 and 2) is matched
                 Assert.Equal(new int?[] { 1 }, new ABEntities().RichiestaTolleranzaServizio.Where(P => P.IDServizio == riga.ID).Select(P => P.IDRichiestaServizio).ToArray());

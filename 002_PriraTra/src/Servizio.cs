@@ -31,5 +31,8 @@ namespace PriraTra
         public virtual ICollection<ServizioFoto> ServizioFoto { get; set; }
         public virtual ICollection<RichiestaTolleranzaServizio> RichiestaTolleranzaServizio { get; set; }
         public virtual Lingua Lingua { get; set; }
+        public virtual KeywordServizi KeywordServizi { get; set; }
+        public virtual KeywordServizi KeywordServizi1 { get; set; }
+        public virtual KeywordServizi KeywordServizi2 { get; set; }
     }
 }
