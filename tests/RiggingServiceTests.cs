@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using IxriLia;
 using Xunit;
 
@@ -83,6 +82,14 @@ namespace PriraTra.Tests
             return colonne.Select(c => vista.GetRowCellValue(vista.FocusedRowHandle, c)).ToArray();
         }
 
+        /// <summary>The contact the panel's "Potrebbe interessare a" list shows, when it shows one.</summary>
+        static object Interessato(object pannello)
+        {
+            var vista = Finestra.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(pannello, "gridViewInteresse");
+            Assert.Equal(1, vista.RowCount);
+            return vista.GetRowCellValue(0, "Contatto.Nominativo");
+        }
+
         /// <summary>The photo and the list picture on the FTP server, in the folders of the portal typology; removed after.</summary>
         static void FotoSulServer(int tipologia, int idPortale)
         {
@@ -133,7 +140,7 @@ namespace PriraTra.Tests
                 Assert.Equal(1, riga.AttrezzaturaFoto.Single().Posizione);
                 // the seed's open request for electric winches (keywords 2 and 7) is matched
                 Assert.Equal(new int?[] { 1 }, new ABEntities().RichiestaTolleranzaAttrezzatura.Where(P => P.IDAttrezzatura == riga.ID).Select(P => P.IDRichiestaAttrezzatura).ToArray());
-                Assert.Single((System.Collections.IList)Finestra.Campo<GridControl>(attrezzatura, "grdInteresseImb").DataSource);
+                Assert.Equal("Nautica Adriatica Srl", Interessato(attrezzatura));
 
                 Finestra.Invoca(attrezzatura, "btnPubblica_Click");
                 messaggi.Nessuno();
@@ -176,7 +183,7 @@ namespace PriraTra.Tests
                 Assert.Equal(1, riga.ServizioFoto.Single().Posizione);
                 // the seed's open request for engine maintenance (keywords 1 and 2) is matched
                 Assert.Equal(new int?[] { 1 }, new ABEntities().RichiestaTolleranzaServizio.Where(P => P.IDServizio == riga.ID).Select(P => P.IDRichiestaServizio).ToArray());
-                Assert.Single((System.Collections.IList)Finestra.Campo<GridControl>(servizio, "grdInteresseImb").DataSource);
+                Assert.Equal("Giovanni Esposito", Interessato(servizio));
 
                 Finestra.Invoca(servizio, "btnPubblica_Click");
                 messaggi.Nessuno();
