@@ -134,6 +134,8 @@ namespace PriraTra.Tests
                 Assert.Equal(1, nuovo.NumeroRinnovo.Value);
                 Assert.Equal(fine.AddYears(1), nuovo.DataFine);
                 Assert.Equal(fine.AddDays(1).AddYears(1).AddDays(10), nuovo.DataFineRinnovo);
+                // priced from the list, VAT included: a year of one user and of one stand
+                Assert.Equal(24.40m * 12 + 36.60m * 12, nuovo.ImportoDaPagareValuta);
                 Assert.Equal(nuovo.ID, db.Utente.Single(P => P.ID == utente.ID).IDContratto);
                 Assert.Equal(nuovo.ID, db.AziendaStand.Single(P => P.ID == stand.ID).IDContratto);
                 Assert.Equal(1, db.AziendaStand.Count(P => P.IDAzienda == azienda.ID));
@@ -187,7 +189,9 @@ namespace PriraTra.Tests
                 foreach (var campo in new[] { "txtIndirizzo", "txtCap", "txtComune", "txtNazione", "txtPartitaIva", "txtCodiceFiscale", "txtTelefono", "txtNomeStand", "txtPassword" })
                     Finestra.Campo<TextBox>(pro, campo).Text = campo.Substring(3) + "1";
                 var stand = Finestra.Campo<CheckedListBoxControl>(pro, "chkListStand");
-                for (int i = 0; i < stand.Items.Count; i++) stand.Items[i].CheckState = i == 0 ? CheckState.Checked : CheckState.Unchecked;
+                // the demo had every stand; the user keeps the first one, unticking the others
+                for (int i = 1; i < stand.Items.Count; i++) stand.SetItemCheckState(i, CheckState.Unchecked);
+                Assert.Equal(1, stand.CheckedItemsCount);
                 Finestra.Campo<CheckEdit>(pro, "chkCondGen").Checked = true;
                 Finestra.Invoca(pro, "btnAvvia_Click");
                 messaggi.Nessuno();
@@ -198,6 +202,7 @@ namespace PriraTra.Tests
                 AziendaContratto contratto = nuova.AziendaContratto.Single();
                 Assert.True(contratto.Attuale == true && contratto.Demo == false && contratto.Pagato == false);
                 Assert.Equal(DateTime.Today.AddYears(1).AddDays(-1), contratto.DataFine);
+                Assert.Equal(24.40m * 12 + 36.60m * 12, contratto.ImportoDaPagareValuta);
                 Assert.Equal("Indirizzo1", nuova.Indirizzo);
                 Assert.Equal(nuova.ID, db.Utente.Single(P => P.ID == utente.ID).IDAzienda);
                 // the new company gets the demo company's lookup tables
@@ -218,6 +223,20 @@ namespace PriraTra.Tests
                 Finestra.Campo<TextBox>(frm, "txtNomeStand").Text = "Cantiere Upgrade Broker";
                 Finestra.Campo<TextBox>(frm, "txtTelefono").Text = "010 555";
                 Finestra.Campo<TextBox>(frm, "txtEmail").Text = "stand@cantiereupgrade.it";
+                // its descriptions and videos are edited in the dialogs it opens, and kept with it
+                Dialogo<frmStandDescrizioni>(frm, "btnDescrizioni_Click", d =>
+                {
+                    Finestra.Campo<MemoEdit>(d, "txtDescrizione").Text = "Cantiere a Genova.";
+                    Finestra.Invoca(d, "btnConferma_Click");
+                });
+                Dialogo<frmStandVideo>(frm, "btnVideo_Click", d =>
+                {
+                    Finestra.Campo<MemoEdit>(d, "txtTitolo").Text = "Varo";
+                    Finestra.Campo<TextEdit>(d, "txtLink").Text = "https://video.example/varo";
+                    Finestra.Campo<CheckEdit>(d, "chkPrincipale").Checked = true;
+                    Finestra.Invoca(d, "btnSalva_Click");
+                    Finestra.Invoca(d, "btnConferma_Click");
+                });
                 Finestra.Invoca(frm, "btnSalva_Click");
                 messaggi.Nessuno();
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
@@ -225,11 +244,39 @@ namespace PriraTra.Tests
                 Assert.Equal("Cantiere Upgrade Broker", salvato.NomeStand);
                 Assert.Equal("010 555", salvato.Telefono);
                 Assert.Equal("stand@cantiereupgrade.it", salvato.Email);
+                // a text in one language stands for the empty others
+                Assert.Equal("Cantiere a Genova.", salvato.DescrizioneStandUK);
+                Assert.Equal("Cantiere a Genova.", salvato.DescrizioneStandDe);
+                AziendaStandVideo video = salvato.AziendaStandVideo.Single();
+                Assert.True(video.LinkVideo == "https://video.example/varo" && video.Principale == true && video.TitoloVideo == "Varo");
 
                 // another company's stand is not opened for editing
                 int altro = db.AziendaStand.First(P => P.IDAzienda == scaduto.IDAzienda).ID;
                 Assert.False(Finestra.Campo<Button>(new frmStand(entrato.IDAzienda, 30, entrato.IDUtente, altro, 2, entrato), "btnSalva").Enabled);
             }
+        }
+
+        /// <summary>
+        /// Runs a handler that opens a dialog of type T (ShowDialog waits for it) and works the
+        /// dialog once it is open, as the user would.
+        /// </summary>
+        static void Dialogo<T>(Form form, string gestore, Action<T> lavoro) where T : Form
+        {
+            bool fatto = false;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T aperta = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    if (aperta == null || fatto) return;
+                    fatto = true;
+                    lavoro(aperta);
+                    if (aperta.Visible) aperta.Close();
+                };
+                timer.Start();
+                Finestra.Invoca(form, gestore);
+            }
+            Assert.True(fatto, typeof(T).Name);
         }
     }
 }
