@@ -116,7 +116,7 @@ namespace PriraTra.Tests
 
                 // the renewal the login's button opens (frmLogin.btnRegistra_Click)
                 var rinnovo = new frmRegistrazione(scaduto, scaduto.IDAzienda, scaduto.IDTipoVisualizzazione);
-                Finestra.Invoca(rinnovo, "frmRegistrazione_Load");
+                rinnovo.Show();
                 Assert.True(Finestra.Campo<RadioButton>(rinnovo, "optProfessional").Checked);
                 Assert.False(Finestra.Campo<RadioButton>(rinnovo, "optDemo").Enabled);
                 Finestra.Campo<CheckEdit>(rinnovo, "chkCondGen").Checked = true;
@@ -184,7 +184,7 @@ namespace PriraTra.Tests
                 // the upgrade the login's button opens: mode 1 makes a new PRO company of the
                 // demo's data and moves its user there
                 var pro = new frmRegistrazione(scaduto, scaduto.IDAzienda, scaduto.IDTipoVisualizzazione);
-                Finestra.Invoca(pro, "frmRegistrazione_Load");
+                pro.Show();
                 Assert.True(Finestra.Campo<RadioButton>(pro, "optProfessional").Checked);
                 foreach (var campo in new[] { "txtIndirizzo", "txtCap", "txtComune", "txtNazione", "txtPartitaIva", "txtCodiceFiscale", "txtTelefono", "txtNomeStand", "txtPassword" })
                     Finestra.Campo<TextBox>(pro, campo).Text = campo.Substring(3) + "1";
@@ -220,6 +220,7 @@ namespace PriraTra.Tests
 
                 // stand 1 edited as frmMain.barbtnStand1_ItemClick opens it
                 var frm = new frmStand(entrato.IDAzienda, 30, entrato.IDUtente, entrato.IDStand1, 2, entrato);
+                frm.Show();
                 Finestra.Campo<TextBox>(frm, "txtNomeStand").Text = "Cantiere Upgrade Broker";
                 Finestra.Campo<TextBox>(frm, "txtTelefono").Text = "010 555";
                 Finestra.Campo<TextBox>(frm, "txtEmail").Text = "stand@cantiereupgrade.it";
