@@ -45,7 +45,12 @@ namespace PriraTra.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
                     {
-                        if (f is frmLogin && !entrato)
+                        if (f is frmLogin && entrato && f.DialogResult == DialogResult.None)
+                        {
+                            // a refused sign-in would wait for ever: go on, and the guard's message fails the test
+                            f.DialogResult = DialogResult.OK;
+                        }
+                        else if (f is frmLogin && !entrato)
                         {
                             entrato = true;
                             Finestra.Campo<TextBox>(f, "txtLoginEmail").Text = utente.Utente1;
