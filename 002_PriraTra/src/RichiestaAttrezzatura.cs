@@ -28,6 +28,8 @@ namespace PriraTra
         public Nullable<int> IDDemo { get; set; }
     
         public virtual Contatto Contatto { get; set; }
+        public virtual KeywordRigging KeywordRigging { get; set; }
+        public virtual KeywordRigging KeywordRigging1 { get; set; }
         public virtual ICollection<RichiestaTolleranzaAttrezzatura> RichiestaTolleranzaAttrezzatura { get; set; }
     }
 }

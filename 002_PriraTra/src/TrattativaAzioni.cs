@@ -25,5 +25,6 @@ namespace PriraTra
         public virtual Trattativa Trattativa { get; set; }
         public virtual Mailing Mailing { get; set; }
         public virtual Azione Azione { get; set; }
+        public virtual StatoAzione StatoAzione { get; set; }
     }
 }
