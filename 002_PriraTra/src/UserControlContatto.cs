@@ -553,7 +553,7 @@ namespace PriraTra
                 {
                     controlloLista.LoadLista(id);
                 }
-                IDContatto = id;
+                else IDContatto = id;
             }
             catch (Exception ex)
             {

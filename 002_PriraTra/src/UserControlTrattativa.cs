@@ -526,7 +526,7 @@ namespace PriraTra
                 {
                     controlloLista.LoadLista(id);
                 }
-                IDTrattativa = id;
+                else IDTrattativa = id;
             }
             catch (Exception ex)
             {
