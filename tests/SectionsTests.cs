@@ -76,8 +76,8 @@ namespace PriraTra.Tests
                         else if (f.Modal && !(f is frmLogin) && !(f is frmPreparazioneDatiDemo))
                         {
                             // a lookup editor: its table's rows, then closed as its window's X does
-                            GridView v = (GridView)Tutti(f).OfType<GridControl>().Single().MainView;
-                            righeTabelle.Add(f.Text + ": " + v.RowCount);
+                            GridControl tabella = Tutti(f).OfType<GridControl>().SingleOrDefault();
+                            if (tabella != null) righeTabelle.Add(f.Text + ": " + ((GridView)tabella.MainView).RowCount);
                             f.Close();
                         }
                     }
@@ -130,6 +130,13 @@ namespace PriraTra.Tests
                 foreach (string gestore in Tabelle)
                 {
                     typeof(frmMain).GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null });
+                }
+                // renewal and upgrade leave the main window as it was once their registration closes
+                System.Drawing.Size finestra = main.Size;
+                foreach (string gestore in new[] { "barbtnRinnova_ItemClick", "barbtnVersionePro_ItemClick" })
+                {
+                    typeof(frmMain).GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null });
+                    Assert.Equal(finestra, main.Size);
                 }
                 dialoghi.Stop();
                 Assert.Contains("btnContatti_Click", annullati);

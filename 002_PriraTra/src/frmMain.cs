@@ -1075,8 +1075,6 @@ namespace PriraTra
 
             splashScreenManager1.CloseWaitForm();
             frmRegister.ShowDialog();
-
-            Size = new Size(346, 230);
         }
 
         private void barbtnVersionePro_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -1089,8 +1087,6 @@ namespace PriraTra
 
             splashScreenManager1.CloseWaitForm();
             frmRegister.ShowDialog();
-
-            Size = new Size(346, 230);
         }
 
         /// <summary>
