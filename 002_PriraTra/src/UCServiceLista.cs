@@ -146,16 +146,16 @@ namespace PriraTra
             gridView1.Columns.Remove(gridView1.Columns["KeywordServizi2.fra_keyword_servizi"]);
             gridView1.Columns.Remove(gridView1.Columns["KeywordServizi2.ted_keyword_servizi"]);
             gridView1.Columns.Remove(gridView1.Columns["Lingua.Descrizione"]);
-            gridView1.Columns.Remove(gridView1.Columns["Lingua.DescrizioneEng"]);
-            gridView1.Columns.Remove(gridView1.Columns["Lingua.DescrizioneEs"]);
-            gridView1.Columns.Remove(gridView1.Columns["Lingua.DescrizioneFra"]);
-            gridView1.Columns.Remove(gridView1.Columns["Lingua.DescrizioneTed"]);
+            gridView1.Columns.Remove(gridView1.Columns["Lingua.DescrizioneUK"]);
+            gridView1.Columns.Remove(gridView1.Columns["Lingua.DescrizioneES"]);
+            gridView1.Columns.Remove(gridView1.Columns["Lingua.DescrizioneFR"]);
+            gridView1.Columns.Remove(gridView1.Columns["Lingua.DescrizioneDE"]);
 
-            // 1 maps to the ita/Descrizione fields, 2 to ing/DescrizioneEng, 3 to
-            // spa/DescrizioneEs, 4 to fra/DescrizioneFra and 5 to ted/DescrizioneTed. For example,
+            // 1 maps to the ita/Descrizione fields, 2 to ing/DescrizioneUK, 3 to
+            // spa/DescrizioneES, 4 to fra/DescrizioneFR and 5 to ted/DescrizioneDE. For example,
             // idlingua 3 gives KeywordServizi.spa_keyword_servizi,
             // KeywordServizi1.spa_keyword_servizi, KeywordServizi2.spa_keyword_servizi and
-            // Lingua.DescrizioneEs. In every case only FieldName changes: Name and Tag stay the
+            // Lingua.DescrizioneES. In every case only FieldName changes: Name and Tag stay the
             // same.
             switch (idlingua)
             {
@@ -233,7 +233,7 @@ namespace PriraTra
                     });
                     gridView1.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn
                     {
-                        FieldName = "Lingua.DescrizioneEng",
+                        FieldName = "Lingua.DescrizioneUK",
                         Name = "ColLingua",
                         Visible = true,
                         Caption = "",
@@ -273,7 +273,7 @@ namespace PriraTra
                     });
                     gridView1.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn
                     {
-                        FieldName = "Lingua.DescrizioneEs",
+                        FieldName = "Lingua.DescrizioneES",
                         Name = "ColLingua",
                         Visible = true,
                         Caption = "",
@@ -313,7 +313,7 @@ namespace PriraTra
                     });
                     gridView1.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn
                     {
-                        FieldName = "Lingua.DescrizioneFra",
+                        FieldName = "Lingua.DescrizioneFR",
                         Name = "ColLingua",
                         Visible = true,
                         Caption = "",
@@ -353,7 +353,7 @@ namespace PriraTra
                     });
                     gridView1.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn
                     {
-                        FieldName = "Lingua.DescrizioneTed",
+                        FieldName = "Lingua.DescrizioneDE",
                         Name = "ColLingua",
                         Visible = true,
                         Caption = "",
