@@ -4,7 +4,6 @@ using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -190,74 +189,23 @@ namespace PriraTra.Tests
     }
 
     /// <summary>
-    /// A mail sink on a free local port that the settings row 1 is pointed at; it accepts any
-    /// login and counts the mails it receives.
+    /// The mails that the local SMTP sink (stubs/servers, which settings row 1 points at) receives
+    /// while this object lives.
     /// </summary>
     sealed class PostaDiProva : IDisposable
     {
-        readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        int messaggi;
-
-        public int Messaggi { get { return messaggi; } }
+        readonly string[] prima;
 
         public PostaDiProva()
         {
-            listener.Start();
-            var db = new ABEntities();
-            ParametriGenerali par = db.ParametriGenerali.Single(P => P.ID == 1);
-            par.smtpInvio = "127.0.0.1";
-            par.PortaInvio = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
-            db.SaveChanges();
-            new Thread(Ascolta) { IsBackground = true }.Start();
+            ServerLocali.Avvia();
+            prima = ServerLocali.Ricevute();
         }
 
-        void Ascolta()
-        {
-            try
-            {
-                while (true)
-                {
-                    using (TcpClient client = listener.AcceptTcpClient())
-                    using (var stream = client.GetStream())
-                    using (var reader = new StreamReader(stream))
-                    using (var writer = new StreamWriter(stream) { NewLine = "\r\n", AutoFlush = true })
-                    {
-                        writer.WriteLine("220 localhost");
-                        string riga;
-                        while ((riga = reader.ReadLine()) != null)
-                        {
-                            string comando = riga.Split(' ')[0].ToUpperInvariant();
-                            if (comando == "EHLO") writer.Write("250-localhost\r\n250 AUTH PLAIN LOGIN\r\n");
-                            else if (comando == "AUTH" && riga.ToUpperInvariant().StartsWith("AUTH LOGIN"))
-                            {
-                                if (riga.Split(' ').Length < 3) { writer.WriteLine("334 VXNlcm5hbWU6"); reader.ReadLine(); }
-                                writer.WriteLine("334 UGFzc3dvcmQ6");
-                                reader.ReadLine();
-                                writer.WriteLine("235 ok");
-                            }
-                            else if (comando == "AUTH") writer.WriteLine("235 ok");
-                            else if (comando == "DATA")
-                            {
-                                writer.WriteLine("354 go");
-                                while ((riga = reader.ReadLine()) != null && riga != ".") { }
-                                Interlocked.Increment(ref messaggi);
-                                writer.WriteLine("250 ok");
-                            }
-                            else if (comando == "QUIT") { writer.WriteLine("221 bye"); break; }
-                            else writer.WriteLine("250 ok");
-                        }
-                    }
-                }
-            }
-            catch (Exception)
-            {
-                // the listener was stopped
-            }
-        }
+        public int Messaggi { get { return ServerLocali.Ricevute().Except(prima).Count(); } }
 
         public void Dispose()
         {
-            listener.Stop();
         }
     }
 }
