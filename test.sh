@@ -8,8 +8,8 @@ export MONO_IOMAP=all
 # the program reads its dates back day-first, as on the Italian machines it was made for
 export LANG=it_IT.UTF-8
 dotnet build tests/PriraTra.Tests.csproj -c Release -nologo -v q
-# the local FTP server and SMTP sink the tests talk to
-stubs/servers/start-servers.sh >/dev/null
+# the local FTP server and SMTP sink the tests talk to (without the lock: they outlive this run)
+stubs/servers/start-servers.sh >/dev/null 9>&-
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
 xvfb-run -a mono "$runner" tests/bin/Release/net48/PriraTra.Tests.dll -noshadow -parallel none | tee /tmp/priratra-tests.log
