@@ -74,16 +74,14 @@ namespace PriraTra.Tests
             Scrivi(barca, "txtLunghezza", lunghezza);
         }
 
-        [Fact]
-        public void BoatSavedThroughThePanelIsListedWithItsLookupsAndMatchesTheRequestsWithinTolerance()
+        /// <summary>A customer's open requests for boats of these lengths.</summary>
+        static void Richieste(params decimal[] lunghezze)
         {
-            TestDatabase.Create();
             var db = new ABEntities();
             var cliente = new Contatto { IDAzienda = Azienda, Nominativo = "Marco Neri", EmailPrincipale = "marco.neri@example.com" };
             db.Contatto.Add(cliente);
             db.SaveChanges();
-            // a request for about 25 m and one for 30 m; a 24 m boat is within 20% of the first only
-            foreach (decimal lunghezza in new[] { 25m, 30m })
+            foreach (decimal lunghezza in lunghezze)
             {
                 db.Richiesta.Add(new Richiesta
                 {
@@ -92,6 +90,47 @@ namespace PriraTra.Tests
                 });
             }
             db.SaveChanges();
+        }
+
+        /// <summary>
+        /// Presses the panel's photo button and, in the window it opens, puts the picture in its
+        /// list (the file dialog is skipped) and confirms.
+        /// </summary>
+        static void AggiungiFoto(UserControlImbarcazione barca, byte[] png)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form finestra = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Controls.OfType<UCImbarcazioneFoto>().Any());
+                if (finestra == null) return;
+                timer.Stop();
+                var foto = finestra.Controls.OfType<UCImbarcazioneFoto>().Single();
+                ((System.Collections.Generic.List<ImbarcazioneFoto>)Campo(foto, "ImbarcazioneLocal")).Add(new ImbarcazioneFoto { Foto = png, Posizione = 1 });
+                foto.getGallaery();
+                Premi(foto, "btnConferma");
+            };
+            timer.Start();
+            Premi(barca, "btnFoto");
+            timer.Dispose();
+        }
+
+        static byte[] Png()
+        {
+            using (var bmp = new Bitmap(8, 8))
+            using (var ms = new MemoryStream())
+            {
+                bmp.SetPixel(1, 1, Color.Red);
+                bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                return ms.ToArray();
+            }
+        }
+
+        [Fact]
+        public void BoatSavedThroughThePanelIsListedWithItsLookupsAndMatchesTheRequestsWithinTolerance()
+        {
+            TestDatabase.Create();
+            // a request for about 25 m and one for 30 m; a 24 m boat is within 20% of the first only
+            Richieste(25m, 30m);
             var p = new Parametri { IDAzienda = Azienda, IDUtente = 1, IDLingua = 1, IDStand1 = 1, PrefissoUtente = "T", LinguaLocal = new GTLocalization("it-IT") };
 
             var main = Sezione(p);
@@ -117,6 +156,35 @@ namespace PriraTra.Tests
         }
 
         [Fact]
+        public void BoatWithAPhotoAndAMatchedRequestIsDeletedWithThem()
+        {
+            TestDatabase.Create();
+            Richieste(25m);
+            var p = new Parametri { IDAzienda = Azienda, IDUtente = 1, IDLingua = 1, IDStand1 = 1, PrefissoUtente = "T", LinguaLocal = new GTLocalization("it-IT") };
+            var main = Sezione(p);
+            var barca = (UserControlImbarcazione)Campo(main, "userControlImbarcazione1");
+            NuovaBarca(barca, p, 24m);
+            AggiungiFoto(barca, Png());
+            Premi(barca, "btnSalva");
+            int id = barca.IDImbarcazione.Value;
+            Assert.Single(new ABEntities().ImbarcazioneFoto.Where(P => P.IDImbarcazione == id));
+            Assert.Single(new ABEntities().RichiestaTolleranza.Where(P => P.IDImbarcazione == id));
+
+            // Modifica, Elimina answered Yes: the boat goes with its photo and its match, no error shown
+            using (var messaggi = new GuardiaMessaggi())
+            {
+                Premi(barca, "btnModifica");
+                Assert.Equal(new[] { p.LinguaLocal.GetString("Elimina", "") + ": " + p.LinguaLocal.GetString("MessageDelete", "") },
+                             messaggi.Mostrati(() => Premi(barca, "btnElimina"), true));
+                messaggi.Nessuno();
+            }
+            var db = new ABEntities();
+            Assert.False(db.Imbarcazione.Any(P => P.IDAzienda == Azienda));
+            Assert.False(db.ImbarcazioneFoto.Any(P => P.IDImbarcazione == id || P.IDImbarcazione == null));
+            Assert.False(db.RichiestaTolleranza.Any(P => P.IDImbarcazione == id || P.IDImbarcazione == null));
+        }
+
+        [Fact]
         public void PublishingABoatWritesItsPortalRowAndUploadsItsPhotoToTheFtpServer()
         {
             TestDatabase.Create();
@@ -129,29 +197,7 @@ namespace PriraTra.Tests
             var barca = (UserControlImbarcazione)Campo(main, "userControlImbarcazione1");
             NuovaBarca(barca, p, 24m);
 
-            // a photo through the panel's photo window (the file dialog is skipped: the picture is put in its list)
-            byte[] png;
-            using (var bmp = new Bitmap(8, 8))
-            using (var ms = new MemoryStream())
-            {
-                bmp.SetPixel(1, 1, Color.Red);
-                bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
-                png = ms.ToArray();
-            }
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                Form finestra = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Controls.OfType<UCImbarcazioneFoto>().Any());
-                if (finestra == null) return;
-                timer.Stop();
-                var foto = finestra.Controls.OfType<UCImbarcazioneFoto>().Single();
-                ((System.Collections.Generic.List<ImbarcazioneFoto>)Campo(foto, "ImbarcazioneLocal")).Add(new ImbarcazioneFoto { Foto = png, Posizione = 1 });
-                foto.getGallaery();
-                Premi(foto, "btnConferma");
-            };
-            timer.Start();
-            Premi(barca, "btnFoto");
-            timer.Dispose();
+            AggiungiFoto(barca, Png());
             Premi(barca, "btnSalva");
             Imbarcazione salvata = new ABEntities().Imbarcazione.Single(P => P.IDAzienda == Azienda);
             ImbarcazioneFoto stored = salvata.ImbarcazioneFoto.Single();

@@ -128,7 +128,7 @@ namespace PriraTra.Tests
         }
 
         [Fact]
-        public void CampaignMadeByTheWizardIsListedWithItsDealsAndActions()
+        public void CampaignMadeByTheWizardIsListedWithItsDealsAndActionsAndDeletedWithThem()
         {
             TestDatabase.Create();
             var p = NuoviParametri();
@@ -153,6 +153,20 @@ namespace PriraTra.Tests
             var trattative = new ABEntities().Trattativa.Where(P => P.IDTrattativaPadre == idCampagna).OrderBy(P => P.Numero).ToList();
             Assert.Equal(new[] { "Anna Verdi", "Bruno Neri" }, trattative.Select(P => P.Contatto.Nominativo).OrderBy(N => N));
             Assert.All(trattative, t => Assert.Equal(DateTime.Today.AddDays(3), t.TrattativaAzioni.Single(A => A.IDAzione == idAzione).DataScadenza));
+
+            // deleted from the section (both warnings answered Yes), it takes its deals and their actions with it
+            using (var messaggi = new GuardiaMessaggi())
+            {
+                string elimina = p.LinguaLocal.GetString("Elimina", "") + ": ";
+                Assert.Equal(new[] { elimina + p.LinguaLocal.GetString("MessageDelete", ""),
+                                     elimina + p.LinguaLocal.GetString("LGMessageDelete", "") + Environment.NewLine + p.LinguaLocal.GetString("VuoiContinuare", "") },
+                             messaggi.Mostrati(() => Premi(dettaglio, "btnElimina"), true));
+                messaggi.Nessuno();
+            }
+            db = new ABEntities();
+            Assert.False(db.TrattativaPadre.Any(P => P.ID == idCampagna));
+            Assert.False(db.Trattativa.Any(P => P.IDAzienda == Azienda));
+            Assert.False(db.TrattativaAzioni.Any(P => P.IDAzione == idAzione));
         }
 
         [Fact]

@@ -12,8 +12,8 @@ namespace PriraTra.Tests
     /// <summary>
     /// The rigging (job 16) and services (job 17) sections as frmMain builds them, on the demo
     /// company 1 of the seed with its open requests: an item saved with its keywords and a photo
-    /// is listed, matched to the request of its keywords, and published to the stand's portal
-    /// account and the FTP server.
+    /// is listed, matched to the request of its keywords, published to the stand's portal
+    /// account and the FTP server, and deleted with its photo and match.
     /// </summary>
     public class RiggingServiceTests
     {
@@ -109,8 +109,14 @@ namespace PriraTra.Tests
             ftp.DeleteDirectory(cartella);
         }
 
+        /// <summary>The delete's confirmation as the message guard records it.</summary>
+        static string Domanda(Parametri p)
+        {
+            return p.LinguaLocal.GetString("Elimina", "") + ": " + p.LinguaLocal.GetString("MessageDelete", "");
+        }
+
         [Fact]
-        public void RiggingSavedWithItsKeywordsIsListedMatchedToTheOpenRequestAndPublished()
+        public void RiggingSavedWithItsKeywordsIsListedMatchedToTheOpenRequestPublishedAndDeletedWithThem()
         {
             TestDatabase.Create();
             ServerLocali.Avvia();
@@ -150,11 +156,19 @@ namespace PriraTra.Tests
                              new object[] { link.ref_account_link_attrezzatura, link.titolo_link_attrezzatura, link.keyword_link_attrezzatura, link.keyword_2_link_attrezzatura, link.lingua_link_attrezzatura, link.pubblicato_link_attrezzatura });
                 // stand type 3 is the portal's rigging typology 5
                 FotoSulServer(5, idPortale);
+
+                // Modifica, Elimina answered Yes: the item goes with its photo and its match
+                Finestra.Invoca(attrezzatura, "btnModifica_Click");
+                Assert.Equal(new[] { Domanda(p) }, messaggi.Mostrati(() => Finestra.Invoca(attrezzatura, "btnElimina_Click"), true));
+                var db = new ABEntities();
+                Assert.False(db.Attrezzatura.Any(P => P.ID == riga.ID));
+                Assert.False(db.AttrezzaturaFoto.Any(P => P.IDAttrezzatura == riga.ID || P.IDAttrezzatura == null));
+                Assert.False(db.RichiestaTolleranzaAttrezzatura.Any(P => P.IDAttrezzatura == riga.ID || P.IDAttrezzatura == null));
             }
         }
 
         [Fact]
-        public void ServiceSavedWithItsKeywordsIsListedMatchedToTheOpenRequestAndPublished()
+        public void ServiceSavedWithItsKeywordsIsListedMatchedToTheOpenRequestPublishedAndDeletedWithThem()
         {
             TestDatabase.Create();
             ServerLocali.Avvia();
@@ -193,6 +207,14 @@ namespace PriraTra.Tests
                              new object[] { link.ref_account_link_servizio, link.titolo_link_servizio, link.main_keyword_link_servizio, link.keyword_link_servizio, link.lingua_link_servizio, link.pubblicato_link_servizio });
                 // stand type 4 is the portal's services typology 6
                 FotoSulServer(6, idPortale);
+
+                // Modifica, Elimina answered Yes: the service goes with its photo and its match
+                Finestra.Invoca(servizio, "btnModifica_Click");
+                Assert.Equal(new[] { Domanda(p) }, messaggi.Mostrati(() => Finestra.Invoca(servizio, "btnElimina_Click"), true));
+                var db = new ABEntities();
+                Assert.False(db.Servizio.Any(P => P.ID == riga.ID));
+                Assert.False(db.ServizioFoto.Any(P => P.IDServizio == riga.ID || P.IDServizio == null));
+                Assert.False(db.RichiestaTolleranzaServizio.Any(P => P.IDServizio == riga.ID || P.IDServizio == null));
             }
         }
     }

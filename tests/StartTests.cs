@@ -162,6 +162,7 @@ namespace PriraTra.Tests
     {
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
         readonly List<string> testi = new List<string>();
+        bool sì;
 
         public GuardiaMessaggi()
         {
@@ -171,10 +172,25 @@ namespace PriraTra.Tests
                 {
                     FieldInfo testo = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     testi.Add(f.Text + ": " + (testo == null ? "" : testo.GetValue(f)));
-                    f.Close();
+                    if (sì) f.GetType().GetMethod("YesClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                    else f.Close();
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Runs an action and returns the texts of the message boxes it opened (answered Yes when
+        /// sì is set, as a confirmation is), which Nessuno then no longer counts.
+        /// </summary>
+        public List<string> Mostrati(Action azione, bool sì = false)
+        {
+            int prima = testi.Count;
+            this.sì = sì;
+            try { azione(); } finally { this.sì = false; }
+            List<string> mostrati = testi.Skip(prima).ToList();
+            testi.RemoveRange(prima, mostrati.Count);
+            return mostrati;
         }
 
         public void Nessuno()

@@ -5,6 +5,8 @@
 -- currencies, stand and resource types, the portal's boat lookups and keywords, ...) are plain INT keys.
 -- Text columns compare case-insensitively (COLLATE NOCASE), as SQL Server's default collation did.
 -- A column REFERENCES its table where the model has an association (the connection turns foreign keys on).
+-- Rows that belong to the one they reference (an item's photos and request matches, a campaign's deals and
+-- their actions) go with it: ON DELETE CASCADE, as the delete handlers remove only the item's own row.
 PRAGMA foreign_keys = ON;
 
 CREATE TABLE Azione (
@@ -112,7 +114,7 @@ CREATE TABLE ImbarcazioneDocumento (
 );
 CREATE TABLE ImbarcazioneFoto (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  IDImbarcazione INT REFERENCES Imbarcazione(ID),
+  IDImbarcazione INT REFERENCES Imbarcazione(ID) ON DELETE CASCADE,
   Foto BLOB,
   Posizione INT
 );
@@ -234,7 +236,7 @@ CREATE TABLE RichiestaTabellare (
 CREATE TABLE RichiestaTolleranza (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
   IDRichiesta INT REFERENCES Richiesta(ID),
-  IDImbarcazione INT REFERENCES Imbarcazione(ID),
+  IDImbarcazione INT REFERENCES Imbarcazione(ID) ON DELETE CASCADE,
   IDContatto INT
 );
 CREATE TABLE SettoreContatto (
@@ -317,7 +319,7 @@ CREATE TABLE TrattativaPadre (
 );
 CREATE TABLE TrattativaAzioni (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  IDTrattativa INT REFERENCES Trattativa(ID),
+  IDTrattativa INT REFERENCES Trattativa(ID) ON DELETE CASCADE,
   IDAzione INT REFERENCES Azione(ID),
   IDStatoAzione INT,
   IDMailing INT REFERENCES Mailing(ID),
@@ -538,7 +540,7 @@ CREATE TABLE Trattativa (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
   IDAzienda INT,
   IDContatto INT REFERENCES Contatto(ID),
-  IDTrattativaPadre INT REFERENCES TrattativaPadre(ID),
+  IDTrattativaPadre INT REFERENCES TrattativaPadre(ID) ON DELETE CASCADE,
   IDRisorsa INT REFERENCES Risorsa(ID),
   IDTipoRisorsa INT,
   Titolo NVARCHAR COLLATE NOCASE,
@@ -809,7 +811,7 @@ CREATE TABLE Attrezzatura (
 );
 CREATE TABLE AttrezzaturaFoto (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  IDAttrezzatura INT REFERENCES Attrezzatura(ID),
+  IDAttrezzatura INT REFERENCES Attrezzatura(ID) ON DELETE CASCADE,
   Foto BLOB,
   Posizione INT
 );
@@ -832,7 +834,7 @@ CREATE TABLE Servizio (
 );
 CREATE TABLE ServizioFoto (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  IDServizio INT REFERENCES Servizio(ID),
+  IDServizio INT REFERENCES Servizio(ID) ON DELETE CASCADE,
   Foto BLOB,
   Posizione INT
 );
@@ -934,13 +936,13 @@ CREATE TABLE RichiestaTolleranzaAttrezzatura (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
   IDRichiestaAttrezzatura INT REFERENCES RichiestaAttrezzatura(ID),
   IDContatto INT REFERENCES Contatto(ID),
-  IDAttrezzatura INT REFERENCES Attrezzatura(ID)
+  IDAttrezzatura INT REFERENCES Attrezzatura(ID) ON DELETE CASCADE
 );
 CREATE TABLE RichiestaTolleranzaServizio (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
   IDRichiestaServizio INT REFERENCES RichiestaServizio(ID),
   IDContatto INT REFERENCES Contatto(ID),
-  IDServizio INT REFERENCES Servizio(ID)
+  IDServizio INT REFERENCES Servizio(ID) ON DELETE CASCADE
 );
 CREATE TABLE SiNo (
   ID INT NOT NULL PRIMARY KEY,
