@@ -105,6 +105,42 @@ namespace PriraTra.Tests
             }
         }
 
+        [Fact]
+        public void AziendaRegistrataElencaNelMailingLeSueAzioniEmail()
+        {
+            TestDatabase.Create();
+            using (new PostaDiProva())
+            using (var messaggi = new GuardiaMessaggi())
+            {
+                Utente utente = RegistraDemo("Vele Mailing", messaggi);
+                Parametri parametri = Entra(utente.Utente1, utente.PasswordUtente, out frmLogin login);
+                messaggi.Nessuno();
+
+                // a campaign of the new company whose deal has its copies of the demo's "Invio email" and "Telefonata"
+                var db = new ABEntities();
+                var campagna = new TrattativaPadre { IDAzienda = parametri.IDAzienda, Titolo = "Salone", DataInizio = DateTime.Today, DataScadenza = DateTime.Today.AddMonths(1), Attiva = true };
+                var trattativa = new Trattativa { IDAzienda = parametri.IDAzienda, Attiva = true,
+                    Contatto = new Contatto { IDAzienda = parametri.IDAzienda, Nominativo = "Paola Rosa", EmailPrincipale = "paola.rosa@clienti.example" } };
+                foreach (string nome in new[] { "Invio email", "Telefonata" })
+                {
+                    int azione = db.Azione.Single(P => P.IDAzienda == parametri.IDAzienda && P.NomeAzione == nome).ID;
+                    trattativa.TrattativaAzioni.Add(new TrattativaAzioni { IDAzione = azione, DataScadenza = DateTime.Today.AddDays(3), Attiva = true });
+                }
+                campagna.Trattativa.Add(trattativa);
+                db.TrattativaPadre.Add(campagna);
+                db.SaveChanges();
+
+                // the mailing wizard, as the mailing section's Nuovo opens it, offers the e-mail action only
+                var wizard = new frmMailingLG(new ClassMailingLG(parametri.IDAzienda), parametri);
+                var passo1 = (UCMailingLG1)Finestra.Campo<Control>(wizard, "pnlUC").Controls[0];
+                Finestra.Campo<DevExpress.XtraEditors.LookUpEdit>(passo1, "cboCampagna").EditValue = campagna.ID;
+                var azioni = Finestra.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(passo1, "gridView1");
+                Assert.Equal(1, azioni.RowCount);
+                Assert.Equal("Invio email", azioni.GetRowCellValue(0, "Azione"));
+                messaggi.Nessuno();
+            }
+        }
+
         /// <summary>
         /// Registers a demo company through frmRegistrazione (mode 0) and returns the user the
         /// registration gave it (one of the free users the shipped data holds).

@@ -354,6 +354,8 @@ namespace PriraTra
                 {
                     PriraTra.Azione elemento = new Azione();
                     elemento.NomeAzione = item.NomeAzione;
+                    elemento.DescrizioneAzione = item.DescrizioneAzione;
+                    elemento.Email = item.Email;
                     elemento.NomeAzioneEng = item.NomeAzioneEng;
                     elemento.NomeAzioneEs = item.NomeAzioneEs;
                     elemento.NomeAzioneFra = item.NomeAzioneFra;
