@@ -26,7 +26,7 @@ namespace PriraTra.Tests
         }
 
         [Fact]
-        public void PreventiviSalvatiPerContattoERisorsaSonoInListaNumeratiEContatiInHome()
+        public void PreventivoVuotoRifiutatoEPreventiviSalvatiPerContattoERisorsaInListaNumeratiEContatiInHome()
         {
             TestDatabase.Create();
             var db = new ABEntities();
@@ -50,6 +50,13 @@ namespace PriraTra.Tests
                 main.LoadLista();
                 var preventivo = Finestra.Campo<UserControlPreventivo>(main, "userControlPreventivo1");
                 var lista = Finestra.Campo<UCPreventivoLista>(main, "ucPreventivoLista1");
+
+                // an empty quote is refused by either save, with the missing contact named
+                Finestra.Invoca(preventivo, "btnNuovo_Click");
+                string contattoMancante = p.LinguaLocal.GetString("ControlloDati", "") + ": " + p.LinguaLocal.GetString("ControlloDatiContatto", "");
+                Assert.Equal(new[] { contattoMancante }, messaggi.Mostrati(() => Finestra.Invoca(preventivo, "btnSalva_Click")));
+                Assert.Equal(new[] { contattoMancante }, messaggi.Mostrati(() => Finestra.Invoca(preventivo, "btnSalvaNuovo_Click")));
+                Assert.False(new ABEntities().Preventivo.Any(P => P.IDAzienda == azienda.ID));
 
                 for (int i = 0; i < 2; i++)
                 {

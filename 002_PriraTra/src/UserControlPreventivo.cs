@@ -538,6 +538,9 @@ namespace PriraTra
         {
             try
             {
+                if (!ValidazioneDati())
+                    return;
+
                 // Only saved records (ID > 0) are checked against getEsistenzaSemaforo; new ones
                 // go straight to save.
                 if (tabellalocal.ID > 0)
@@ -605,6 +608,9 @@ namespace PriraTra
         {
             try
             {
+                if (!ValidazioneDati())
+                    return;
+
                 if (tabellalocal.ID > 0)
                 {
                     if (ParametriSemaforo.getEsistenzaSemaforo(IDUtente, IDGestore, tabellalocal.ID))
