@@ -85,7 +85,9 @@ INSERT INTO KeywordRigging (ID, IDPadre, ita_keyword_rigging, ing_keyword_riggin
  (5, 1, 'Rande', 'Mainsails', 'Mayores', 'Grand-voiles', 'Großsegel'),
  (6, 1, 'Fiocchi', 'Jibs', 'Foques', 'Focs', 'Focks'),
  (7, 2, 'Elettrici', 'Electric', 'Eléctricos', 'Électriques', 'Elektrisch'),
- (8, 4, 'Strumenti', 'Instruments', 'Instrumentos', 'Instruments', 'Instrumente');
+ (8, 4, 'Strumenti', 'Instruments', 'Instrumentos', 'Instruments', 'Instrumente'),
+ (9, 3, 'Ancore a vomere', 'Plough anchors', 'Anclas de arado', 'Ancres charrue', 'Pflugscharanker'),
+ (10, 3, 'Catene', 'Chains', 'Cadenas', 'Chaînes', 'Ketten');
 INSERT INTO KeywordServizi (ID, IDPadre, ita_keyword_servizi, ing_keyword_servizi, spa_keyword_servizi, fra_keyword_servizi, ted_keyword_servizi) VALUES
  (1, NULL, 'Manutenzione', 'Maintenance', 'Mantenimiento', 'Entretien', 'Wartung'),
  (2, 1, 'Motori', 'Engines', 'Motores', 'Moteurs', 'Motoren'),

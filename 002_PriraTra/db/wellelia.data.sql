@@ -47,7 +47,9 @@ INSERT INTO keywords_rigging (id_keyword_rigging, ita_keyword_rigging, ing_keywo
  (5, 'Rande', 'Mainsails', 'Mayores', 'Grand-voiles', 'Großsegel'),
  (6, 'Fiocchi', 'Jibs', 'Foques', 'Focs', 'Focks'),
  (7, 'Elettrici', 'Electric', 'Eléctricos', 'Électriques', 'Elektrisch'),
- (8, 'Strumenti', 'Instruments', 'Instrumentos', 'Instruments', 'Instrumente');
+ (8, 'Strumenti', 'Instruments', 'Instrumentos', 'Instruments', 'Instrumente'),
+ (9, 'Ancore a vomere', 'Plough anchors', 'Anclas de arado', 'Ancres charrue', 'Pflugscharanker'),
+ (10, 'Catene', 'Chains', 'Cadenas', 'Chaînes', 'Ketten');
 
 INSERT INTO keywords_servizi (id_keyword_servizi, ref_padre_servizi, ita_keyword_servizi, ing_keyword_servizi, spa_keyword_servizi, fra_keyword_servizi, ted_keyword_servizi) VALUES
  (1, NULL, 'Manutenzione', 'Maintenance', 'Mantenimiento', 'Entretien', 'Wartung'),
