@@ -214,6 +214,19 @@ namespace PriraTra.Tests
             Assert.Equal(2, salvato.TrattativaAzioni.Count);
             sezione.LoadLista();
             Assert.Equal("Vele in offerta " + token, ((Mailing)((GridView)Campo(sezione, "gridView1")).GetRow(0)).Titolo);
+
+            // the campaign deleted from its section (both warnings answered Yes) takes the mailing with it
+            var campagne = new UCCampagnaMain(40, Azienda, "Lead generator", null, 1, 1, p);
+            new Form().Controls.Add(campagne);
+            ((UCCampagnaLista)Campo(campagne, "ucCampagnaLista1")).LoadLista(idCampagna);
+            using (var messaggi = new GuardiaMessaggi())
+            {
+                Assert.All(messaggi.Mostrati(() => Premi(Campo(campagne, "ucCampagna1"), "btnElimina"), true),
+                           T => Assert.StartsWith(p.LinguaLocal.GetString("Elimina", "") + ": ", T));
+            }
+            db = new ABEntities();
+            Assert.False(db.TrattativaPadre.Any(P => P.ID == idCampagna));
+            Assert.False(db.MailingContatti.Any(P => P.IDMailing == salvato.ID) || db.MailingAllegati.Any(P => P.IDMailing == salvato.ID));
         }
         [Fact]
         public void RecipientDroppedBeforeSendingGetsNoMailAndItsActionStaysOpen()

@@ -5,8 +5,8 @@
 -- currencies, stand and resource types, the portal's boat lookups and keywords, ...) are plain INT keys.
 -- Text columns compare case-insensitively (COLLATE NOCASE), as SQL Server's default collation did.
 -- A column REFERENCES its table where the model has an association (the connection turns foreign keys on).
--- Rows that belong to the one they reference (an item's photos and request matches, a campaign's deals and
--- their actions) go with it: ON DELETE CASCADE, as the delete handlers remove only the item's own row.
+-- Rows that belong to the one they reference (an item's photos and request matches, a campaign's deals,
+-- their actions and its mailings) go with it: ON DELETE CASCADE, as the delete handlers remove only the item's own row.
 PRAGMA foreign_keys = ON;
 
 CREATE TABLE Azione (
@@ -120,7 +120,7 @@ CREATE TABLE ImbarcazioneFoto (
 );
 CREATE TABLE Mailing (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  IDTrattativaPadre INT NOT NULL REFERENCES TrattativaPadre(ID),
+  IDTrattativaPadre INT NOT NULL REFERENCES TrattativaPadre(ID) ON DELETE CASCADE,
   IDAzienda INT,
   Anno INT,
   Numero INT,
@@ -958,12 +958,12 @@ CREATE TABLE Valuta (
 );
 CREATE TABLE MailingAllegati (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  IDMailing INT REFERENCES Mailing(ID),
+  IDMailing INT REFERENCES Mailing(ID) ON DELETE CASCADE,
   Allegato BLOB
 );
 CREATE TABLE MailingContatti (
   ID INTEGER PRIMARY KEY AUTOINCREMENT,
-  IDMailing INT REFERENCES Mailing(ID),
+  IDMailing INT REFERENCES Mailing(ID) ON DELETE CASCADE,
   IDContatto INT REFERENCES Contatto(ID),
   Esito BIT,
   MessaggioErrore NVARCHAR COLLATE NOCASE
