@@ -80,6 +80,9 @@ namespace PriraTra.Tests
             Assert.True(Finestra.Campo<DevExpress.XtraBars.BarItem>(main, "barbtnVersionePro").Enabled);
             Assert.True(main.btnImbarcazione.Enabled && main.btnAttrezzature.Enabled && main.btnServizi.Enabled);
             Assert.IsType<Home>(main.tblMain.Controls.Cast<Control>().Single());
+            // Home fills the section area
+            Control home = main.tblMain.Controls[0];
+            Assert.Equal(main.tblMain.DisplayRectangle.Width, home.Width + home.Margin.Horizontal);
 
             // the demo company's records and the layouts are now the new company's
             var db = new ABEntities();

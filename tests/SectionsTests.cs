@@ -92,7 +92,9 @@ namespace PriraTra.Tests
                     typeof(frmMain).GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null });
                     Pompa();
                     Control sezione = main.tblMain.Controls.Cast<Control>().Single();
-                    Assert.True(sezione.Visible && sezione.Width > 0, gestore);
+                    // the section fills the main window's section area
+                    Assert.True(sezione.Visible && sezione.Width + sezione.Margin.Horizontal == main.tblMain.DisplayRectangle.Width,
+                                gestore + ": " + sezione.Bounds + " in " + main.tblMain.DisplayRectangle);
 
                     GridView lista = (GridView)Tutti(sezione).OfType<GridControl>().First(g => g.Name == "gridMain").MainView;
                     Assert.True(lista.RowCount > 0, gestore + ": empty list");

@@ -716,7 +716,8 @@ namespace PriraTra
             this.popupMenuContatti.MenuAppearance.AppearanceMenu.Normal.Options.UseFont = true;
             this.popupMenuContatti.Name = "popupMenuContatti";
 
-            this.tblMain.ColumnCount = 1;
+            this.tblMain.ColumnCount = 2;
+            this.tblMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 0F));
             this.tblMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tblMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblMain.Location = new System.Drawing.Point(3, 59);
