@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -83,6 +84,17 @@ namespace PriraTra.Tests
             // Home fills the section area
             Control home = main.tblMain.Controls[0];
             Assert.Equal(main.tblMain.DisplayRectangle.Width, home.Width + home.Margin.Horizontal);
+            // the subscription bar's news link is drawn whole: its link-blue spans the text's width
+            LinkLabel news = Finestra.Campo<LinkLabel>(Finestra.Campo<UCNews>(Finestra.Campo<UCSottoscrizione>(main, "ucSottoscrizione1"), "ucNews1"), "lnkNews");
+            Assert.StartsWith("(1) ", news.Text);
+            using (var disegno = new Bitmap(news.Width, news.Height))
+            {
+                news.DrawToBitmap(disegno, new Rectangle(Point.Empty, news.Size));
+                var blu = Enumerable.Range(0, disegno.Width).Where(x => Enumerable.Range(0, disegno.Height)
+                    .Select(y => disegno.GetPixel(x, y)).Any(c => c.B > c.R + 80 && c.B > c.G + 80)).ToList();
+                int larghezza = TextRenderer.MeasureText(news.Text, news.Font).Width;
+                Assert.True(blu.Count > 0 && blu.Last() - blu.First() >= larghezza * 9 / 10, news.Text + ": " + blu.Count + " blue columns of " + larghezza);
+            }
 
             // the demo company's records and the layouts are now the new company's
             var db = new ABEntities();

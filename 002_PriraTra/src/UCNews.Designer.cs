@@ -27,7 +27,6 @@ namespace PriraTra
             this.lnkNews.Name = "lnkNews";
             this.lnkNews.Size = new System.Drawing.Size(187, 25);
             this.lnkNews.TabIndex = 0;
-            this.lnkNews.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lnkNews.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkNews_LinkClicked);
             // 
             // UCNews
