@@ -120,15 +120,23 @@ namespace PriraTra.Tests
                 Assert.Equal(2, scaduto.IDTipoVisualizzazione);
                 Assert.Equal(scaduto.LinguaLocal.GetString("AbbonamentoScaduto", ""), Finestra.Campo<Control>(login, "txtInfo").Text);
                 Assert.Equal(scaduto.LinguaLocal.GetString("RinnovaAbbonamento", ""), Finestra.Campo<Control>(login, "btnRegistra").Text);
+                RifiutoLeggibile(login);
 
-                // the renewal the login's button opens (frmLogin.btnRegistra_Click)
-                var rinnovo = new frmRegistrazione(scaduto, scaduto.IDAzienda, scaduto.IDTipoVisualizzazione);
-                rinnovo.Show();
-                Assert.True(Finestra.Campo<RadioButton>(rinnovo, "optProfessional").Checked);
-                Assert.False(Finestra.Campo<RadioButton>(rinnovo, "optDemo").Enabled);
-                Finestra.Campo<CheckEdit>(rinnovo, "chkCondGen").Checked = true;
-                Finestra.Invoca(rinnovo, "btnAvvia_Click");
+                // the renewal the login's button opens; once it closes, the login's own buttons are as it first showed them
+                bool professional = false, demoSpento = false;
+                Dialogo<frmRegistrazione>(login, "btnRegistra_Click", rinnovo =>
+                {
+                    professional = Finestra.Campo<RadioButton>(rinnovo, "optProfessional").Checked;
+                    demoSpento = !Finestra.Campo<RadioButton>(rinnovo, "optDemo").Enabled;
+                    Finestra.Campo<CheckEdit>(rinnovo, "chkCondGen").Checked = true;
+                    Finestra.Invoca(rinnovo, "btnAvvia_Click");
+                });
                 messaggi.Nessuno();
+                Assert.True(professional && demoSpento);
+                var iniziale = new frmLogin(new Parametri());
+                foreach (string campo in new[] { "btnEntra", "btnEsci" })
+                    Assert.Equal(Finestra.Campo<Control>(iniziale, campo).Bounds, Finestra.Campo<Control>(login, campo).Bounds);
+                NellaFinestra(login, "btnEntra", "btnEsci");
                 Assert.True(posta.Messaggi >= 2);
 
                 // a new current contract for the following year, unpaid, holding the user and the stand
@@ -179,6 +187,7 @@ namespace PriraTra.Tests
                 Parametri scaduto = StartTests.Entra(utente.Utente1, utente.PasswordUtente, out frmLogin login);
                 messaggi.Nessuno();
                 Assert.Equal(1, scaduto.IDTipoVisualizzazione);
+                RifiutoLeggibile(login);
 
                 // the subscription bar counts the days left: -1, in red
                 var barra = new UCSottoscrizione();
@@ -261,6 +270,27 @@ namespace PriraTra.Tests
                 // another company's stand is not opened for editing
                 int altro = db.AziendaStand.First(P => P.IDAzienda == scaduto.IDAzienda).ID;
                 Assert.False(Finestra.Campo<Button>(new frmStand(entrato.IDAzienda, 30, entrato.IDUtente, altro, 2, entrato), "btnSalva").Enabled);
+            }
+        }
+
+        /// <summary>
+        /// A refused sign-in: its message fits its box, and the box and the button that follows up
+        /// (renewal, upgrade) lie within the login's window.
+        /// </summary>
+        static void RifiutoLeggibile(frmLogin login)
+        {
+            NellaFinestra(login, "txtInfo", "btnRegistra");
+            TextBox info = Finestra.Campo<TextBox>(login, "txtInfo");
+            Size testo = TextRenderer.MeasureText(info.Text, info.Font, new Size(info.ClientSize.Width, 0), TextFormatFlags.WordBreak | TextFormatFlags.TextBoxControl);
+            Assert.True(testo.Height <= info.ClientSize.Height, info.Text + ": " + testo + " in " + info.ClientSize);
+        }
+
+        static void NellaFinestra(Form form, params string[] campi)
+        {
+            foreach (string campo in campi)
+            {
+                Rectangle r = Finestra.Campo<Control>(form, campo).Bounds;
+                Assert.True(form.ClientRectangle.Contains(r), campo + " at " + r + ", outside " + form.ClientRectangle);
             }
         }
 

@@ -101,7 +101,7 @@ namespace PriraTra
                     if (utente.Bloccato == true)
                     {
                         splashScreenManager1.CloseWaitForm();
-                        this.Size = new Size(346, 331);
+                        this.ClientSize = new Size(ClientSize.Width, btnRegistra.Bottom + 4);
                         txtInfo.Text = myLing.GetString("UtenteBloccato", "");
                         btnRegistra.Visible = false;
                         ParametriLocal.IDTipoVisualizzazione = 1;
@@ -110,7 +110,7 @@ namespace PriraTra
                     else if (utente.AziendaContratto.Azienda.AziendaBloccata == true)
                     {
                         splashScreenManager1.CloseWaitForm();
-                        this.Size = new Size(346, 331);
+                        this.ClientSize = new Size(ClientSize.Width, btnRegistra.Bottom + 4);
                         txtInfo.Text = myLing.GetString("AziendaBloccata", "");
                         btnRegistra.Visible = false;
                         ParametriLocal.IDTipoVisualizzazione = 1;
@@ -139,7 +139,7 @@ namespace PriraTra
                     if (utente.AziendaContratto.Demo == true && utente.AziendaContratto.DataFine < DateTime.Today)
                     {
                         splashScreenManager1.CloseWaitForm();
-                        this.Size = new Size(346, 331);
+                        this.ClientSize = new Size(ClientSize.Width, btnRegistra.Bottom + 4);
                         txtInfo.Text = myLing.GetString("DemoScaduta", "");
                         btnRegistra.Text = myLing.GetString("PassaLicenzaPro", "");
                         ParametriLocal.IDTipoVisualizzazione = 1;
@@ -157,7 +157,7 @@ namespace PriraTra
                             if (utente.AziendaContratto.DataBloccoPro < ParametriLocal.DateTimeServer)
                             {
                                 splashScreenManager1.CloseWaitForm();
-                                this.Size = new Size(346, 331);
+                                this.ClientSize = new Size(ClientSize.Width, btnRegistra.Bottom + 4);
                                 txtInfo.Text = myLing.GetString("BloccoAmministrativo", "");
                                 btnRegistra.Visible = false;
                                 return;
@@ -168,7 +168,7 @@ namespace PriraTra
                             if (utente.AziendaContratto.DataFineRinnovo < ParametriLocal.DateTimeServer)
                             {
                                 splashScreenManager1.CloseWaitForm();
-                                this.Size = new Size(346, 331);
+                                this.ClientSize = new Size(ClientSize.Width, btnRegistra.Bottom + 4);
                                 txtInfo.Text = myLing.GetString("AbbonamentoScaduto", "");
                                 btnRegistra.Visible = true;
                                 btnRegistra.Text = myLing.GetString("RinnovaAbbonamento", "");
@@ -370,7 +370,7 @@ namespace PriraTra
             ParametriLocal.IDLingua = ParametriLocal.IDLingua;
             frmRegistrazione frmReg = new frmRegistrazione(ParametriLocal, ParametriLocal.IDAzienda, ParametriLocal.IDTipoVisualizzazione);
             frmReg.ShowDialog();
-            this.Size = new Size(346, 230);
+            this.ClientSize = new Size(ClientSize.Width, picInfo.Top);
         }
 
         private void lblRegistratiFra_Click(object sender, EventArgs e)
