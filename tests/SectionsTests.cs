@@ -56,6 +56,7 @@ namespace PriraTra.Tests
                 frmMain main = null;
                 var righeTabelle = new List<string>();
                 var annullati = new List<string>();
+                string versione = null;
                 bool entrato = false, preparato = false;
                 dialoghi.Tick += (s, e) =>
                 {
@@ -73,11 +74,18 @@ namespace PriraTra.Tests
                             preparato = true;
                             Finestra.Invoca(f, "btnConferma_Click");
                         }
+                        else if (f is frmUtente)
+                        {
+                            // the user's own settings: English chosen and saved
+                            Finestra.Campo<ComboBox>(f, "cboLingua").SelectedIndex = new ABEntities().Lingua.OrderBy(P => P.IDLingua).ToList().FindIndex(P => P.IDLingua == 2);
+                            Finestra.Invoca(f, "btnSalva_Click");
+                        }
                         else if (f.Modal && !(f is frmLogin) && !(f is frmPreparazioneDatiDemo))
                         {
                             // a lookup editor: its table's rows, then closed as its window's X does
                             GridControl tabella = Tutti(f).OfType<GridControl>().SingleOrDefault();
                             if (tabella != null) righeTabelle.Add(f.Text + ": " + ((GridView)tabella.MainView).RowCount);
+                            if (f is frmVersione) versione = f.Text;
                             f.Close();
                         }
                     }
@@ -140,6 +148,15 @@ namespace PriraTra.Tests
                     typeof(frmMain).GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null });
                     Assert.Equal(finestra, main.Size);
                 }
+                // the user switches to English: Home by its button and the version window come in English
+                typeof(frmMain).GetMethod("barbtnUtente_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null });
+                typeof(frmMain).GetMethod("btnHome_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null });
+                typeof(frmMain).GetMethod("barbtnInfo_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null });
+                var inglese = new IxriLia.GTLocalization("en-GB");
+                Home home = main.tblMain.Controls.OfType<Home>().Single();
+                Assert.Equal(main.tblMain.DisplayRectangle.Width, home.Width + home.Margin.Horizontal);
+                Assert.Equal(inglese.GetString("Trattative", ""), Finestra.Campo<Control>(home, "lblTrattative").Text);
+                Assert.Equal(inglese.GetString("InfoVersione", ""), versione);
                 dialoghi.Stop();
                 Assert.Contains("btnContatti_Click", annullati);
                 Assert.Contains("btnTrattative_Click", annullati);

@@ -18,6 +18,7 @@ namespace PriraTra
             InitializeComponent();
             parametriLocal = parametri;
             frmMainLocal = main;
+            IxriLia.GTFormLocalizer.CaricaLang(this, parametri.LinguaLocal);
         }
 
         /// <summary>

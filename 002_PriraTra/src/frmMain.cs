@@ -232,7 +232,6 @@ namespace PriraTra
             // control is added.
             tblMain.Controls.Clear();
             home = new Home(parametri, this);
-            IxriLia.GTFormLocalizer.CaricaLang(home, parametri.LinguaLocal);
 
             tblMain.Controls.Add(home, 1, 0);
             home.Dock = DockStyle.Fill;
@@ -1130,7 +1129,6 @@ namespace PriraTra
             home = new Home(parametri, this);
             tblMain.Controls.Add(home, 1, 0);
             home.Dock = DockStyle.Fill;
-            IxriLia.GTFormLocalizer.CaricaLang(home, parametri.LinguaLocal);
         }
 
         private void barbtnaddStand_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -1372,7 +1370,7 @@ namespace PriraTra
         private void barbtnInfo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             frmVersione FormVersione = new frmVersione();
-            GTFormLocalizer.CaricaLang(this, parametri.LinguaLocal);
+            GTFormLocalizer.CaricaLang(FormVersione, parametri.LinguaLocal);
             FormVersione.ShowDialog();
         }
     }
