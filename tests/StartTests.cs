@@ -101,6 +101,10 @@ namespace PriraTra.Tests
                 Parametri dopo = Entra(principale.Utente1, principale.PasswordUtente, out login);
                 Assert.Equal(2, dopo.IDLingua);
                 Assert.Equal(new ABEntities().Lingua.Single(P => P.IDLingua == 2).CodiceUI, dopo.CodiceLingue);
+                // and so do the labels of the user's settings, as the main window opens them
+                impostazioni = new frmUtente(dopo);
+                Assert.Equal(new[] { "Sender name", "SMTP port", "SMTP user" },
+                    new[] { "lblNomeAddressFrom", "lblPorta", "lblNomeUtenteSmtp" }.Select(n => Finestra.Campo<Label>(impostazioni, n).Text));
                 messaggi.Nessuno();
             }
         }

@@ -114,6 +114,7 @@ namespace PriraTra
             this.lblNomeAddressFrom.Name = "lblNomeAddressFrom";
             this.lblNomeAddressFrom.Size = new System.Drawing.Size(120, 16);
             this.lblNomeAddressFrom.TabIndex = 8;
+            this.lblNomeAddressFrom.Tag = "NomeMittente";
             this.lblNomeAddressFrom.Text = "Nome mittente";
             // 
             // txtNomeAddressFrom
@@ -146,6 +147,7 @@ namespace PriraTra
             this.lblPorta.Name = "lblPorta";
             this.lblPorta.Size = new System.Drawing.Size(120, 16);
             this.lblPorta.TabIndex = 12;
+            this.lblPorta.Tag = "PortaSmtp";
             this.lblPorta.Text = "Porta SMTP";
             // 
             // txtPorta
@@ -162,6 +164,7 @@ namespace PriraTra
             this.lblNomeUtenteSmtp.Name = "lblNomeUtenteSmtp";
             this.lblNomeUtenteSmtp.Size = new System.Drawing.Size(120, 16);
             this.lblNomeUtenteSmtp.TabIndex = 14;
+            this.lblNomeUtenteSmtp.Tag = "UtenteSmtp";
             this.lblNomeUtenteSmtp.Text = "Utente SMTP";
             // 
             // txtNomeUtenteSmtp
