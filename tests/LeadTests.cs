@@ -1,9 +1,12 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using IxriLia;
 using Xunit;
@@ -100,10 +103,23 @@ namespace PriraTra.Tests
             return campagna.ID;
         }
 
+        /// <summary>A left click on a cell of the grid's table, as the mouse gives it.</summary>
+        static void Clicca(GridControl grid, int colonna, int riga)
+        {
+            Application.DoEvents(); // the grid fills its table once the code that set its rows has run
+            DataGridView tabella = grid.Controls.OfType<DataGridView>().Single();
+            Rectangle r = tabella.GetCellDisplayRectangle(colonna, riga, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+            foreach (string evento in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(evento, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tabella, new object[] { e });
+            Application.DoEvents();
+        }
+
         /// <summary>Runs the lead generator on the resource through its five steps and returns the campaign's ID.</summary>
         static int CampagnaDalWizard(Parametri p, Risorsa risorsa, int idAzione)
         {
             var wizard = new frmLeadGenerator(p, risorsa.ID, null);
+            wizard.Show();
             var passo1 = Passo<UCLeadGenerator1>(wizard);
             Scrivi(passo1, "txtTitolo", "Vele in offerta");
             Scrivi(passo1, "txtDataScadenza", DateTime.Today.AddMonths(1));
@@ -113,8 +129,13 @@ namespace PriraTra.Tests
             Scrivi(passo2, "cboKeyword1", 1);
             Premi(passo2, "btnAvanti");
 
+            // each contact's box clicked (the rows under the auto filter row): one change each, counted
             var passo3 = Passo<UCContattiSelLG>(wizard);
-            Premi(passo3, "btnSelAll");
+            int cambi = 0;
+            ((RepositoryItem)Campo(passo3, "repositoryItemCheckEdit1")).EditValueChanged += (s, e) => cambi++;
+            Clicca((GridControl)Campo(passo3, "gridContatti"), 0, 1);
+            Clicca((GridControl)Campo(passo3, "gridContatti"), 0, 2);
+            Assert.Equal(new object[] { 2, "2 / 2" }, new object[] { cambi, ((Control)Campo(passo3, "lblSelezionati")).Text });
             Premi(passo3, "btnAvanti");
 
             var passo4 = Passo<UCAzioniLG>(wizard);
@@ -188,10 +209,10 @@ namespace PriraTra.Tests
             sezione.LoadLista();
             // the wizard the section's button opens (shown modally there)
             var wizard = new frmMailingLG(new ClassMailingLG(Azienda), p);
+            wizard.Show();
             var passo1 = Passo<UCMailingLG1>(wizard);
             Scrivi(passo1, "cboCampagna", idCampagna);
-            var azioni = (GridView)Campo(passo1, "gridView1");
-            azioni.SetRowCellValue(0, azioni.Columns["Selezionato"], true);
+            Clicca((GridControl)Campo(passo1, "gridAzioni"), 0, 0);
             Premi(passo1, "btnAvanti");
             Premi(Passo<UCMailingLG2>(wizard), "btnAvanti");
             var passo3 = Passo<UCMailingLG3>(wizard);

@@ -54,10 +54,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Vista != null) Vista.DisegnaCella(e);
         }
 
+        /// <summary>While the table commits a cell: an editor's EditValueChanged raised then may end the edit again, which is already ending.</summary>
+        internal bool Scrittura;
+
         protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e)
         {
             base.OnCellValuePushed(e);
-            if (Vista != null) Vista.CellaCambiata(e);
+            Scrittura = true;
+            try { if (Vista != null) Vista.CellaCambiata(e); }
+            finally { Scrittura = false; }
         }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)

@@ -120,10 +120,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             MostraRiga(rowHandle);
         }
 
-        /// <summary>Ends the edit of the focused cell, writing its value to the row.</summary>
+        /// <summary>Ends the edit of the focused cell, writing its value to the row; called while that value is being written, nothing is left to do.</summary>
         public void CloseEditor()
         {
-            if (Mostrata) GridControl.Tabella.EndEdit();
+            if (Mostrata && !GridControl.Tabella.Scrittura) GridControl.Tabella.EndEdit();
         }
 
         /// <summary>Values are written to the row as soon as a cell is changed, so nothing is left to do.</summary>
