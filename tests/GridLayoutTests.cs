@@ -1,10 +1,14 @@
+using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using IxriLia;
 using Xunit;
 
 namespace PriraTra.Tests
@@ -46,6 +50,53 @@ namespace PriraTra.Tests
             Assert.Equal(larghezza, id.Width);
             Assert.Equal(2, view.GetRowCellValue(0, "ID"));
             Assert.Single(new ABEntities().GestoreLayout.Where(l => l.IDGestore == 900 && l.Predefinito == true).ToList());
+        }
+
+        /// <summary>The contacts section in a shown window, its list loaded with the default layout, as frmMain opens it.</summary>
+        static UserControlContattoLista ListaContatti(Parametri p)
+        {
+            var main = new UserControlContattoMain(1, p.IDAzienda, "Contatti", null, 1, 1, p) { Dock = DockStyle.Fill };
+            var finestra = new Form { Width = 1200, Height = 700 };
+            finestra.Controls.Add(main);
+            finestra.Show();
+            main.LoadListaContatto();
+            Application.DoEvents();
+            return (UserControlContattoLista)typeof(UserControlContattoMain).GetField("userControlContattoLista1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        }
+
+        static string[] Ordine(GridView view)
+        {
+            return view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).Select(c => c.Name).ToArray();
+        }
+
+        [Fact]
+        public void ColonnaTrascinataSulleIntestazioniTornaDalLayoutSalvato()
+        {
+            TestDatabase.Create();
+            var p = new Parametri { IDAzienda = 7001, IDUtente = 1, IDLingua = 1, LinguaLocal = new GTLocalization("it-IT") };
+            using (new GuardiaMessaggi()) // the save's message box
+            {
+                UserControlContattoLista lista = ListaContatti(p);
+                string[] prima = Ordine(lista.gridview);
+                int ordinamenti = lista.gridview.SortInfo.Count();
+
+                // the first header dragged with the mouse onto the third one
+                DataGridView tabella = lista.gridLista.Controls.OfType<DataGridView>().Single();
+                Rectangle da = tabella.GetCellDisplayRectangle(0, -1, false), a = tabella.GetCellDisplayRectangle(2, -1, false);
+                foreach (var passo in new[] { Tuple.Create("OnMouseDown", da), Tuple.Create("OnMouseMove", a), Tuple.Create("OnMouseUp", a), Tuple.Create("OnMouseClick", a) })
+                    typeof(DataGridView).GetMethod(passo.Item1, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tabella,
+                        new object[] { new MouseEventArgs(MouseButtons.Left, 1, passo.Item2.X + passo.Item2.Width / 2, passo.Item2.Y + passo.Item2.Height / 2, 0) });
+                Application.DoEvents();
+                string[] atteso = prima.Skip(1).Take(2).Concat(new[] { prima[0] }).Concat(prima.Skip(3)).ToArray();
+                Assert.Equal(atteso, Ordine(lista.gridview));
+                Assert.Equal(atteso[0], tabella.Columns[0].Name);
+                Assert.Equal(ordinamenti, lista.gridview.SortInfo.Count());
+
+                // saved over the default layout, it comes back when the section is opened again
+                var salva = typeof(UCLayoutGrid).GetMethod("btnLayoutSalva_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                salva.Invoke(typeof(UserControlContattoLista).GetField("ucLayoutGrid1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(lista), new object[] { null, EventArgs.Empty });
+                Assert.Equal(atteso, Ordine(ListaContatti(p).gridview));
+            }
         }
     }
 }

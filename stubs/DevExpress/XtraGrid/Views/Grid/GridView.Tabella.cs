@@ -85,10 +85,37 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Vista != null && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewButtonColumn) Vista.BottonePremuto(e.ColumnIndex, e.RowIndex);
         }
 
+        // A header dragged onto another one: the column takes that one's place (the table moves none itself).
+        int trascinata = -1, partenzaX;
+        bool spostata;
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            HitTestInfo h = HitTest(e.X, e.Y);
+            bool bordo = Cursor == Cursors.VSplit; // on a header's edge the mouse resizes the column
+            base.OnMouseDown(e);
+            spostata = false;
+            trascinata = e.Button == MouseButtons.Left && h.Type == DataGridViewHitTestType.ColumnHeader && !bordo ? h.ColumnIndex : -1;
+            partenzaX = e.X;
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            int da = trascinata;
+            trascinata = -1;
+            if (da < 0 || Vista == null || Math.Abs(e.X - partenzaX) < SystemInformation.DragSize.Width) return;
+            spostata = true; // a drag, not a click that sorts
+            int a = HitTest(e.X, ColumnHeadersHeight / 2).ColumnIndex;
+            if (a < 0) a = e.X > partenzaX ? Columns.Count - 1 : 0;
+            GridColumn c = Columns[da].Tag as GridColumn;
+            if (c != null && a != da) Vista.SpostaColonna(c, a);
+        }
+
         protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
         {
             base.OnColumnHeaderMouseClick(e);
-            if (Vista != null && e.Button == MouseButtons.Left) Vista.Ordina(e.ColumnIndex);
+            if (Vista != null && e.Button == MouseButtons.Left && !spostata) Vista.Ordina(e.ColumnIndex);
         }
 
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
