@@ -100,6 +100,7 @@ namespace PriraTra.Tests
 
             // the deal, through the deals section
             var trattative = InFinestra(new UserControlTrattativaMain(2, Azienda, "Trattative", null, 1, 1, p));
+            trattative.FindForm().Show();
             trattative.LoadControl();
             var trattativa = (UserControlTrattativa)Campo(trattative, "userControlTrattativa1");
             Premi(trattativa, "btnNuovo");
@@ -134,6 +135,11 @@ namespace PriraTra.Tests
             trattativa.IDTrattativa = salvata.ID;
             var righe = ((DevExpress.XtraGrid.GridControl)Campo(trattativa, "grdAzioni")).DataSource as System.Collections.IList;
             Assert.Equal(telefonata.ID, ((TrattativaAzioni)righe.Cast<object>().Single()).IDAzione);
+            // its Attiva drawn as a ticked box, though the list had no rows when the grid was first drawn
+            Application.DoEvents();
+            var tabella = ((Control)Campo(trattativa, "grdAzioni")).Controls.OfType<DataGridView>().Single();
+            Assert.IsType<DataGridViewCheckBoxColumn>(tabella.Columns["colAttiva"]);
+            Assert.Equal(true, tabella.Rows[0].Cells["colAttiva"].Value);
         }
 
         [Fact]

@@ -149,6 +149,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             int precedente = focusedRowHandle;
             righe = RigheMostrate();
             focusedRowHandle = righe.Count > 0 ? 0 : GridControl.InvalidRowHandle;
+            ColonneCambiate(); // the new rows' type tells which columns are check boxes
             MostraRighe();
             if (focusedRowHandle >= 0 || precedente != focusedRowHandle) OnFocusedRowChanged();
         }
