@@ -48,7 +48,7 @@ namespace PriraTra.Tests
         {
             object c = Campo(o, casella);
             if (c is LookUpEdit) ((LookUpEdit)c).EditValue = valore;
-            else if (c is NumericUpDown) ((NumericUpDown)c).Value = (int)valore;
+            else if (c is NumericUpDown) ((NumericUpDown)c).Text = valore.ToString(); // as typed into it
             else if (c is DateEdit) ((DateEdit)c).DateTime = (DateTime)valore;
             else ((Control)c).Text = (string)valore;
         }

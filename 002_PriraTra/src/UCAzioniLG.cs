@@ -66,6 +66,11 @@ namespace PriraTra
             azioneLG.NomeAzioneTed = azione.NomeAzioneTed;
             azioneLG.DescrizioneAzione = azione.DescrizioneAzione;
             azioneLG.Email = azione.Email;
+            // Mono's NumericUpDown does not take the first number typed into it (Value keeps the old
+            // one), so the typed text is read, within the box's limits.
+            decimal giorni;
+            if (decimal.TryParse(txtNumeroGiorni.Text, out giorni))
+                txtNumeroGiorni.Value = Math.Max(txtNumeroGiorni.Minimum, Math.Min(txtNumeroGiorni.Maximum, giorni));
             azioneLG.NumeroGiorni = (int)txtNumeroGiorni.Value;
             LGClassLocal.ListaAzioniConfig.Add(azioneLG);
 
