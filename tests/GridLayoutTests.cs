@@ -78,19 +78,21 @@ namespace PriraTra.Tests
             {
                 UserControlContattoLista lista = ListaContatti(p);
                 string[] prima = Ordine(lista.gridview);
-                int ordinamenti = lista.gridview.SortInfo.Count();
+                Func<string> ordinamento = () => string.Join(",", lista.gridview.SortInfo.Select(k => k.Column.Name + k.SortOrder));
+                string ordinamentoPrima = ordinamento();
 
-                // the first header dragged with the mouse onto the third one
+                // the first header dragged with the mouse onto the third one, as the window system gives it
                 DataGridView tabella = lista.gridLista.Controls.OfType<DataGridView>().Single();
                 Rectangle da = tabella.GetCellDisplayRectangle(0, -1, false), a = tabella.GetCellDisplayRectangle(2, -1, false);
-                foreach (var passo in new[] { Tuple.Create("OnMouseDown", da), Tuple.Create("OnMouseMove", a), Tuple.Create("OnMouseUp", a), Tuple.Create("OnMouseClick", a) })
-                    typeof(DataGridView).GetMethod(passo.Item1, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tabella,
-                        new object[] { new MouseEventArgs(MouseButtons.Left, 1, passo.Item2.X + passo.Item2.Width / 2, passo.Item2.Y + passo.Item2.Height / 2, 0) });
+                MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (var passo in new[] { Tuple.Create(0x201, da), Tuple.Create(0x200, a), Tuple.Create(0x202, a) }) // button down, move, up
+                    wndProc.Invoke(tabella, new object[] { Message.Create(tabella.Handle, passo.Item1, (IntPtr)(passo.Item1 == 0x202 ? 0 : 1),
+                        (IntPtr)(((passo.Item2.Y + passo.Item2.Height / 2) << 16) | (passo.Item2.X + passo.Item2.Width / 2))) });
                 Application.DoEvents();
                 string[] atteso = prima.Skip(1).Take(2).Concat(new[] { prima[0] }).Concat(prima.Skip(3)).ToArray();
                 Assert.Equal(atteso, Ordine(lista.gridview));
                 Assert.Equal(atteso[0], tabella.Columns[0].Name);
-                Assert.Equal(ordinamenti, lista.gridview.SortInfo.Count());
+                Assert.Equal(ordinamentoPrima, ordinamento()); // a drag, not a click that sorts
 
                 // saved over the default layout, it comes back when the section is opened again
                 var salva = typeof(UCLayoutGrid).GetMethod("btnLayoutSalva_Click", BindingFlags.NonPublic | BindingFlags.Instance);

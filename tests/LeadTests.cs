@@ -103,15 +103,15 @@ namespace PriraTra.Tests
             return campagna.ID;
         }
 
-        /// <summary>A left click on a cell of the grid's table, as the mouse gives it.</summary>
+        /// <summary>A left click on a cell of the grid's table, as the window system gives it (button down, up).</summary>
         static void Clicca(GridControl grid, int colonna, int riga)
         {
             Application.DoEvents(); // the grid fills its table once the code that set its rows has run
             DataGridView tabella = grid.Controls.OfType<DataGridView>().Single();
             Rectangle r = tabella.GetCellDisplayRectangle(colonna, riga, false);
-            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
-            foreach (string evento in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
-                typeof(DataGridView).GetMethod(evento, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tabella, new object[] { e });
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int msg in new[] { 0x201, 0x202 })
+                wndProc.Invoke(tabella, new object[] { Message.Create(tabella.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)(((r.Y + r.Height / 2) << 16) | (r.X + r.Width / 2))) });
             Application.DoEvents();
         }
 

@@ -99,13 +99,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             partenzaX = e.X;
         }
 
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            // a drag, not a click that sorts (Mono raises the click before the button's release)
+            if (trascinata >= 0 && Math.Abs(e.X - partenzaX) >= SystemInformation.DragSize.Width) spostata = true;
+        }
+
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
             int da = trascinata;
             trascinata = -1;
-            if (da < 0 || Vista == null || Math.Abs(e.X - partenzaX) < SystemInformation.DragSize.Width) return;
-            spostata = true; // a drag, not a click that sorts
+            if (da < 0 || Vista == null || !spostata) return;
             int a = HitTest(e.X, ColumnHeadersHeight / 2).ColumnIndex;
             if (a < 0) a = e.X > partenzaX ? Columns.Count - 1 : 0;
             GridColumn c = Columns[da].Tag as GridColumn;
