@@ -185,6 +185,34 @@ namespace PriraTra.Tests
         }
 
         [Fact]
+        public void DoubleClickOnTheBrochureBoxWritesTheStoredBrochureToItsTempFile()
+        {
+            string cartella = TestDatabase.Create();
+            byte[] pdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4 brochure " + Guid.NewGuid());
+            // the shipped first boat, made the company's with a stored brochure, shown on the panel from the list
+            TestDatabase.Execute("UPDATE Imbarcazione SET IDAzienda = @p0, Brochure = @p1 WHERE ID = 1", Azienda, pdf);
+            var p = new Parametri { IDAzienda = Azienda, IDUtente = 1, IDLingua = 1, IDStand1 = 1, PrefissoUtente = "T", LinguaLocal = new GTLocalization("it-IT") };
+            var barca = (UserControlImbarcazione)Campo(Sezione(p), "userControlImbarcazione1");
+
+            // the handler's temp folder, tempAB, is beside the user's settings folder (here one in the test's folder)
+            string impostazioni = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(cartella, ".config"));
+            try
+            {
+                // a double click with the mouse on the box's text, as the window system gives it
+                Control testo = ((Control)Campo(barca, "txtBrochure")).Controls.OfType<TextBox>().Single();
+                MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (int msg in new[] { 0x201, 0x202, 0x203, 0x202 }) // button down, up, double click, up
+                    wndProc.Invoke(testo, new object[] { Message.Create(testo.Handle, msg, (IntPtr)(msg == 0x202 ? 0 : 1), (IntPtr)((5 << 16) | 10)) });
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", impostazioni);
+            }
+            Assert.Equal(pdf, File.ReadAllBytes(Path.Combine(cartella, "tempAB", "Brochure.pdf")));
+        }
+
+        [Fact]
         public void PublishingABoatWritesItsPortalRowAndUploadsItsPhotoToTheFtpServer()
         {
             TestDatabase.Create();

@@ -1223,7 +1223,7 @@ namespace PriraTra
             string localpath = Directory.GetParent(Environment.GetFolderPath(
                       Environment.SpecialFolder.ApplicationData)).FullName;
 
-            if ((Environment.OSVersion.Version.Major >= 6))
+            if ((Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6))
             {
                 localpath = System.IO.Directory.GetParent(localpath).ToString();
 
@@ -1382,7 +1382,7 @@ namespace PriraTra
                        Environment.SpecialFolder.ApplicationData)).FullName;
 
 
-                if ((Environment.OSVersion.Version.Major >= 6))
+                if ((Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6))
                 {
                     localpath = System.IO.Directory.GetParent(localpath).ToString();
                 }

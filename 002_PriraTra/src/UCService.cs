@@ -1277,7 +1277,7 @@ namespace PriraTra
             // root. On older systems a single parent already reaches the profile, so both end in
             // <profile>\tempAB.
             string pathtemp = System.IO.Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName;
-            if (Environment.OSVersion.Version.Major >= 6)
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6)
             {
                 pathtemp = System.IO.Directory.GetParent(pathtemp).ToString();
             }
@@ -1426,7 +1426,7 @@ namespace PriraTra
             {
                 //open documents
                 string pathtemp = System.IO.Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName;
-                if (Environment.OSVersion.Version.Major >= 6)
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6)
                 {
                     pathtemp = System.IO.Directory.GetParent(pathtemp).ToString();
                 }

@@ -383,7 +383,7 @@ namespace PriraTra
             string temp = System.IO.Directory.GetParent(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName;
             // On Windows 6 and later the parent of the roaming application data folder is the
             // AppData folder, so going up once more reaches the user profile folder.
-            if (Environment.OSVersion.Version.Major >= 6)
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6)
             {
                 temp = Directory.GetParent(temp).ToString();
             }
@@ -563,7 +563,7 @@ namespace PriraTra
             try
             {
                 string temp = System.IO.Directory.GetParent(System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)).FullName;
-                if (Environment.OSVersion.Version.Major >= 6)
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6)
                 {
                     temp = Directory.GetParent(temp).ToString();
                 }
