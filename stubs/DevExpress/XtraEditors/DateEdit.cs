@@ -10,7 +10,7 @@ namespace DevExpress.XtraEditors
     /// DateTime reads and writes the same value (DateTime.MinValue when empty).</summary>
     public partial class DateEdit : PopupBaseEdit
     {
-        ToolStripDropDown popup;
+        Form popup;
 
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemDateEdit(); }
@@ -53,7 +53,8 @@ namespace DevExpress.XtraEditors
         public override void ShowPopup()
         {
             if (Properties.ReadOnly) return;
-            MonthCalendar cal = new MonthCalendar { MaxSelectionCount = 1 };
+            // in the menus' font: at the forms' smaller one Mono's calendar draws no days
+            MonthCalendar cal = new MonthCalendar { MaxSelectionCount = 1, Font = System.Drawing.SystemFonts.MenuFont };
             if (EditValue is DateTime) cal.SetDate(DateTime);
             cal.DateSelected += (s, e) =>
             {
@@ -61,10 +62,30 @@ namespace DevExpress.XtraEditors
                 EditValue = e.Start.Date + (EditValue is DateTime ? old.TimeOfDay : TimeSpan.Zero);
                 popup.Close();
             };
-            popup = new ToolStripDropDown { Padding = Padding.Empty };
-            popup.Items.Add(new ToolStripControlHost(cal) { Padding = Padding.Empty, Margin = Padding.Empty });
-            popup.Closed += (s, e) => popup.Dispose();
-            popup.Show(this, 0, Height);
+            // A borderless window that a click elsewhere closes: under Mono a ToolStripDropDown keeps the
+            // keyboard once closed, and once disposed the next click ends the program.
+            popup = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual,
+                               Location = PointToScreen(new System.Drawing.Point(0, Height)), ClientSize = cal.Size };
+            popup.Controls.Add(cal);
+            ClicFuori fuori = new ClicFuori { Popup = popup };
+            Application.AddMessageFilter(fuori);
+            popup.FormClosed += (s, e) => { Application.RemoveMessageFilter(fuori); popup.Dispose(); };
+            popup.Show(FindForm());
+        }
+
+        sealed class ClicFuori : IMessageFilter
+        {
+            public Form Popup;
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                const int WM_LBUTTONDOWN = 0x201, WM_RBUTTONDOWN = 0x204, WM_MBUTTONDOWN = 0x207;
+                if (m.Msg != WM_LBUTTONDOWN && m.Msg != WM_RBUTTONDOWN && m.Msg != WM_MBUTTONDOWN) return false;
+                Control c = Control.FromHandle(m.HWnd);
+                // closed after the filters have run: the list of filters can't change while it is read
+                if (c == null || c.FindForm() != Popup) Popup.BeginInvoke((MethodInvoker)Popup.Close);
+                return false;
+            }
         }
     }
 
