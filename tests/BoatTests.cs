@@ -201,9 +201,7 @@ namespace PriraTra.Tests
             {
                 // a double click with the mouse on the box's text, as the window system gives it
                 Control testo = ((Control)Campo(barca, "txtBrochure")).Controls.OfType<TextBox>().Single();
-                MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-                foreach (int msg in new[] { 0x201, 0x202, 0x203, 0x202 }) // button down, up, double click, up
-                    wndProc.Invoke(testo, new object[] { Message.Create(testo.Handle, msg, (IntPtr)(msg == 0x202 ? 0 : 1), (IntPtr)((5 << 16) | 10)) });
+                Finestra.Mouse(testo, new Rectangle(10, 5, 1, 1), 0x201, 0x202, 0x203, 0x202); // button down, up, double click, up
             }
             finally
             {

@@ -84,10 +84,8 @@ namespace PriraTra.Tests
                 // the first header dragged with the mouse onto the third one, as the window system gives it
                 DataGridView tabella = lista.gridLista.Controls.OfType<DataGridView>().Single();
                 Rectangle da = tabella.GetCellDisplayRectangle(0, -1, false), a = tabella.GetCellDisplayRectangle(2, -1, false);
-                MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-                foreach (var passo in new[] { Tuple.Create(0x201, da), Tuple.Create(0x200, a), Tuple.Create(0x202, a) }) // button down, move, up
-                    wndProc.Invoke(tabella, new object[] { Message.Create(tabella.Handle, passo.Item1, (IntPtr)(passo.Item1 == 0x202 ? 0 : 1),
-                        (IntPtr)(((passo.Item2.Y + passo.Item2.Height / 2) << 16) | (passo.Item2.X + passo.Item2.Width / 2))) });
+                Finestra.Mouse(tabella, da, 0x201); // button down
+                Finestra.Mouse(tabella, a, 0x200, 0x202); // move, up
                 Application.DoEvents();
                 string[] atteso = prima.Skip(1).Take(2).Concat(new[] { prima[0] }).Concat(prima.Skip(3)).ToArray();
                 Assert.Equal(atteso, Ordine(lista.gridview));

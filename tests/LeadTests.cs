@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -108,10 +107,7 @@ namespace PriraTra.Tests
         {
             Application.DoEvents(); // the grid fills its table once the code that set its rows has run
             DataGridView tabella = grid.Controls.OfType<DataGridView>().Single();
-            Rectangle r = tabella.GetCellDisplayRectangle(colonna, riga, false);
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-            foreach (int msg in new[] { 0x201, 0x202 })
-                wndProc.Invoke(tabella, new object[] { Message.Create(tabella.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)(((r.Y + r.Height / 2) << 16) | (r.X + r.Width / 2))) });
+            Finestra.Mouse(tabella, tabella.GetCellDisplayRectangle(colonna, riga, false), 0x201, 0x202);
             Application.DoEvents();
         }
 

@@ -192,6 +192,18 @@ namespace PriraTra.Tests
             MethodInfo m = form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance);
             return m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
         }
+
+        /// <summary>
+        /// Mouse messages at the centre of an area of a control, as the window system gives them
+        /// (0x200 move, 0x201 left button down, 0x202 up, 0x203 double click).
+        /// </summary>
+        public static void Mouse(Control c, System.Drawing.Rectangle zona, params int[] messaggi)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int msg in messaggi)
+                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == 0x202 ? 0 : 1),
+                    (IntPtr)(((zona.Y + zona.Height / 2) << 16) | (zona.X + zona.Width / 2))) });
+        }
     }
 
     /// <summary>
