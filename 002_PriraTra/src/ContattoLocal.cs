@@ -48,7 +48,7 @@ namespace PriraTra
                 // Until SaveChanges runs, the new contact's ID stays 0. The Trattativa query below
                 // then runs with that 0.
                 contattoLocal = new Contatto();
-                contattoLocal.Nominativo = "Marco";
+                contattoLocal.Nominativo = string.Empty;
                 contattoLocal.IDAzienda = IDAzienda;
                 abEntities.Contatto.Add(contattoLocal);
             }
