@@ -87,6 +87,7 @@ namespace PriraTra
             // Checks and scrolls to the item whose caption matches the stored type. The items
             // already exist because the constructor built them.
             DevExpress.XtraBars.Ribbon.GalleryItem g = gc.Gallery.GetItemByCaption( AziendaStandLocal.TipologiaStand.ToString());
+            if (g == null) return;
             gc.Gallery.SetItemCheck(g, true);
             this.gc.Gallery.MakeVisible(g);
         }
