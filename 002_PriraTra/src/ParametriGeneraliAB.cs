@@ -132,8 +132,9 @@ namespace PriraTra
         /// </summary>
         public ParametriGeneraliAB()
         {
-            // Defaults used only when row 1 is missing: an empty domain, one user per company,
-            // zero IDs, and PartenzaDemo false. Text fields then stay null.
+            // Defaults used when row 1 is missing or a numeric or boolean column is empty: an empty
+            // domain, one user per company, zero IDs, and PartenzaDemo false. Text fields stay null
+            // when the row is missing.
             this.DominioWELLELIA = "";
             this.MaxUtentiPerAzienda = 1;
             this.IDAziendaDemo = 0;
@@ -147,14 +148,12 @@ namespace PriraTra
             if (Par != null)
             {
                 this.DominioWELLELIA = Par.DominioWELLELIA;
-                // Each .Value here throws InvalidOperationException if the column is null, so one
-                // empty numeric or boolean column aborts the whole constructor instead of keeping
-                // the default.
-                this.MaxUtentiPerAzienda = Par.MaxUtentiPerAzienda.Value;
-                this.IDAziendaDemo = Par.IDAziendaDemo.Value;
-                this.IDAziendaStandard = Par.IDAziendaStandard.Value;
-                this.IDStandDemoWELLELIA = Par.IDStandDemoWELLELIA.Value;
-                this.PartenzaDemo = Par.PartenzaDemo.Value;
+                // An empty numeric or boolean column keeps the default set above.
+                this.MaxUtentiPerAzienda = Par.MaxUtentiPerAzienda ?? this.MaxUtentiPerAzienda;
+                this.IDAziendaDemo = Par.IDAziendaDemo ?? this.IDAziendaDemo;
+                this.IDAziendaStandard = Par.IDAziendaStandard ?? this.IDAziendaStandard;
+                this.IDStandDemoWELLELIA = Par.IDStandDemoWELLELIA ?? this.IDStandDemoWELLELIA;
+                this.PartenzaDemo = Par.PartenzaDemo ?? this.PartenzaDemo;
                 this.EmailInvio = Par.EmailInvio;
                 this.PasswordInvio = Par.PasswordInvio;
                 this.smtpInvio = Par.smtpInvio;
@@ -225,8 +224,8 @@ namespace PriraTra
                 this.ManualeLinkFR = Par.LinkManualeFR;
                 this.ManualeLinkDE = Par.LinkManualeDE;
 
-                // Throws like the values above when no layout user has been recorded yet.
-                this.IDUtenteLayout = Par.IDUtenteLayout.Value;
+                // Stays 0 when no layout user has been recorded yet.
+                this.IDUtenteLayout = Par.IDUtenteLayout ?? 0;
 
                 this.displayName = Par.DysplayName;
             }
