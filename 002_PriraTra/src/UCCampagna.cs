@@ -60,9 +60,21 @@ namespace PriraTra
                 // The company filter means an ID that belongs to another company finds nothing,
                 // just as an unknown ID does.
                 trattativaLocal = abEntities.TrattativaPadre.Where(P => P.IDAzienda == IDAzienda && P.ID == idTrattativa).FirstOrDefault();
-                // With no match the fields keep whatever they showed before.
+                // With no match the fields are cleared.
                 if (trattativaLocal == null)
                 {
+                    txtAnno.Text = string.Empty;
+                    txtNumero.Text = string.Empty;
+                    txtPrefisso.Text = string.Empty;
+                    chkAttivo.EditValue = false;
+                    txtTitolo.Text = string.Empty;
+                    txtAnnotazioni.Text = string.Empty;
+                    txtDataFine.EditValue = null;
+                    txtDataInizio.EditValue = null;
+                    txtTipoRisorsa.Text = string.Empty;
+                    txtRisorsa.Text = string.Empty;
+                    lblNumeroTrattative.Text = string.Empty;
+                    lblNumeroAzioni.Text = string.Empty;
                     splashScreenManager1.CloseWaitForm();
                     return;
                 }
@@ -73,10 +85,9 @@ namespace PriraTra
                 chkAttivo.EditValue = trattativaLocal.Attiva;
                 txtTitolo.Text = trattativaLocal.Titolo;
                 txtAnnotazioni.Text = trattativaLocal.Annotazioni;
-                // A null DataScadenza or DataInizio makes .Value throw, and the catch below
-                // reports it.
-                txtDataFine.DateTime = trattativaLocal.DataScadenza.Value;
-                txtDataInizio.DateTime = trattativaLocal.DataInizio.Value;
+                // A null DataScadenza or DataInizio leaves the date field empty.
+                txtDataFine.EditValue = trattativaLocal.DataScadenza;
+                txtDataInizio.EditValue = trattativaLocal.DataInizio;
                 txtTipoRisorsa.Text = trattativaLocal.Risorsa.TipoRisorsa.DescrizioneIT;
                 txtRisorsa.Text = trattativaLocal.Risorsa.Descrizione;
 
