@@ -236,18 +236,23 @@ namespace PriraTra
             // Any non-empty text counts as filled, even whitespace. If every language is empty,
             // the empty string is stored.
             this.ImbarcazioneLocal.DescrizioneITA = DescrizioneIta.Length > 0 ? DescrizioneIta : DefaultDescrizione;
+            this.ImbarcazioneLocal.DescrizioneITAHtml = DescrizioneItaHtml.Length > 0 ? DescrizioneItaHtml : this.ImbarcazioneLocal.DescrizioneITA;
             this.ImbarcazioneLocal.VideoITA = VideoIta.Length > 0 ? VideoIta : DefaultVideo;
 
             this.ImbarcazioneLocal.DescrizioneUK = DescrizioneUK.Length > 0 ? DescrizioneUK : DefaultDescrizione;
+            this.ImbarcazioneLocal.DescrizioneUKhtml = DescrizioneUKHtml.Length > 0 ? DescrizioneUKHtml : this.ImbarcazioneLocal.DescrizioneUK;
             this.ImbarcazioneLocal.VideoUK = VideoUK.Length > 0 ? VideoUK : DefaultVideo;
 
             this.ImbarcazioneLocal.DescrizioneSPA = DescrizioneEs.Length > 0 ? DescrizioneEs : DefaultDescrizione;
+            this.ImbarcazioneLocal.DescrizioneSPAHtml = DescrizioneEsHtml.Length > 0 ? DescrizioneEsHtml : this.ImbarcazioneLocal.DescrizioneSPA;
             this.ImbarcazioneLocal.VideoSPA = VideoEs.Length > 0 ? VideoEs : DefaultVideo;
 
             this.ImbarcazioneLocal.DescrizioneFRA = DescrizioneFr.Length > 0 ? DescrizioneFr : DefaultDescrizione;
+            this.ImbarcazioneLocal.DescrizioneFRAHtml = DescrizioneFrHtml.Length > 0 ? DescrizioneFrHtml : this.ImbarcazioneLocal.DescrizioneFRA;
             this.ImbarcazioneLocal.VideoFRA = VideoFr.Length > 0 ? VideoFr : DefaultVideo;
 
             this.ImbarcazioneLocal.DescrizioneTED = DescrizioneDe.Length > 0 ? DescrizioneDe : DefaultDescrizione;
+            this.ImbarcazioneLocal.DescrizioneTEDHtml = DescrizioneDeHtml.Length > 0 ? DescrizioneDeHtml : this.ImbarcazioneLocal.DescrizioneTED;
             this.ImbarcazioneLocal.VideoTED = VideoDe.Length > 0 ? VideoDe : DefaultVideo;
 
             // The form closes only when the top-level control is a Form. Otherwise the boat is
