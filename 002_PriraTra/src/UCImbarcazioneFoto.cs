@@ -68,10 +68,13 @@ namespace PriraTra
                                 if (length / 1024 <= 400)
                                 {
                                     Image image = Image.FromFile(fileName);
+                                    byte[] dati = imageToByteArray(image);
+                                    if (dati == null)
+                                        continue;
 
                                     fotoimb = new ImbarcazioneFoto();
 
-                                    fotoimb.Foto = imageToByteArray(image);
+                                    fotoimb.Foto = dati;
                                     // Count + 1 is the next free slot only while positions run
                                     // 1..Count without gaps.
                                     fotoimb.Posizione = ImbarcazioneLocal.Count + 1;
@@ -125,7 +128,6 @@ namespace PriraTra
             try
             {
                 System.IO.MemoryStream ms = new System.IO.MemoryStream();
-                System.Drawing.Graphics.FromImage(imageIn);
                 System.Drawing.Imaging.ImageFormat formatoImmagine = imageIn.RawFormat;
 
                 imageIn.Save(ms, formatoImmagine);
@@ -217,11 +219,12 @@ namespace PriraTra
                 if (fotoimb != null)
                 {
                     ImbarcazioneLocal.Remove(fotoimb);
+                    fotoimb = null;
 
                     // Renumbers from 1 so positions stay contiguous after the removal.
                     int i = 1;
 
-                    foreach (var obj in ImbarcazioneLocal)
+                    foreach (var obj in ImbarcazioneLocal.OrderBy(P => P.Posizione).ToList())
                     {
                         obj.Posizione = i;
                         i++;
@@ -246,7 +249,6 @@ namespace PriraTra
                 // Stored photos are removed before the gallery's images are added, so the boat
                 // ends up with exactly what is shown. Nothing is saved here; the changes stay
                 // tracked in abEntities.
-                abEntities.ImbarcazioneFoto.RemoveRange(ImbarcazioneLocalPassata.ImbarcazioneFoto);
                 #region Metodo 1
 
                 List<ImbarcazioneFoto> lista = new List<ImbarcazioneFoto>();
@@ -260,6 +262,10 @@ namespace PriraTra
                     foto.Posizione = Convert.ToInt32(item.Caption);
                     lista.Add(foto);
                 }
+                if (lista.Any(P => P.Foto == null))
+                    return;
+
+                abEntities.ImbarcazioneFoto.RemoveRange(ImbarcazioneLocalPassata.ImbarcazioneFoto);
                 foreach (var item in lista)
                 {
                     ImbarcazioneLocalPassata.ImbarcazioneFoto.Add(item);
@@ -284,6 +290,9 @@ namespace PriraTra
         {
             try
             {
+                if (fotoimb == null)
+                    return;
+
                 // Swaps with the next-higher position. For example, selected 2 and next 3 become 3
                 // and 2, and the top photo stays put.
                 var succ = ImbarcazioneLocal.Where(P => P.Posizione == fotoimb.Posizione + 1).FirstOrDefault();
@@ -316,6 +325,9 @@ namespace PriraTra
         {
             try
             {
+                if (fotoimb == null)
+                    return;
+
                 // Swaps with the next-lower position, so a photo already at position 1 does not
                 // move.
                 var prec = ImbarcazioneLocal.Where(P => P.Posizione == fotoimb.Posizione - 1).FirstOrDefault();
