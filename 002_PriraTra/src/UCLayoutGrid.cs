@@ -84,7 +84,7 @@ namespace PriraTra
 
             // With no view nothing is written, so an empty array is returned; SetLayoutData skips
             // such data, so that layout leaves the grid unchanged.
-            return stream.GetBuffer();
+            return stream.ToArray();
         }
 
         private void SetLayoutData(GridView view, byte[] data)
@@ -108,7 +108,16 @@ namespace PriraTra
         {
             // Null while the list is being rebound, so no layout is applied then.
             if (cboLayout.EditValue!=null)
-               getLayoutVista(gridview, (int)cboLayout.EditValue);
+            {
+                try
+                {
+                    getLayoutVista(gridview, (int)cboLayout.EditValue);
+                }
+                catch (Exception x)
+                {
+                    MessageBox.Show(x.Message);
+                }
+            }
         }
         
         private void getLayoutVista(GridView view, int idLayout)
@@ -125,7 +134,7 @@ namespace PriraTra
             ABEntities db1 = new ABEntities();
             // Selecting the row fires EditValueChanged, which applies its layout to the grid. If
             // no row is marked Predefinito, the current selection stays.
-            GestoreLayout layout = db1.GestoreLayout.Where(P => P.IDUtente == IDUtente && P.IDLingua == IDLingua && P.IDGestore == IDGestore && P.Predefinito == true).FirstOrDefault();
+            GestoreLayout layout = db1.GestoreLayout.Where(P => P.IDAzienda == IDAzienda && P.IDUtente == IDUtente && P.IDLingua == IDLingua && P.IDGestore == IDGestore && P.Predefinito == true).FirstOrDefault();
             if (layout != null)
             { 
                 cboLayout.EditValue = layout.ID;
@@ -228,7 +237,7 @@ namespace PriraTra
                     // Every row for this user, language and screen loses Predefinito before the
                     // chosen one gets it, so only one stays default. Both changes go out in the
                     // single SaveChanges below.
-                    var lista = db1.GestoreLayout.Where(P => P.IDUtente == IDUtente && P.IDLingua == IDLingua && P.IDGestore == IDGestore).ToList();
+                    var lista = db1.GestoreLayout.Where(P => P.IDAzienda == IDAzienda && P.IDUtente == IDUtente && P.IDLingua == IDLingua && P.IDGestore == IDGestore).ToList();
                     foreach (var item in lista)
                     {
                         item.Predefinito = false;
@@ -321,6 +330,10 @@ namespace PriraTra
                 GestoreLayout layout = db1.GestoreLayout.Where(P => P.IDUtente == IDUtente && P.IDGestore == IDGestore && P.IDAzienda == IDAzienda && P.IDLingua == IDLingua && P.Sistema == true).FirstOrDefault();
                 if (layout != null)
                 {
+                    foreach (var item in db1.GestoreLayout.Where(P => P.IDUtente == IDUtente && P.IDGestore == IDGestore && P.IDAzienda == IDAzienda && P.IDLingua == IDLingua && P.Predefinito == true).ToList())
+                    {
+                        item.Predefinito = false;
+                    }
                     layout.Predefinito = true;
                     db1.SaveChanges();
                     getLayoutUtente();
