@@ -54,10 +54,11 @@ namespace PriraTra
 
                     txtTitolo.Text = LGClassLocal.Campagna.Titolo;
 
-                    // If either date is null, .Value throws, the message box shows, and the fields
-                    // after it keep their designer defaults.
-                    txtDataInizio.DateTime = LGClassLocal.Campagna.DataInizio.Value;
-                    txtDataScadenza.DateTime = LGClassLocal.Campagna.DataScadenza.Value;
+                    // A null date leaves its field at the designer default.
+                    if (LGClassLocal.Campagna.DataInizio.HasValue)
+                        txtDataInizio.DateTime = LGClassLocal.Campagna.DataInizio.Value;
+                    if (LGClassLocal.Campagna.DataScadenza.HasValue)
+                        txtDataScadenza.DateTime = LGClassLocal.Campagna.DataScadenza.Value;
 
                     txtAnnotazioni.Text = LGClassLocal.Campagna.Annotazioni;
 
@@ -224,6 +225,7 @@ namespace PriraTra
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "setProperty");
+                throw;
             }
         }
     }
