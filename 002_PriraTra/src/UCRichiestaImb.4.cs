@@ -31,6 +31,7 @@ namespace PriraTra
             List<ContattiSel> Lista = new List<ContattiSel>();
             try
             {
+                ListaRichiestaDB = ListaRichiestaDB.Where(P => P.IDContatto.HasValue).ToList();
                 // The parent form must be set before ShowWaitForm so the wait form is tied to the
                 // window hosting this control. TopLevelControl is null when the control is not yet
                 // placed on a form.
@@ -88,9 +89,9 @@ namespace PriraTra
                         foreach (Richiesta r in q)
                         {
                             ContattiSel c = new ContattiSel();
-                            // IDContatto.Value throws when the stored request has no contact id. A
-                            // null Contatto throws as well. Either exception ends the whole search
-                            // in the catch, keeping only the rows already added.
+                            // Requests with no contact id were left out above. A null Contatto
+                            // still throws, which ends the whole search in the catch, keeping only
+                            // the rows already added.
                             c.IDContatto = r.IDContatto.Value;
                             c.Nominativo = r.Contatto.Nominativo;
                             c.Email = r.Contatto.EmailPrincipale;
@@ -121,6 +122,7 @@ namespace PriraTra
                             c.Email = r.Contatto.EmailPrincipale;
                             c.Telefono = r.Contatto.Telefono;
                             c.Cellulare = r.Contatto.Cellulare;
+                            Lista.Add(c);
                         }
                     }
                 }
@@ -143,6 +145,7 @@ namespace PriraTra
                             c.Email = r.Contatto.EmailPrincipale;
                             c.Telefono = r.Contatto.Telefono;
                             c.Cellulare = r.Contatto.Cellulare;
+                            Lista.Add(c);
                         }
                     }
                 }
@@ -166,6 +169,7 @@ namespace PriraTra
                             c.Email = r.Contatto.EmailPrincipale;
                             c.Telefono = r.Contatto.Telefono;
                             c.Cellulare = r.Contatto.Cellulare;
+                            Lista.Add(c);
                         }
                     }
                 }
@@ -187,6 +191,7 @@ namespace PriraTra
                             c.Email = r.Contatto.EmailPrincipale;
                             c.Telefono = r.Contatto.Telefono;
                             c.Cellulare = r.Contatto.Cellulare;
+                            Lista.Add(c);
                         }
                     }
                 }
@@ -210,6 +215,7 @@ namespace PriraTra
                             c.Email = r.Contatto.EmailPrincipale;
                             c.Telefono = r.Contatto.Telefono;
                             c.Cellulare = r.Contatto.Cellulare;
+                            Lista.Add(c);
                         }
                     }
                 }
@@ -232,6 +238,7 @@ namespace PriraTra
                             c.Email = r.Contatto.EmailPrincipale;
                             c.Telefono = r.Contatto.Telefono;
                             c.Cellulare = r.Contatto.Cellulare;
+                            Lista.Add(c);
                         }
                     }
                 }
@@ -255,6 +262,7 @@ namespace PriraTra
                             c.Email = r.Contatto.EmailPrincipale;
                             c.Telefono = r.Contatto.Telefono;
                             c.Cellulare = r.Contatto.Cellulare;
+                            Lista.Add(c);
                         }
                     }
                 }
@@ -277,6 +285,7 @@ namespace PriraTra
                             c.Email = r.Contatto.EmailPrincipale;
                             c.Telefono = r.Contatto.Telefono;
                             c.Cellulare = r.Contatto.Cellulare;
+                            Lista.Add(c);
                         }
                     }
                 }
@@ -299,6 +308,7 @@ namespace PriraTra
                             c.Email = r.Contatto.EmailPrincipale;
                             c.Telefono = r.Contatto.Telefono;
                             c.Cellulare = r.Contatto.Cellulare;
+                            Lista.Add(c);
                         }
                     }
                 }
@@ -322,6 +332,7 @@ namespace PriraTra
                             c.Email = r.Contatto.EmailPrincipale;
                             c.Telefono = r.Contatto.Telefono;
                             c.Cellulare = r.Contatto.Cellulare;
+                            Lista.Add(c);
                         }
                     }
                 }
@@ -350,6 +361,7 @@ namespace PriraTra
                                 c.Email = r.Contatto.EmailPrincipale;
                                 c.Telefono = r.Contatto.Telefono;
                                 c.Cellulare = r.Contatto.Cellulare;
+                                Lista.Add(c);
                             }
                         }
                     }
@@ -372,6 +384,7 @@ namespace PriraTra
                                 c.Email = r.Contatto.EmailPrincipale;
                                 c.Telefono = r.Contatto.Telefono;
                                 c.Cellulare = r.Contatto.Cellulare;
+                                Lista.Add(c);
                             }
                         }
                     }
@@ -393,6 +406,7 @@ namespace PriraTra
                                 c.Email = r.Contatto.EmailPrincipale;
                                 c.Telefono = r.Contatto.Telefono;
                                 c.Cellulare = r.Contatto.Cellulare;
+                                Lista.Add(c);
                             }
                         }
                     }
@@ -414,6 +428,7 @@ namespace PriraTra
                                 c.Email = r.Contatto.EmailPrincipale;
                                 c.Telefono = r.Contatto.Telefono;
                                 c.Cellulare = r.Contatto.Cellulare;
+                                Lista.Add(c);
                             }
                         }
                     }
@@ -435,6 +450,7 @@ namespace PriraTra
                                 c.Email = r.Contatto.EmailPrincipale;
                                 c.Telefono = r.Contatto.Telefono;
                                 c.Cellulare = r.Contatto.Cellulare;
+                                Lista.Add(c);
                             }
                         }
                     }
@@ -456,6 +472,7 @@ namespace PriraTra
                                 c.Email = r.Contatto.EmailPrincipale;
                                 c.Telefono = r.Contatto.Telefono;
                                 c.Cellulare = r.Contatto.Cellulare;
+                                Lista.Add(c);
                             }
                         }
                     }
@@ -477,6 +494,7 @@ namespace PriraTra
                                 c.Email = r.Contatto.EmailPrincipale;
                                 c.Telefono = r.Contatto.Telefono;
                                 c.Cellulare = r.Contatto.Cellulare;
+                                Lista.Add(c);
                             }
                         }
                     }
@@ -501,6 +519,7 @@ namespace PriraTra
                             c.Email = r.Contatto.EmailPrincipale;
                             c.Telefono = r.Contatto.Telefono;
                             c.Cellulare = r.Contatto.Cellulare;
+                            Lista.Add(c);
                         }
                     }
                 }
@@ -521,6 +540,7 @@ namespace PriraTra
                             c.Email = r.Contatto.EmailPrincipale;
                             c.Telefono = r.Contatto.Telefono;
                             c.Cellulare = r.Contatto.Cellulare;
+                            Lista.Add(c);
                         }
                     }
                 }
