@@ -296,6 +296,7 @@ namespace PriraTra
                         break;
                 }
                 cboKeyword2.Properties.DataSource = ListaDB;
+                cboKeyword2.EditValue = null;
 
             }
             catch (Exception)
@@ -329,9 +330,9 @@ namespace PriraTra
 
                     foreach (var RichiestaAttrezzatura in ListaRichiesta)
                     {
+                        // A request with no contact is skipped and contributes nothing to the list.
+                        if (RichiestaAttrezzatura.IDContatto == null) continue;
                         ContattiSel ContattoSel = new ContattiSel();
-                        // The cast throws when a request has no contact; the catch closes the wait
-                        // form and the rows gathered so far are still deduplicated and returned.
                         ContattoSel.IDContatto = (int)RichiestaAttrezzatura.IDContatto;
                         ContattoSel.Nominativo = RichiestaAttrezzatura.Contatto.Nominativo;
                         ContattoSel.Email = RichiestaAttrezzatura.Contatto.EmailPrincipale;
@@ -348,6 +349,7 @@ namespace PriraTra
 
                     foreach (var RichiestaAttrezzatura in ListaRichiesta)
                     {
+                        if (RichiestaAttrezzatura.IDContatto == null) continue;
                         ContattiSel ContattoSel = new ContattiSel();
                         ContattoSel.IDContatto = (int)RichiestaAttrezzatura.IDContatto;
                         ContattoSel.Nominativo = RichiestaAttrezzatura.Contatto.Nominativo;
