@@ -82,6 +82,8 @@ namespace PriraTra
                  // In that case ParentForm gets null.
                  splashScreenManager1.Properties.ParentForm = this.TopLevelControl as Form; 
                  splashScreenManager1.ShowWaitForm(); 
+            try
+            {
                  splashScreenManager1.SetWaitFormDescription(parametrilocal.LinguaLocal.GetString("SplashMessageLoadingLista"));
 
              // Clears the detail panel before the reload. If the grid focuses a row on binding,
@@ -107,19 +109,23 @@ namespace PriraTra
 
             // The wait form closes before the row search, so the focus change below happens with
             // the wait form already gone.
-            splashScreenManager1.CloseWaitForm();
+            }
+            finally
+            {
+                splashScreenManager1.CloseWaitForm();
+            }
             if (ID > 0)
             {
                 // The loop has no break. If two rows carry the same ID, the last match keeps the
                 // focus.
-                for (int i = 0; i < (this.gridView1).RowCount; i++)
+                for (int i = 0; i < (this.gridView1).DataRowCount; i++)
                 {
                     int? id = (int?)(this.gridView1).GetRowCellValue(i, "ID");
                     if (id == ID && id != null)
                     {
                         // Setting the focus raises FocusedRowChanged, which passes this row's ID
                         // to usRichiesta.
-                        this.gridView1.FocusedRowHandle = this.gridView1.GetVisibleRowHandle(i);
+                        this.gridView1.FocusedRowHandle = i;
                     }
                 }
             }
