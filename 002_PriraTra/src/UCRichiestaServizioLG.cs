@@ -178,9 +178,8 @@ namespace PriraTra
                     foreach (var item in Lista)
                     {
                         var contatto = new ContattiSel();
-                        // IDContatto.Value throws when a request has no contact. The catch then
-                        // shows a message, and only the contacts gathered before that request are
-                        // returned.
+                        // A request with no contact is skipped and contributes nothing to the list.
+                        if (!item.IDContatto.HasValue) continue;
                         contatto.IDContatto = item.IDContatto.Value;
                         contatto.Nominativo = item.Contatto.Nominativo;
                         contatto.Email = item.Contatto.EmailPrincipale;
@@ -195,6 +194,7 @@ namespace PriraTra
                     var Lista = ListaRichiestaDB.Where(P => P.IDAzienda == parametriLocal.IDAzienda && P.IDKeywordServizi2 == richiestaFilter.IDKeywordServizi2).ToList();
                     foreach (var item in Lista)
                     {
+                        if (!item.IDContatto.HasValue) continue;
                         var contatto = new ContattiSel();
                         contatto.IDContatto = item.IDContatto.Value;
                         contatto.Nominativo = item.Contatto.Nominativo;
@@ -209,6 +209,7 @@ namespace PriraTra
                     var Lista = ListaRichiestaDB.Where(P => P.IDAzienda == parametriLocal.IDAzienda && P.IDKeywordServizi3 == richiestaFilter.IDKeywordServizi3).ToList();
                     foreach (var item in Lista)
                     {
+                        if (!item.IDContatto.HasValue) continue;
                         var contatto = new ContattiSel();
                         contatto.IDContatto = item.IDContatto.Value;
                         contatto.Nominativo = item.Contatto.Nominativo;
