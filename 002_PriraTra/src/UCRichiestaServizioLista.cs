@@ -119,6 +119,8 @@ namespace PriraTra
             // Form, the cast yields null.
             splashScreenManager1.Properties.ParentForm = this.TopLevelControl as System.Windows.Forms.Form;
             splashScreenManager1.ShowWaitForm();
+            try
+            {
             splashScreenManager1.SetWaitFormDescription(parametrilocal.LinguaLocal.GetString("SplashMessageLoadingLista", ""));
 
             // The detail view is reset first so it never shows a request from the previous load
@@ -144,7 +146,11 @@ namespace PriraTra
             gridMain.DataSource = query;
             
             // The wait form is closed before the row search, so the search runs without it.
-            splashScreenManager1.CloseWaitForm();
+            }
+            finally
+            {
+                splashScreenManager1.CloseWaitForm();
+            }
 
             // The search converts the loop index to a handle with GetVisibleRowHandle. The loop
             // does not stop at a match, so if two rows had the same ID, the later one would keep
@@ -153,7 +159,7 @@ namespace PriraTra
             {
                 for (int i = 0; i < gridView1.RowCount; i++)
                 {
-                    int? IDlocal = (int?) gridView1.GetRowCellValue(i, "ID");
+                    int? IDlocal = (int?) gridView1.GetRowCellValue(gridView1.GetVisibleRowHandle(i), "ID");
                     if (IDlocal == ID && IDlocal != null)
                     {
                         // Changing the focused row raises FocusedRowChanged, which is what hands
