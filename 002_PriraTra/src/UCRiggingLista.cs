@@ -89,6 +89,8 @@ namespace PriraTra
             // Ties the wait form to the form that hosts this control.
             splashScreenManager1.Properties.ParentForm = this.TopLevelControl as Form;
             splashScreenManager1.ShowWaitForm();
+            try
+            {
             splashScreenManager1.SetWaitFormDescription(parametrilocal.LinguaLocal.GetString("SplashMessageLoadingLista", ""));
             gridMain.DataSource = null;
             bindingSource1.DataSource = null;
@@ -105,13 +107,17 @@ namespace PriraTra
             // Binds the list directly, replacing the designer's bindingSource1 as the grid's
             // source.
             gridMain.DataSource = oListRigging;
-            splashScreenManager1.CloseWaitForm();
+            }
+            finally
+            {
+                splashScreenManager1.CloseWaitForm();
+            }
             if (ID > 0)
             {
                 for (int a = 0; a < gridView1.RowCount; a++)
                 {
                     int? ID_FATTA;
-                    ID_FATTA = (int?)gridView1.GetRowCellValue(a, "ID");
+                    ID_FATTA = (int?)gridView1.GetRowCellValue(gridView1.GetVisibleRowHandle(a), "ID");
                     if (ID_FATTA == ID)
                     {
                         // Stops at the first row whose ID matches. If no row matches, focus stays
