@@ -160,8 +160,8 @@ namespace PriraTra
 
         private void pulsantiInit()
         {
-            btnNuovo.Enabled = false;
-            btnModifica.Enabled = false;
+            btnNuovo.Enabled = true;
+            btnModifica.Enabled = true;
             btnSalva.Enabled = false;
             btnSalvaNuovo.Enabled = false;
             btnSalvaeEsci.Enabled = false;
