@@ -231,7 +231,7 @@ namespace PriraTra
                 txtAnno.Text = trattativaLocal.Anno.ToString();
                 txtNumero.Text = trattativaLocal.Numero.ToString();
                 txtPrefisso.Text = trattativaLocal.PrefissoUtente;
-                txtDataScadenzaTrattativa.EditValue = trattativaLocal.DataScadenza.Value;
+                txtDataScadenzaTrattativa.EditValue = trattativaLocal.DataScadenza;
                 chkAttivo.EditValue = trattativaLocal.Attiva;
                 txtTitolo.Text = trattativaLocal.Titolo;
                 txtContatto.Text = trattativaLocal.Contatto.Nominativo;
@@ -457,6 +457,8 @@ namespace PriraTra
                     abEntities.TrattativaAzioni.Add(trattativaAzioniLocal);
                 }
                 abEntities.SaveChanges();
+                ParametriSemaforo.UnlockSemaforo(IDUtente, IDGestore);
+                ParametriSemaforo.UnlockSemaforo(IDUtente, IDGestoreTratt);
                 splashScreenManager1.CloseWaitForm();
                 pulsantiInit();
                 controlloLista.LoadLista(trattativaAzioniLocal.ID);
@@ -511,6 +513,7 @@ namespace PriraTra
             catch (Exception exc)
             {
                 MessageBox.Show(exc.Message, "setPropTrattativeAzioni", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             };
         }
 
@@ -540,6 +543,8 @@ namespace PriraTra
                     abEntities.TrattativaAzioni.Add(trattativaAzioniLocal);
                 }
                 abEntities.SaveChanges();
+                ParametriSemaforo.UnlockSemaforo(IDUtente, IDGestore);
+                ParametriSemaforo.UnlockSemaforo(IDUtente, IDGestoreTratt);
                 splashScreenManager1.CloseWaitForm();
                 pulsantiInit();
                 controlloLista.LoadLista(trattativaAzioniLocal.ID);
@@ -548,6 +553,7 @@ namespace PriraTra
                 // action's 0.
                 IDTrattativaAzioni = 0;
                 grid.Enabled = false;
+                pulsantiNew();
             }
             catch (Exception exc)
             {
