@@ -75,6 +75,8 @@ namespace PriraTra
             // The line above casts TopLevelControl to Form, so this control must already be hosted
             // in a Form when LoadLista runs.
             splashScreenManager1.ShowWaitForm();
+            try
+            {
             // parametriLocal must be set before LoadLista, because its LinguaLocal supplies the
             // wait message.
             splashScreenManager1.SetWaitFormDescription(parametriLocal.LinguaLocal.GetString("SplashMessageLoadingLista", ""));
@@ -108,7 +110,11 @@ namespace PriraTra
                 gridMain.DataSource = ListaAzioni;
             }
             // The wait form closes as soon as the data is bound, before the row lookup.
-            splashScreenManager1.CloseWaitForm();
+            }
+            finally
+            {
+                splashScreenManager1.CloseWaitForm();
+            }
             //imposto la riga se è stata passata in input
             if (ID > 0)
             {
@@ -116,14 +122,14 @@ namespace PriraTra
                 // the grid puts it. The loop does not stop at the first match, so if an ID appears
                 // twice the last row gets focus. Setting FocusedRowHandle raises
                 // FocusedRowChanged, which passes that row's IDs to the detail panel.
-                for (int i = 0; i < gridView1.RowCount; i++)
+                for (int i = 0; i < gridView1.DataRowCount; i++)
                 {
                     // The value is read as int?, so a row without an ID gives null and never
                     // matches.
                     int? _ID = (int?)gridView1.GetRowCellValue(i, "ID");
                     if (_ID == ID && _ID != null)
                     {
-                        gridView1.FocusedRowHandle = gridView1.GetVisibleRowHandle(i);
+                        gridView1.FocusedRowHandle = i;
                     }
                 }
             }
