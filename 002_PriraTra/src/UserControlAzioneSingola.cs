@@ -79,6 +79,7 @@ namespace PriraTra
                 cboAzione.EditValue = azioneLocal.IDAzione;
                 txtDataAzione.DateTime = (DateTime)azioneLocal.DataScadenza;
                 cboStatoAzione.EditValue = azioneLocal.IDStatoAzione;
+                txtAnnotazioni.Text = azioneLocal.Annotazioni;
                 txtMailing.Text = getCollegamentoMailing();
 
             }
