@@ -501,6 +501,7 @@ namespace PriraTra
                 // The ID is set back to 0 after the saved ID has been used to reload the list, so
                 // the next save is handled as a new record.
                 IDImbarcazione = 0;
+                pulsantiNew();
                 txtLunghezza.Focus();
 
             }
