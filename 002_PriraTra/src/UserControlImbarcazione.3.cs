@@ -304,9 +304,14 @@ namespace PriraTra
                 }
 
                 // A previous IDImbarcazioneWELLELIA is passed in, so an existing portal row is updated
-                // rather than duplicated. A stand type with no case yields 0, which is stored and
-                // is not null.
-                tabellalocal.IDImbarcazioneWELLELIA = pubblicaProdotto(idaziendastandnwnlocal.Value, idtipostandnwnlocal, tabellalocal.IDImbarcazioneWELLELIA);
+                // rather than duplicated. A stand type with no case yields 0, and then nothing is
+                // stored or published.
+                int idprodottopubblicato = pubblicaProdotto(idaziendastandnwnlocal.Value, idtipostandnwnlocal, tabellalocal.IDImbarcazioneWELLELIA);
+                if (idprodottopubblicato == 0)
+                {
+                    return;
+                }
+                tabellalocal.IDImbarcazioneWELLELIA = idprodottopubblicato;
                 // The portal ID is saved before the photos are sent, so it is kept even if the
                 // photo upload fails.
                 abEntities.SaveChanges();
