@@ -300,7 +300,7 @@ namespace PriraTra
                     tabellalocal.AnnoPreventivo = DateTime.Today.Year;
                     // The number is worked out when the blank record is built, not when it is
                     // saved.
-                    tabellalocal.NumeroPreventivo = getNumeroDocumento(txtDataScadenza.DateTime.Year, parametrilocal.PrefissoUtente);
+                    tabellalocal.NumeroPreventivo = getNumeroDocumento(DateTime.Today.Year, parametrilocal.PrefissoUtente);
                     tabellalocal.PrefissoUtente = parametrilocal.PrefissoUtente;
 
                 }
