@@ -88,9 +88,10 @@ namespace PriraTra
         /// company and user are set before IDRichiesta, and UserContatto is set before IDRichiesta
         /// because its setter creates the new record and reads both.
         /// </summary>
-        public UserControlRichiesta(int idRichiesta, int idAzienda, int idcontatto, UserControlContatto usercontatto = null, Int32 idutente = 0)
+        public UserControlRichiesta(int idRichiesta, int idAzienda, int idcontatto, Parametri parametri, UserControlContatto usercontatto = null, Int32 idutente = 0)
         {
             InitializeComponent();
+            parametrilocal = parametri;
             IDAzienda = idAzienda;
             IDUtente = idutente;
             getTabelle();
