@@ -604,7 +604,7 @@ namespace PriraTra
             // 
             // colRichiestaTolleranza
             // 
-            this.colRichiestaTolleranza.FieldName = "RichiestaTabellare.Count";
+            this.colRichiestaTolleranza.FieldName = "RichiestaTolleranza.Count";
             this.colRichiestaTolleranza.Name = "colRichiestaTolleranza";
             this.colRichiestaTolleranza.Tag = "RichiestaImbarcazioni";
             this.colRichiestaTolleranza.Visible = true;
