@@ -121,6 +121,8 @@ namespace PriraTra
             // Form. A different top-level control makes the cast fail.
             splashScreenManager1.Properties.ParentForm = (Form)this.TopLevelControl;
             splashScreenManager1.ShowWaitForm();
+            try
+            {
             // parametrilocal must be set before the first load, or this line throws.
             this.splashScreenManager1.SetWaitFormDescription(parametrilocal.LinguaLocal.GetString("SplashMessageLoadingLista", ""));
 
@@ -139,7 +141,11 @@ namespace PriraTra
             // changes need another LoadLista call.
             gridMain.DataSource = results.ToList();
 
-            splashScreenManager1.CloseWaitForm();
+            }
+            finally
+            {
+                splashScreenManager1.CloseWaitForm();
+            }
 
             // The default of 0 loads the list without focusing a row from code.
             if (ID > 0)
@@ -148,13 +154,13 @@ namespace PriraTra
                 // Each match moves the focus, which raises FocusedRowChanged and opens that
                 // request in the detail panel. The loop does not stop at the first match, so with
                 // duplicate IDs the last one wins.
-                for (int i = 0; i < this.gridView1.RowCount; i++)
+                for (int i = 0; i < this.gridView1.DataRowCount; i++)
                 {
                     // GetRowCellValue returns object and can return null. Unboxing to int? makes a
                     // missing value compare unequal instead of throwing.
                     if ((int?)this.gridView1.GetRowCellValue(i, "ID") == ID)
                     {
-                        this.gridView1.FocusedRowHandle = this.gridView1.GetVisibleRowHandle(i);
+                        this.gridView1.FocusedRowHandle = i;
                     }
 
                 }
