@@ -27,6 +27,7 @@ namespace PriraTra
             this.userControlRichiestaLista1.IDProvenienza = IDProvenienza;
             this.userControlRichiestaLista1.IDTipoVisualizzazione = IDTipoVisualizzazione;
             this.userControlRichiestaLista1.IDImbarcazione = IDImbarcazione;
+            this.userControlRichiestaLista1.IDPreventivo = IDPreventivo;
             // The list gets the detail panel here, and the detail panel below gets the list and
             // its grid, so both parts are wired to each other before any data loads.
             this.userControlRichiestaLista1.usRichiesta = userControlRichiesta1;
