@@ -67,6 +67,8 @@ namespace PriraTra
             // a Form.
             this.splashScreenManager1.Properties.ParentForm = this.TopLevelControl as Form;
             this.splashScreenManager1.ShowWaitForm();
+            try
+            {
             this.splashScreenManager1.SetWaitFormDescription(parametriLocal.LinguaLocal.GetString("SplashMessageLoadingLista", ""));
             // The old list is unbound before the query runs, so on failure the grid is left empty
             // rather than showing the previous period.
@@ -95,7 +97,11 @@ namespace PriraTra
                 ListaTrattative = abEntities.Trattativa.Where(P => P.IDAzienda == this.IDAzienda  && P.DataScadenza >= this.ucSelezionaPeriodo1.DataDa && P.DataScadenza <= this.ucSelezionaPeriodo1.DataA && P.Attiva == (bool)Attivo).ToList();
             }
             gridMain.DataSource = ListaTrattative;
-            this.splashScreenManager1.CloseWaitForm();
+            }
+            finally
+            {
+                this.splashScreenManager1.CloseWaitForm();
+            }
 
             // With ID 0 or a negative ID, the grid keeps whatever focus it chooses after
             // rebinding.
