@@ -385,6 +385,11 @@ namespace PriraTra
             catch (Exception ex)
             {
                 string errors = ex.Message;
+                if (splashScreenManager1.IsSplashFormVisible)
+                {
+                    splashScreenManager1.CloseWaitForm();
+                }
+                MessageBox.Show(errors, "Attivazione");
             }
         }
         bool InvioEmail(int idazienda, AziendaContratto aziendacontrattoReg)
