@@ -58,9 +58,9 @@ namespace PriraTra
             parametri.DateTimeServer = dataOraServer;
             
             // The round trip through a "dd/MM/yyyy" string drops the time of day. For example, a
-            // server time of 18:42 becomes midnight of the same day. Parsing uses the current
-            // thread culture, so that culture has to read the day-first text back the same way.
-            parametri.DateTime = Convert.ToDateTime(dataOraServer.ToString("dd/MM/yyyy"));
+            // server time of 18:42 becomes midnight of the same day. Formatting and parsing both
+            // use the invariant culture, so the day-first text is read back the same way.
+            parametri.DateTime = DateTime.ParseExact(dataOraServer.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture), "dd/MM/yyyy", CultureInfo.InvariantCulture);
             frmLogin FormLogin = new frmLogin(parametri);
             if (FormLogin.ShowDialog() != DialogResult.OK)
             {
@@ -457,8 +457,8 @@ namespace PriraTra
                 }
                 else
                 {
-                    imbarcazioneAB.Lunghezza = 100;
-                    imbarcazioneAB.Larghezza = 50;
+                    imbarcazioneAB.Lunghezza = (decimal?)imb.lunghezza_link_broker;
+                    imbarcazioneAB.Larghezza = (decimal?)imb.larghezza_link_broker;
                 }
             }
 
