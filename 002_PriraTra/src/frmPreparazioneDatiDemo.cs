@@ -843,7 +843,8 @@ namespace PriraTra
                     m.DescrizioneFRAHtml = xDemo.DescrizioneFRAHtml;
                     m.DescrizioneITA = xDemo.DescrizioneITA;
                     m.DescrizioneITAHtml = xDemo.DescrizioneITAHtml;
-                    m.DescrizioneSPA = xDemo.DescrizioneSPAHtml;
+                    m.DescrizioneSPA = xDemo.DescrizioneSPA;
+                    m.DescrizioneSPAHtml = xDemo.DescrizioneSPAHtml;
                     m.DescrizioneTED = xDemo.DescrizioneTED;
                     m.DescrizioneTEDHtml = xDemo.DescrizioneTEDHtml;
                     m.DescrizioneUK = xDemo.DescrizioneUK;
