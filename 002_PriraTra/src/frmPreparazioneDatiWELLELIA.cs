@@ -142,7 +142,7 @@ namespace PriraTra
                                 // leaves its position to the next one.
                                 imf.Posizione = j;
                                 imf.IDImbarcazione = IDImb;
-                                imf.Foto = ReadFully(s2);
+                                using (s2) { imf.Foto = ReadFully(s2); }
                                 ctx.ImbarcazioneFoto.Add(imf);
                                 ctx.SaveChanges();
                                 j = j + 1;
@@ -212,7 +212,7 @@ namespace PriraTra
                                 AttrezzaturaFoto imf = new AttrezzaturaFoto();
                                 imf.Posizione = j;
                                 imf.IDAttrezzatura = IDImb;
-                                imf.Foto = ReadFully(s2);
+                                using (s2) { imf.Foto = ReadFully(s2); }
                                 ctx.AttrezzaturaFoto.Add(imf);
                                 ctx.SaveChanges();
                                 j = j + 1;
@@ -282,7 +282,7 @@ namespace PriraTra
                                 ServizioFoto imf = new ServizioFoto();
                                 imf.Posizione = j;
                                 imf.IDServizio = IDImb;
-                                imf.Foto = ReadFully(s2);
+                                using (s2) { imf.Foto = ReadFully(s2); }
                                 ctx.ServizioFoto.Add(imf);
                                 ctx.SaveChanges();
                                 j = j + 1;
@@ -324,7 +324,7 @@ namespace PriraTra
                 if (ok)
                 {
                     Stream s2 = conn.OpenRead(remotePath);
-                    pdf = ReadFully(s2);
+                    using (s2) { pdf = ReadFully(s2); }
                 }
                 return pdf;
             }
@@ -448,7 +448,7 @@ namespace PriraTra
                                         string remotePathLogo = parftp.CartellaFtpLogoStand + accInfo.id_account.ToString() + ".jpg";
                                         // A missing logo file sets Logo to null, which clears any
                                         // previous logo.
-                                        azs.Logo = getBrochure(conn, remotePathLogo);
+                                        if (conn != null) azs.Logo = getBrochure(conn, remotePathLogo);
                                         #endregion
 
                                         #region inserimento videostand
@@ -524,6 +524,11 @@ namespace PriraTra
             {
                 string msg = ex.Message;
                 return ret;
+            }
+            finally
+            {
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
             }
         }
 
@@ -699,7 +704,7 @@ namespace PriraTra
                         // Broker brochures live in subfolder "2/", so id 42 gives
                         // CartellaFtpBrochure + "2/42.pdf". A missing file clears Brochure.
                         string remotePath = parftp.CartellaFtpBrochure + "2/" + imbnwn.id_link_broker.ToString() + ".pdf";
-                        imb.Brochure = getBrochure(conn, remotePath);
+                        if (conn != null) imb.Brochure = getBrochure(conn, remotePath);
                         imb.IDImbarcazioneWELLELIA = imbnwn.id_link_broker;
                         imb.IDAziendaStand = 1;
                         // The first lookups (cantiere, modello, motore) create missing rows for
@@ -720,10 +725,10 @@ namespace PriraTra
                         rs.Descrizione = imbnwn.modello_link_broker;
                         rs.Imbarcazione.Add(imb);
 
-                        // Old photos are deleted in the same save as the boat, and the new ones
-                        // are read from FTP only after that save.
+                        // With an FTP connection, old photos are deleted in the same save as the
+                        // boat, and the new ones are read from FTP only after that save.
                         List<ImbarcazioneFoto> fotelem = imb.ImbarcazioneFoto.ToList();
-                        ctx.ImbarcazioneFoto.RemoveRange(fotelem);
+                        if (conn != null) ctx.ImbarcazioneFoto.RemoveRange(fotelem);
                         splashScreenManager1.Properties.ParentForm = (Form)this.TopLevelControl;
                         splashScreenManager1.ShowWaitForm();
                         splashScreenManager1.SetWaitFormDescription("");
@@ -839,7 +844,7 @@ namespace PriraTra
                         imb.Serbatoio = imbnwn.serbatoio_link_cantiere;
                         imb.VelaMetriQuadrati = imbnwn.vela_link_cantiere;
                         string remotePath = parftp.CartellaFtpBrochure + "4/" + imbnwn.id_link_cantiere.ToString() + ".pdf";
-                        imb.Brochure = getBrochure(conn, remotePath);
+                        if (conn != null) imb.Brochure = getBrochure(conn, remotePath);
                         imb.IDImbarcazioneWELLELIA = imbnwn.id_link_cantiere;
                         imb.IDAziendaStand = 2;
                         imb.IDCantiereImbarcazione = getIDCantiere(imbnwn.cantiere_link_cantiere);
@@ -856,7 +861,7 @@ namespace PriraTra
                         rs.Imbarcazione.Add(imb);
 
                         List<ImbarcazioneFoto> fotelem = imb.ImbarcazioneFoto.ToList();
-                        ctx.ImbarcazioneFoto.RemoveRange(fotelem);
+                        if (conn != null) ctx.ImbarcazioneFoto.RemoveRange(fotelem);
 
                         splashScreenManager1.Properties.ParentForm = (Form)this.TopLevelControl;
                         splashScreenManager1.ShowWaitForm();
@@ -948,7 +953,7 @@ namespace PriraTra
                         if (imbnwn.lingua_link_attrezzatura == "Italian") { att.IDLingua = 1; }
                         if (imbnwn.lingua_link_attrezzatura == "English") { att.IDLingua = 2; }
                         string remotePath = parftp.CartellaFtpBrochure + "5/" + imbnwn.id_link_attrezzatura.ToString() + ".pdf";
-                        att.Brochure = getBrochure(conn, remotePath);
+                        if (conn != null) att.Brochure = getBrochure(conn, remotePath);
                        
                         rs.IDAzienda = parametrilocal.IDAzienda;
                         rs.IDTipoRisorsa = 2;
@@ -956,7 +961,7 @@ namespace PriraTra
                         rs.Attrezzatura.Add(att);
 
                         List<AttrezzaturaFoto> fotelem = att.AttrezzaturaFoto.ToList();
-                        ctx.AttrezzaturaFoto.RemoveRange(fotelem);
+                        if (conn != null) ctx.AttrezzaturaFoto.RemoveRange(fotelem);
                         splashScreenManager1.Properties.ParentForm = (Form)this.TopLevelControl;
                         splashScreenManager1.ShowWaitForm();
                         splashScreenManager1.SetWaitFormDescription("");
@@ -1045,7 +1050,7 @@ namespace PriraTra
                         if (imbnwn.lingua_link_servizio == "Italian") { serv.IDLingua = 1; }
                         if (imbnwn.lingua_link_servizio == "English") { serv.IDLingua = 2; }
                         string remotePath = parftp.CartellaFtpBrochure + "6/" + imbnwn.id_link_servizio.ToString() + ".pdf";
-                        serv.Brochure = getBrochure(conn, remotePath);
+                        if (conn != null) serv.Brochure = getBrochure(conn, remotePath);
 
                         rs.IDAzienda = parametrilocal.IDAzienda;
                         rs.IDTipoRisorsa = 3;
@@ -1053,7 +1058,7 @@ namespace PriraTra
                         rs.Servizio.Add(serv);
 
                         List<ServizioFoto> fotelem = serv.ServizioFoto.ToList();
-                        ctx.ServizioFoto.RemoveRange(fotelem);
+                        if (conn != null) ctx.ServizioFoto.RemoveRange(fotelem);
                         splashScreenManager1.Properties.ParentForm = (Form)this.TopLevelControl;
                         splashScreenManager1.ShowWaitForm();
                         splashScreenManager1.SetWaitFormDescription("");
