@@ -15,8 +15,8 @@ namespace PriraTra
     {
         /// <summary>
         /// Registration handler: validates the form, saves company, contract, stands, users and
-        /// coupon in one context with a single SaveChanges, then sends mails and, for new companies
-        /// only, prepares the company from the demo one. Any failure before SaveChanges leaves
+        /// coupon in one context with a single SaveChanges, then, for new companies only, prepares
+        /// the company from the demo one and sends mails. Any failure before SaveChanges leaves
         /// nothing written.
         /// </summary>
         private void btnAvvia_Click(object sender, EventArgs e)
@@ -170,17 +170,17 @@ namespace PriraTra
 
                 splashScreenManager1.CloseWaitForm();
 
-                // Mails are sent after the save and outside the wait form, so a mail failure
-                // reaches the catch after the data is already stored.
-                InvioEmail(IDAziendaReturn);
-
-                InvioEmailInterna(IDAziendaReturn);
-
                 // PreparazioneAzienda is true only when SalvaAzienda created a new company.
                 if (PreparazioneAzienda == true)
                 {
                     AvviaPreparazioneAzienda(AziendaLocal.ID, ParametriGeneraliLocal.IDAziendaDemo);
                 }
+
+                // Mails are sent after the save and outside the wait form, so a mail failure
+                // reaches the catch after the data is already stored.
+                InvioEmail(IDAziendaReturn);
+
+                InvioEmailInterna(IDAziendaReturn);
 
                 this.Close();
             }
@@ -212,7 +212,7 @@ namespace PriraTra
             Expresion = emailaddress;
 
             System.Text.RegularExpressions.Regex objNotNaturalPattern1 =
-             new System.Text.RegularExpressions.Regex("^([\\w\\.\\-]+)@([\\w\\-]+)((\\.(\\w){2,3})+)$");
+             new System.Text.RegularExpressions.Regex("^([\\w\\.\\-]+)@([\\w\\-]+)((\\.(\\w){2,})+)$");
 
             System.Text.RegularExpressions.Match match1 = objNotNaturalPattern1.Match(Expresion);
 
