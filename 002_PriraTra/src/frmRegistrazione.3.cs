@@ -143,7 +143,7 @@ namespace PriraTra
 
                     emailMessageContent.Append("<td style=\"border: 1pt solid #000000; border-Collapse: collapse\">");
                     emailMessageContent.Append("<span style=\"font-family: tahoma; font-size: 14px; color: ##000000;\">");
-                    emailMessageContent.Append(utente.PasswordUtente);
+                    emailMessageContent.Append("********");
                     emailMessageContent.Append("</span>");
                     emailMessageContent.Append("</td>");
                     emailMessageContent.Append("</tr>");
