@@ -71,10 +71,12 @@ namespace PriraTra
                 }
 
                 Db.SaveChanges();
+                ritorno = true;
             }
             catch (Exception err)
             {
                 string errore = err.Message;
+                MessageBox.Show(errore);
             }
             return ritorno;
         }
@@ -100,11 +102,13 @@ namespace PriraTra
                 }
 
                 Db.SaveChanges();
+                ritorno = true;
 
             }
             catch (Exception err)
             {
                 string errore = err.Message;
+                MessageBox.Show(errore);
             }
             return ritorno;
         }
@@ -129,11 +133,13 @@ namespace PriraTra
                 }
 
                 Db.SaveChanges();
+                ritorno = true;
 
             }
             catch (Exception err)
             {
                 string errore = err.Message;
+                MessageBox.Show(errore);
             }
             return ritorno;
         }
@@ -158,11 +164,13 @@ namespace PriraTra
                 }
 
                 Db.SaveChanges();
+                ritorno = true;
 
             }
             catch (Exception err)
             {
                 string errore = err.Message;
+                MessageBox.Show(errore);
             }
             return ritorno;
         }
@@ -188,11 +196,13 @@ namespace PriraTra
                 }
 
                 Db.SaveChanges();
+                ritorno = true;
 
             }
             catch (Exception err)
             {
                 string errore = err.Message;
+                MessageBox.Show(errore);
             }
             return ritorno;
         }
@@ -217,11 +227,13 @@ namespace PriraTra
                 }
 
                 Db.SaveChanges();
+                ritorno = true;
 
             }
             catch (Exception err)
             {
                 string errore = err.Message;
+                MessageBox.Show(errore);
             }
             return ritorno;
         }
@@ -246,11 +258,13 @@ namespace PriraTra
                 }
 
                 Db.SaveChanges();
+                ritorno = true;
 
             }
             catch (Exception err)
             {
                 string errore = err.Message;
+                MessageBox.Show(errore);
             }
             return ritorno;
         }
@@ -275,11 +289,13 @@ namespace PriraTra
                 }
 
                 Db.SaveChanges();
+                ritorno = true;
 
             }
             catch (Exception err)
             {
                 string errore = err.Message;
+                MessageBox.Show(errore);
             }
             return ritorno;
         }
@@ -305,11 +321,13 @@ namespace PriraTra
                 }
 
                 Db.SaveChanges();
+                ritorno = true;
 
             }
             catch (Exception err)
             {
                 string errore = err.Message;
+                MessageBox.Show(errore);
             }
             return ritorno;
         }
@@ -335,11 +353,13 @@ namespace PriraTra
                 }
 
                 Db.SaveChanges();
+                ritorno = true;
 
             }
             catch (Exception err)
             {
                 string errore = err.Message;
+                MessageBox.Show(errore);
             }
             return ritorno;
         }
@@ -366,11 +386,13 @@ namespace PriraTra
                 }
 
                 Db.SaveChanges();
+                ritorno = true;
 
             }
             catch (Exception err)
             {
                 string errore = err.Message;
+                MessageBox.Show(errore);
             }
             return ritorno;
         }
