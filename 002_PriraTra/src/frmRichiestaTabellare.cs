@@ -20,7 +20,7 @@ namespace PriraTra
         int IDLingua;
         Parametri parametrilocal;
         /// <summary>
-        /// The caller's own list, not a copy. Confirm clears and refills this instance, so the
+        /// The caller's own list, not a copy. Confirm updates this instance in place, so the
         /// caller sees the result without any return value. Closing the form any other way leaves
         /// it untouched.
         /// </summary>
@@ -428,17 +428,17 @@ namespace PriraTra
         }
 
         /// <summary>
-        /// True when any entry of the caller's list carries this ID. An empty list gives false for
-        /// every row.
+        /// True when any entry of the caller's list carries this ID and this dialog's table type.
+        /// An empty list gives false for every row.
         /// </summary>
         private Boolean getElementoSelezionato(int ID)
         {
             Boolean Selezionato = false;
 
-            // Only IdentificativoTabellare is compared, not IDTipologiaRichiestaTabellare. An
-            // entry of another table type with the same number also ticks this row. Duplicate
+            // Both IdentificativoTabellare and IDTipologiaRichiestaTabellare are compared, so an
+            // entry of another table type with the same number does not tick this row. Duplicate
             // entries count once.
-            RichiestaTabellare elementoSelezionato = listaRichiestaTabellarePassata.Where(P => P.IdentificativoTabellare == ID).FirstOrDefault();
+            RichiestaTabellare elementoSelezionato = listaRichiestaTabellarePassata.Where(P => P.IdentificativoTabellare == ID && P.IDTipologiaRichiestaTabellare == IDTipoTabella).FirstOrDefault();
             if (elementoSelezionato != null)
             {
                 Selezionato = true;
@@ -448,13 +448,14 @@ namespace PriraTra
         }
 
         /// <summary>
-        /// Replaces the caller's list with the ticked rows and closes the dialog.
+        /// Replaces this table type's entries in the caller's list with the ticked rows and closes
+        /// the dialog.
         /// </summary>
         private void btnConferma_Click(object sender, EventArgs e)
         {
-            // Every entry is removed, whatever its type. Afterwards the list holds only this
-            // dialog's ticks, each once, in grid source order.
-            listaRichiestaTabellarePassata.Clear();
+            // Only entries of this dialog's table type are removed; other types are kept. This
+            // dialog's ticks are then appended, each once, in grid source order.
+            listaRichiestaTabellarePassata.RemoveAll(P => P.IDTipologiaRichiestaTabellare == IDTipoTabella);
             var selezionati = listaTabella.Where(P => P.Selezionato == true);
 
             foreach (var item in selezionati)
