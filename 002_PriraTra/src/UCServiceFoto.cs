@@ -54,7 +54,6 @@ namespace PriraTra
             try
             {
                 MemoryStream ms = new MemoryStream();
-                Graphics g = Graphics.FromImage(imageIn);
                 ImageFormat f = imageIn.RawFormat;
                 // Saving with RawFormat keeps the source encoding, so a JPEG file stays JPEG
                 // bytes.
@@ -167,8 +166,11 @@ namespace PriraTra
                                 {
 
                                     Image immagine = Image.FromFile(nomeF);
+                                    byte[] dati = imageToByteArray(immagine);
+                                    if (dati == null)
+                                        continue;
                                     fotorisorsa = new ServizioFoto();
-                                    fotorisorsa.Foto = imageToByteArray(immagine);
+                                    fotorisorsa.Foto = dati;
                                     // Count + 1 appends at the end only while positions are
                                     // contiguous from 1.
                                     fotorisorsa.Posizione = risorsaLocal.Count + 1;
@@ -217,8 +219,6 @@ namespace PriraTra
 
                 // All stored photos are removed and then re-added from the gallery. This method
                 // does not call SaveChanges, so the changes stay in the context.
-                abEntities.ServizioFoto.RemoveRange(risorsaLocalPassata.ServizioFoto);
-
                 List<ServizioFoto> lstInserire = new List<ServizioFoto>();
 
                 foreach(DevExpress.XtraBars.Ribbon.GalleryItem GI in gc.Gallery.GetAllItems())
@@ -233,6 +233,11 @@ namespace PriraTra
                     lstInserire.Add(att);
 
                 }
+
+                if (lstInserire.Any(A => A.Foto == null))
+                    return;
+
+                abEntities.ServizioFoto.RemoveRange(risorsaLocalPassata.ServizioFoto);
 
                 foreach(ServizioFoto AF in lstInserire)
                 {
@@ -323,9 +328,10 @@ namespace PriraTra
                 if (fotorisorsa != null)
                 {
                     risorsaLocal.Remove(fotorisorsa);
-                    // Renumbers from 1 in list order, closing the gap left by the removed photo.
+                    fotorisorsa = null;
+                    // Renumbers from 1 in position order, closing the gap left by the removed photo.
                     Int32 riga = 1;
-                    foreach (ServizioFoto att in risorsaLocal)
+                    foreach (ServizioFoto att in risorsaLocal.OrderBy(P => P.Posizione).ToList())
                     {
                         att.Posizione = riga;
                         riga++;
