@@ -884,8 +884,14 @@ namespace PriraTra
 
                 this.splashScreenManager1.SetWaitFormDescription("pubblicazione dati...");
                 // Only portal stand type 5 writes a row in pubblicaProdotto. Every other type
-                // returns 0, and that 0 is the value stored here.
-                tabellalocal.IDAttrezzaturaWELLELIA = pubblicaProdotto((int)idstandnwn, idtiponwn, tabellalocal.IDAttrezzaturaWELLELIA);
+                // returns 0, and then nothing is stored or published.
+                int idpubblicato = pubblicaProdotto((int)idstandnwn, idtiponwn, tabellalocal.IDAttrezzaturaWELLELIA);
+                if (idpubblicato == 0)
+                {
+                    this.splashScreenManager1.CloseWaitForm();
+                    return;
+                }
+                tabellalocal.IDAttrezzaturaWELLELIA = idpubblicato;
                 // The portal ID is saved locally before the FTP upload, so it is kept even when
                 // the upload fails. The next publish then updates the same portal row instead of
                 // adding one.
@@ -1513,8 +1519,8 @@ namespace PriraTra
             {
 
                 ABEntities abEntities = new ABEntities();
-                // Narrows keyword 2 to the children of keyword 1; the current keyword 2 value is
-                // not cleared here. Unlike getDatiKeyWord2, an unknown operator language falls
+                // Narrows keyword 2 to the children of keyword 1 and clears the current keyword 2
+                // value. Unlike getDatiKeyWord2, an unknown operator language falls
                 // back to the Italian column.
                 List<KeywordRigging> keyword2 =
                    abEntities.KeywordRigging.Where(P=>P.IDPadre== (int?)(this.cboKeyword1.EditValue)).ToList();
@@ -1568,6 +1574,7 @@ namespace PriraTra
                         break;
                 }
                 this.cboKeyword2.Properties.DataSource = keyword2;
+                this.cboKeyword2.EditValue = null;
 
             }
             catch (Exception ex)
