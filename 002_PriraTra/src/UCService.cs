@@ -920,9 +920,11 @@ namespace PriraTra
                 if (idaccount == null)
                     return;
 
-                // A failure inside getProdottoTipo returns 0. That 0 replaces IDServizioWELLELIA on the
-                // entity in memory, but it is only written to the database by a later save.
-                tabellalocal.IDServizioWELLELIA = pubblicaProdotto((int)idaccount, tipologiastand, tabellalocal.IDServizioWELLELIA);
+                // A failure inside getProdottoTipo returns 0, and then the stored portal id is kept.
+                int idpubblicato = pubblicaProdotto((int)idaccount, tipologiastand, tabellalocal.IDServizioWELLELIA);
+                if (idpubblicato == 0)
+                    return;
+                tabellalocal.IDServizioWELLELIA = idpubblicato;
                 // The value is greater than 0 only when the portal link row was saved. Other
                 // typologies return 0 and skip both the local save and the uploads.
                 if (tabellalocal.IDServizioWELLELIA > 0)
