@@ -82,6 +82,8 @@ namespace PriraTra
         {
             splashScreenManager1.Properties.ParentForm = (Form)TopLevelControl;
             splashScreenManager1.ShowWaitForm();
+            try
+            {
             splashScreenManager1.SetWaitFormDescription(parametrilocal.LinguaLocal.GetString("SplashMessageLoadingLista"));
 
             gridMain.DataSource = null;
@@ -96,7 +98,11 @@ namespace PriraTra
                       where P.IDAzienda == IDAzienda
                       select P).ToList();
             gridMain.DataSource = q;
-            splashScreenManager1.CloseWaitForm();
+            }
+            finally
+            {
+                splashScreenManager1.CloseWaitForm();
+            }
 
             if (ID>0)
             {
