@@ -71,6 +71,8 @@ namespace PriraTra
             // before the call, because both are dereferenced here without a check.
             splashScreenManager1.Properties.ParentForm = (Form)this.TopLevelControl;
             splashScreenManager1.ShowWaitForm();
+            try
+            {
             splashScreenManager1.SetWaitFormDescription(parametrilocal.LinguaLocal.GetString("SplashMessageLoadingLista", ""));
             // The old data is detached and the editor's quote reset to 0 before the reload. The
             // new data source can move focus to a data row, and FocusedRowChanged then sends that
@@ -85,7 +87,11 @@ namespace PriraTra
                 (P => P.IDAzienda == IDAzienda).ToList();
             gridMain.DataSource = listapreventivi;
 
-            splashScreenManager1.CloseWaitForm();
+            }
+            finally
+            {
+                splashScreenManager1.CloseWaitForm();
+            }
             // ID 0 or below skips the search, so focus stays wherever the grid put it after
             // binding.
             if (ID > 0)
