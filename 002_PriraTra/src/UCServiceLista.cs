@@ -70,6 +70,8 @@ namespace PriraTra
         {
                 splashScreenManager1.Properties.ParentForm = (Form)this.TopLevelControl;
                 splashScreenManager1.ShowWaitForm();
+            try
+            {
                 splashScreenManager1.SetWaitFormDescription(parametrilocal.LinguaLocal.GetString("SplashMessageLoadingLista",""));
             // Unbinding first means nothing from the previous context stays on screen while the
             // new query runs.
@@ -86,7 +88,11 @@ namespace PriraTra
                                 select P).ToList();
             gridMain.DataSource = l;
                 
-            splashScreenManager1.CloseWaitForm();
+            }
+            finally
+            {
+                splashScreenManager1.CloseWaitForm();
+            }
 
             // With ID 0 (the default) or below, focus stays wherever rebinding left it.
             if (ID > 0)
