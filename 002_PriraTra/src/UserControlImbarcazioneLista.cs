@@ -61,6 +61,8 @@ namespace PriraTra
             // usImbarcazione must both be set before this method runs, since it reads both.
             splashScreenManager1.Properties.ParentForm = this.TopLevelControl as Form;
             splashScreenManager1.ShowWaitForm();
+            try
+            {
             splashScreenManager1.SetWaitFormDescription(parametrilocal.LinguaLocal.GetString("SplashMessageLoadingLista", ""));
 
             // The grid is cleared and the detail view reset to ID 0 before the query, so the
@@ -72,7 +74,11 @@ namespace PriraTra
             // bindingSource1 as the data source.
             List<IEImbarcazione> lista = abEntities.IEImbarcazione.Where(P => P.IDAzienda == this.IDAzienda).ToList();
             this.gridMain.DataSource = lista;
-            splashScreenManager1.CloseWaitForm();
+            }
+            finally
+            {
+                splashScreenManager1.CloseWaitForm();
+            }
 
             // l'ID è stato valorizzato quindi poszioni il grid sulla riga in oggetto
             if (ID > 0)
