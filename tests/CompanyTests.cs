@@ -79,6 +79,14 @@ namespace PriraTra.Tests
                 Assert.All(righe, P => Assert.True(P.IDContatto == contatto.ID && P.IDRisorsa == risorsa.ID && P.PrefissoUtente == "A"));
                 Assert.Equal(239999m, new ABEntities().Preventivo.Single(P => P.ID == preventivo.IDPreventivo).PrezzoFinale);
 
+                // a new quote opened after last year's takes this year's next number
+                var vecchio = new Preventivo { IDAzienda = azienda.ID, DataPreventivo = DateTime.Today.AddYears(-1), AnnoPreventivo = DateTime.Today.Year - 1, NumeroPreventivo = 7, PrefissoUtente = "A" };
+                db.Preventivo.Add(vecchio);
+                db.SaveChanges();
+                preventivo.IDPreventivo = vecchio.ID;
+                Finestra.Invoca(preventivo, "btnNuovo_Click");
+                Assert.Equal("3", Finestra.Campo<TextBox>(preventivo, "txtNumero").Text);
+
                 // Home counts the company's records
                 var home = new Home(p, null);
                 home.loadRiepilogo();

@@ -138,7 +138,6 @@ namespace PriraTra.Tests
             TestDatabase.Create();
             ServerLocali.Avvia();
             string codice = Guid.NewGuid().ToString("N").Substring(0, 8);
-            // the form accepts only 2-3 letter domain endings
             string email = "prova" + codice + "@cantiereprova.it";
 
             string mail, interna;
@@ -166,6 +165,7 @@ namespace PriraTra.Tests
             // the internal copy goes to every AccountEmailInvio address
             Assert.NotNull(interna);
             Assert.Contains(utente.Utente1, interna);
+            Assert.DoesNotContain(utente.PasswordUtente, interna);
         }
 
         [Fact]

@@ -65,6 +65,18 @@ namespace PriraTra.Tests
         }
 
         [Fact]
+        public void RegistrazioneAccettaUnDominioDiQuattroLettere()
+        {
+            TestDatabase.Create();
+            using (new PostaDiProva())
+            using (var messaggi = new GuardiaMessaggi())
+            {
+                RegistraDemo("Nautica Info", messaggi, ".info");
+                Assert.Equal(1, new ABEntities().Azienda.Count(P => P.Email == "info@nauticainfo.info"));
+            }
+        }
+
+        [Fact]
         public void UtenteAggiuntoFinoAlMassimoELinguaTenutaAlProssimoIngresso()
         {
             TestDatabase.Create();
@@ -149,14 +161,14 @@ namespace PriraTra.Tests
         /// Registers a demo company through frmRegistrazione (mode 0) and returns the user the
         /// registration gave it (one of the free users the shipped data holds).
         /// </summary>
-        internal static Utente RegistraDemo(string ragioneSociale, GuardiaMessaggi messaggi)
+        internal static Utente RegistraDemo(string ragioneSociale, GuardiaMessaggi messaggi, string dominio = ".it")
         {
             var parametri = new Parametri { IDLingua = 1, DateTime = DateTime.Today, DateTimeServer = DateTime.Now };
             var form = new frmRegistrazione(parametri, 0, 0);
             Finestra.Invoca(form, "frmRegistrazione_Load");
             Finestra.Campo<RadioButton>(form, "optDemo").Checked = true;
             Finestra.Campo<TextBox>(form, "txtNominativo").Text = ragioneSociale;
-            Finestra.Campo<DevExpress.XtraEditors.TextEdit>(form, "txtEmail").Text = "info@" + ragioneSociale.Replace(" ", "").ToLower() + ".it";
+            Finestra.Campo<DevExpress.XtraEditors.TextEdit>(form, "txtEmail").Text = "info@" + ragioneSociale.Replace(" ", "").ToLower() + dominio;
             Finestra.Invoca(form, "btnAvvia_Click");
             messaggi.Nessuno();
 
