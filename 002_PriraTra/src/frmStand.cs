@@ -9,7 +9,7 @@ namespace PriraTra
     /// <summary>
     /// Edits one of the company's stands (AziendaStand): its contact data and logo here, the
     /// initial presentation, descriptions, videos and layout through frmStandInfo,
-    /// frmStandDescrizioni, frmStandVideo and Form1. Those forms change the stand in place, in this
+    /// frmStandDescrizioni, frmStandVideo and frmTipologiaStand. Those forms change the stand in place, in this
     /// form's context; nothing is written until Salva.
     /// </summary>
     public partial class frmStand : Form
@@ -135,7 +135,7 @@ namespace PriraTra
 
         private void btnLayout_Click(object sender, EventArgs e)
         {
-            Form1 formLayout = new Form1(AziendaStandLocal);
+            frmTipologiaStand formLayout = new frmTipologiaStand(AziendaStandLocal);
             formLayout.ShowDialog();
             setTipologiaStand();
         }

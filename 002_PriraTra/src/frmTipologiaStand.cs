@@ -10,7 +10,7 @@ namespace PriraTra
     /// stores its number in TipologiaStand and closes. Closing any other way leaves the value
     /// unchanged.
     /// </summary>
-    public class Form1 : System.Windows.Forms.Form
+    public class frmTipologiaStand : System.Windows.Forms.Form
     {
         private AziendaStand AziendaStandLocal;
         private System.ComponentModel.IContainer components;
@@ -19,7 +19,7 @@ namespace PriraTra
         private DevExpress.XtraBars.Ribbon.GalleryControlClient galleryControlClient1;
 
         // Constructors # #
-        public Form1(AziendaStand aziendastad)
+        public frmTipologiaStand(AziendaStand aziendastad)
         {
             InitializeComponent();
             this.AziendaStandLocal = aziendastad;
@@ -82,7 +82,7 @@ namespace PriraTra
 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmTipologiaStand_Load(object sender, EventArgs e)
         {
             // Checks and scrolls to the item whose caption matches the stored type. The items
             // already exist because the constructor built them.
@@ -134,16 +134,16 @@ namespace PriraTra
             this.galleryControlClient1.Location = new System.Drawing.Point(2, 2);
             this.galleryControlClient1.Size = new System.Drawing.Size(418, 257);
             // 
-            // Form1
+            // frmTipologiaStand
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(439, 261);
             this.Controls.Add(this.gc);
-            this.Name = "Form1";
+            this.Name = "frmTipologiaStand";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Seleziona un tipo di stand";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmTipologiaStand_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gc)).EndInit();
             this.gc.ResumeLayout(false);
             this.ResumeLayout(false);
