@@ -90,6 +90,20 @@ namespace PriraTra.Tests
         }
 
         [Fact]
+        public void ParametriGeneraliABReadsTheRowWhenNoLayoutUserIsRecordedYet()
+        {
+            TestDatabase.Create();
+            TestDatabase.Execute("UPDATE ParametriGenerali SET IDUtenteLayout = NULL WHERE ID = 1");
+            var p = new ParametriGeneraliAB();
+
+            Assert.Equal(0, p.IDUtenteLayout);
+            Assert.Equal(10, p.MaxUtentiPerAzienda);
+            Assert.True(p.PartenzaDemo);
+            Assert.Equal("127.0.0.1:2121", p.Hostftp);
+            Assert.Equal("PriraTra", p.displayName);
+        }
+
+        [Fact]
         public void FreeUserGivenToAContractBelongsToItsCompany()
         {
             TestDatabase.Create();
