@@ -103,6 +103,9 @@ namespace PriraTra.Tests
             Assert.True(preparatoUtente.Azienda.PreparazioneAziendaDemo == true && preparatoUtente.PreparazioneLayout == true);
             Assert.Equal(db.Contatto.Count(P => P.IDAzienda == demo), db.Contatto.Count(P => P.IDAzienda == preparatoUtente.IDAzienda));
             Assert.True(db.Contatto.Any(P => P.IDAzienda == preparatoUtente.IDAzienda));
+            // a demo boat keeps its plain Spanish description
+            Assert.Equal("Crucero deportivo bien cuidado, dos camarotes.",
+                db.Imbarcazione.Single(P => P.IDAzienda == preparatoUtente.IDAzienda && P.IDDemo == 1).DescrizioneSPA);
             Assert.Equal(db.Lingua.Count(), db.GestoreLayout.Count(P => P.IDUtente == utente.ID && P.IDAzienda == preparatoUtente.IDAzienda && P.Predefinito == true));
 
             // closing asks first; answered Yes, it records the logout and frees connections and locks
