@@ -35,40 +35,9 @@ namespace PriraTra.Tests
             Utente utente;
             using (new PostaDiProva())
             using (var messaggi = new GuardiaMessaggi())
-            using (var dialoghi = new System.Windows.Forms.Timer { Interval = 200 })
             {
                 utente = StartTests.RegistraDemo("Nautica Avvio", messaggi);
-
-                // the constructor shows the login and then the demo preparation modally: each is
-                // answered once, as the user would, while it is open
-                bool entrato = false, preparato = false;
-                dialoghi.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-                    {
-                        if (f is frmLogin && entrato && f.DialogResult == DialogResult.None)
-                        {
-                            // a refused sign-in would wait for ever: go on, and the guard's message fails the test
-                            f.DialogResult = DialogResult.OK;
-                        }
-                        else if (f is frmLogin && !entrato)
-                        {
-                            entrato = true;
-                            Finestra.Campo<TextBox>(f, "txtLoginEmail").Text = utente.Utente1;
-                            Finestra.Campo<TextBox>(f, "txtLoginPassword").Text = utente.PasswordUtente;
-                            Finestra.Invoca(f, "btnEntra_Click");
-                        }
-                        else if (f is frmPreparazioneDatiDemo && !preparato)
-                        {
-                            preparato = true;
-                            Finestra.Invoca(f, "btnConferma_Click");
-                        }
-                    }
-                };
-                dialoghi.Start();
-                main = new frmMain();
-                dialoghi.Stop();
-                Assert.True(entrato && preparato);
+                main = Avvia(utente);
 
                 main.Show();
                 Application.DoEvents();
@@ -129,6 +98,64 @@ namespace PriraTra.Tests
             Assert.NotNull(db.UtenteLog.Single(P => P.IDUtente == utente.ID).DataLogout);
             Assert.False(db.UtenteConnessione.Any(P => P.IDUtente == utente.ID));
             Assert.False(db.Semaforo.Any(P => P.IDUtente == utente.ID));
+        }
+
+        [Fact]
+        public void StartUnderAMonthFirstCultureWorksOnTheServerDay()
+        {
+            TestDatabase.Create();
+            // the server clock (a view of this test's own database) on 25 March, late in the day
+            TestDatabase.Execute("DROP VIEW IEDataToday; CREATE VIEW IEDataToday AS SELECT '2026-03-25 18:42:00' AS GETUTCDATE");
+            using (new PostaDiProva())
+            using (var messaggi = new GuardiaMessaggi())
+            {
+                Utente utente = StartTests.RegistraDemo("Nautica Data", messaggi);
+                // a PC set to US English (Dispose restores the culture)
+                Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                frmMain main = Avvia(utente);
+                messaggi.Nessuno();
+                Assert.Equal(new DateTime(2026, 3, 25), Finestra.Campo<Parametri>(main, "parametri").DateTime);
+            }
+        }
+
+        /// <summary>
+        /// Builds frmMain as Program does. Its constructor shows the login and then the demo
+        /// preparation modally: each is answered once, as the user would, while it is open.
+        /// </summary>
+        static frmMain Avvia(Utente utente)
+        {
+            using (var dialoghi = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                bool entrato = false, preparato = false;
+                dialoghi.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                    {
+                        if (f is frmLogin && entrato && f.DialogResult == DialogResult.None)
+                        {
+                            // a refused sign-in would wait for ever: go on, and the guard's message fails the test
+                            f.DialogResult = DialogResult.OK;
+                        }
+                        else if (f is frmLogin && !entrato)
+                        {
+                            entrato = true;
+                            Finestra.Campo<TextBox>(f, "txtLoginEmail").Text = utente.Utente1;
+                            Finestra.Campo<TextBox>(f, "txtLoginPassword").Text = utente.PasswordUtente;
+                            Finestra.Invoca(f, "btnEntra_Click");
+                        }
+                        else if (f is frmPreparazioneDatiDemo && !preparato)
+                        {
+                            preparato = true;
+                            Finestra.Invoca(f, "btnConferma_Click");
+                        }
+                    }
+                };
+                dialoghi.Start();
+                frmMain main = new frmMain();
+                dialoghi.Stop();
+                Assert.True(entrato && preparato);
+                return main;
+            }
         }
     }
 }
