@@ -186,6 +186,15 @@ namespace PriraTra.Tests
             Assert.Equal(new int?[] { 1, 2 }, foto2.Select(P => P.Posizione).ToArray());
             // positions follow the listing, the thumbnail (third file) is left out
             Assert.Equal(new byte[] { 2, 4 }, foto2.Select(P => P.Foto[0]).OrderBy(b => b).ToArray());
+
+            // imported again while the FTP server cannot be reached: logo, brochure and photos are kept
+            TestDatabase.Execute("UPDATE ParametriGenerali SET ftpHost = '127.0.0.1:1' WHERE ID = 1");
+            Importa(id);
+            db = new ABEntities();
+            Assert.Equal(new byte[] { 0, 1, 2 }, db.AziendaStand.First(P => P.IDAzienda == id && P.IDTipoStand == 1).Logo);
+            azimut = db.Imbarcazione.First(P => P.IDAzienda == id && P.IDImbarcazioneWELLELIA == 101);
+            Assert.Equal(new byte[] { 1, 1, 2 }, azimut.Brochure);
+            Assert.Equal(new byte[] { 2, 4 }, azimut.ImbarcazioneFoto.Select(P => P.Foto[0]).OrderBy(b => b).ToArray());
         }
     }
 
