@@ -275,5 +275,33 @@ namespace PriraTra.Tests
             Assert.Null(azioniBruno.Single().IDMailing);
             Assert.Equal(1, new ABEntities().Mailing.Single(P => P.IDAzienda == Azienda).MailingContatti.Count);
         }
+
+        [Fact]
+        public void BoatRequestStepFindsTheContactWhoAskedForTheWidthWithinTolerance()
+        {
+            TestDatabase.Create();
+            var db = new ABEntities();
+            var barca = new Risorsa { IDAzienda = Azienda, IDTipoRisorsa = 1, Descrizione = "Gozzo 6 m" };
+            var cliente = new Contatto { IDAzienda = Azienda, Nominativo = "Dario Gialli", EmailPrincipale = "dario.gialli@clienti.example" };
+            db.Risorsa.Add(barca);
+            db.Richiesta.Add(new Richiesta { IDAzienda = Azienda, Contatto = cliente, Attiva = true, Larghezza = 4 });
+            db.SaveChanges();
+
+            var wizard = new frmLeadGenerator(NuoviParametri(), barca.ID, null);
+            wizard.Show();
+            var passo1 = Passo<UCLeadGenerator1>(wizard);
+            Scrivi(passo1, "txtTitolo", "Gozzi in offerta");
+            Scrivi(passo1, "txtDataScadenza", DateTime.Today.AddMonths(1));
+            Premi(passo1, "btnAvanti");
+            // a boat 4 m wide, within 10%
+            var passo2 = Passo<UCRichiestaImb>(wizard);
+            Scrivi(passo2, "txtLarghezza", "4");
+            Scrivi(passo2, "txtTolleranza", "10");
+            Premi(passo2, "btnAvanti");
+
+            var contatti = (GridView)Campo(Passo<UCContattiSelLG>(wizard), "gridView1");
+            Assert.Equal(1, contatti.RowCount);
+            Assert.Equal("Dario Gialli", contatti.GetRowCellValue(0, "Nominativo"));
+        }
     }
 }
