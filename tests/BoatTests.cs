@@ -156,6 +156,20 @@ namespace PriraTra.Tests
         }
 
         [Fact]
+        public void BoatSavedWithSaveAndNewLeavesABlankBoatReadyToBeFilled()
+        {
+            TestDatabase.Create();
+            var p = new Parametri { IDAzienda = Azienda, IDUtente = 1, IDLingua = 1, IDStand1 = 1, PrefissoUtente = "T", LinguaLocal = new GTLocalization("it-IT") };
+            var barca = (UserControlImbarcazione)Campo(Sezione(p), "userControlImbarcazione1");
+            NuovaBarca(barca, p, 24m);
+            Premi(barca, "btnSalvaNuovo");
+
+            Assert.Single(new ABEntities().Imbarcazione.Where(P => P.IDAzienda == Azienda));
+            Assert.True(((Control)Campo(barca, "btnSalva")).Enabled);
+            Assert.False(((CalcEdit)Campo(barca, "txtLunghezza")).Properties.ReadOnly);
+        }
+
+        [Fact]
         public void BoatWithAPhotoAndAMatchedRequestIsDeletedWithThem()
         {
             TestDatabase.Create();
