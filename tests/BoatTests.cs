@@ -170,6 +170,26 @@ namespace PriraTra.Tests
         }
 
         [Fact]
+        public void ZoneEditorOpenedFromTheMenuAddsAZoneThroughNew()
+        {
+            TestDatabase.Create();
+            // as frmMain's Zona menu opens it
+            var zone = new UCZonaImbarcazione(Azienda, 23, 1, "Zona", null);
+            var finestra = new Form { Width = 350, Height = 400 };
+            finestra.Controls.Add(zone);
+            zone.Dock = DockStyle.Fill;
+            finestra.Show();
+
+            Assert.True(((Control)Campo(zone, "btnNuovo")).Enabled);
+            Premi(zone, "btnNuovo");
+            ((TextBox)Campo(zone, "txtDescrizione")).Text = "Mar Ligure";
+            Premi(zone, "btnSalva");
+            var righe = (DevExpress.XtraGrid.Views.Grid.GridView)Campo(zone, "gridViewTabella");
+            Assert.Equal("Mar Ligure", righe.GetRowCellValue(righe.FocusedRowHandle, "Descrizione"));
+            finestra.Close();
+        }
+
+        [Fact]
         public void BoatWithAPhotoAndAMatchedRequestIsDeletedWithThem()
         {
             TestDatabase.Create();
