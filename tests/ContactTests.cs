@@ -130,6 +130,15 @@ namespace PriraTra.Tests
             Premi(azione, "btnNuovo");
             Scrivi(azione, "cboAzione", telefonata.ID);
             Premi(azione, "btnSalva");
+            // edited and saved again, then edited and saved with Salva e nuovo: no lock of the user is
+            // left on the action or its deal, and the blank action that follows can be saved
+            Premi(azione, "btnModifica");
+            Premi(azione, "btnSalva");
+            Assert.False(new ABEntities().Semaforo.Any(P => P.IDUtente == 1));
+            Premi(azione, "btnModifica");
+            Premi(azione, "btnSalvaNuovo");
+            Assert.False(new ABEntities().Semaforo.Any(P => P.IDUtente == 1));
+            Assert.True(((Control)Campo(azione, "btnSalva")).Enabled);
 
             // the deal panel lists it
             trattativa.IDTrattativa = salvata.ID;
