@@ -11,8 +11,8 @@ using Xunit;
 namespace PriraTra.Tests
 {
     /// <summary>
-    /// The boats section (job 15) as frmMain builds it, with the boat lookup editors (job 23)
-    /// opened from the boat panel.
+    /// The boats section as frmMain builds it, with the boat lookup editors opened from the boat
+    /// panel.
     /// </summary>
     public class BoatTests
     {

@@ -10,9 +10,9 @@ using Xunit;
 namespace PriraTra.Tests
 {
     /// <summary>
-    /// Quotes (job 18) with Home's counts (6), the renewal (28) and the PRO upgrade (29) of an
-    /// expired subscription with the subscription bar (7), and editing a stand (25), each through
-    /// the program's own forms as frmMain and frmLogin open them.
+    /// Quotes with Home's counts, the renewal and the PRO upgrade of an expired subscription with
+    /// the subscription bar, and editing a stand, each through the program's own forms as frmMain
+    /// and frmLogin open them.
     /// </summary>
     public class CompanyTests : IDisposable
     {

@@ -10,8 +10,8 @@ using Xunit;
 namespace PriraTra.Tests
 {
     /// <summary>
-    /// Contacts, deals and actions (jobs 9–11) with their lookup editors (22, 24) and the contact
-    /// import, driven through the sections' own controls as frmMain builds them.
+    /// Contacts, deals and actions with their lookup editors and the contact import, driven
+    /// through the sections' own controls as frmMain builds them.
     /// </summary>
     public class ContactTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 namespace PriraTra.Tests
 {
     /// <summary>
-    /// The lead generator (jobs 19–20) and the mailing wizard (job 21), step by step through their
+    /// The lead generator and the mailing wizard, step by step through their
     /// own controls: a rigging campaign whose deals and actions the campaign section shows, then a
     /// mailing of its e-mail actions that reaches the local SMTP sink (stubs/servers) once per contact.
     /// </summary>

@@ -11,8 +11,8 @@ using Xunit;
 namespace PriraTra.Tests
 {
     /// <summary>
-    /// Boat, rigging and service requests (jobs 12–14) through their sections as frmMain builds them,
-    /// and the services' photo editor (job 17).
+    /// Boat, rigging and service requests through their sections as frmMain builds them, and the
+    /// services' photo editor.
     /// </summary>
     public class RequestTests
     {

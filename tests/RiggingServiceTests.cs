@@ -10,7 +10,7 @@ using Xunit;
 namespace PriraTra.Tests
 {
     /// <summary>
-    /// The rigging (job 16) and services (job 17) sections as frmMain builds them, on the demo
+    /// The rigging and services sections as frmMain builds them, on the demo
     /// company 1 of the seed with its open requests: an item saved with its keywords and a photo
     /// is listed, matched to the request of its keywords, published to the stand's portal
     /// account and the FTP server, and deleted with its photo and match.
