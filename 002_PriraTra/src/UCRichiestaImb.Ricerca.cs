@@ -341,7 +341,7 @@ namespace PriraTra
                 // when one of its RichiestaTabellare rows has IdentificativoTabellare equal to the
                 // ID of the filter row and the same tipologia. Each tipologia value is handled in
                 // its own block.
-                List<RichiestaTabellare> listaTipologie7 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == 7).ToList();
+                List<RichiestaTabellare> listaTipologie7 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Modello).ToList();
                 foreach (RichiestaTabellare ric in listaTipologie7)
                 {
                     // Scans every stored request once per filter row, so the cost is filter rows
@@ -350,7 +350,7 @@ namespace PriraTra
                     {
                         // Both conditions are required, so an IdentificativoTabellare value that
                         // repeats across tipologie does not cross-match.
-                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == 7).ToList();
+                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Modello).ToList();
                         if (Tabellari.Count > 0)
                         {
                             foreach (RichiestaTabellare tabella in Tabellari)
@@ -368,12 +368,12 @@ namespace PriraTra
                 }
 
                 // Same identity match as above, for tipologia 1.
-                List<RichiestaTabellare> listaTipologie1 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == 1).ToList();
+                List<RichiestaTabellare> listaTipologie1 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Categoria).ToList();
                 foreach (RichiestaTabellare ric in listaTipologie1)
                 {
                     foreach (Richiesta r in ListaRichiestaDB)
                     {
-                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == 1).ToList();
+                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Categoria).ToList();
                         if (Tabellari.Count > 0)
                         {
                             foreach (RichiestaTabellare tabella in Tabellari)
@@ -390,12 +390,12 @@ namespace PriraTra
                     }
                 }
                 // Same identity match, for tipologia 2.
-                List<RichiestaTabellare> listaTipologie2 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == 2).ToList();
+                List<RichiestaTabellare> listaTipologie2 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Stato).ToList();
                 foreach (RichiestaTabellare ric in listaTipologie2)
                 {
                     foreach (Richiesta r in ListaRichiestaDB)
                     {
-                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == 2).ToList();
+                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Stato).ToList();
                         if (Tabellari.Count > 0)
                         {
                             foreach (RichiestaTabellare tabella in Tabellari)
@@ -412,12 +412,12 @@ namespace PriraTra
                     }
                 }
                 // Same identity match, for tipologia 4.
-                List<RichiestaTabellare> listaTipologie4 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == 4).ToList();
+                List<RichiestaTabellare> listaTipologie4 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Cantiere).ToList();
                 foreach (RichiestaTabellare ric in listaTipologie4)
                 {
                     foreach (Richiesta r in ListaRichiestaDB)
                     {
-                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == 4).ToList();
+                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Cantiere).ToList();
                         if (Tabellari.Count > 0)
                         {
                             foreach (RichiestaTabellare tabella in Tabellari)
@@ -434,12 +434,12 @@ namespace PriraTra
                     }
                 }
                 // Same identity match, for tipologia 5.
-                List<RichiestaTabellare> listaTipologie5 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == 5).ToList();
+                List<RichiestaTabellare> listaTipologie5 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Tipologia).ToList();
                 foreach (RichiestaTabellare ric in listaTipologie5)
                 {
                     foreach (Richiesta r in ListaRichiestaDB)
                     {
-                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == 5).ToList();
+                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Tipologia).ToList();
                         if (Tabellari.Count > 0)
                         {
                             foreach (RichiestaTabellare tabella in Tabellari)
@@ -456,12 +456,12 @@ namespace PriraTra
                     }
                 }
                 // Same identity match, for tipologia 6.
-                List<RichiestaTabellare> listaTipologie6 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == 6).ToList();
+                List<RichiestaTabellare> listaTipologie6 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Materiale).ToList();
                 foreach (RichiestaTabellare ric in listaTipologie6)
                 {
                     foreach (Richiesta r in ListaRichiestaDB)
                     {
-                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == 6).ToList();
+                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Materiale).ToList();
                         if (Tabellari.Count > 0)
                         {
                             foreach (RichiestaTabellare tabella in Tabellari)
@@ -478,12 +478,12 @@ namespace PriraTra
                     }
                 }
                 // Same identity match, for tipologia 8.
-                List<RichiestaTabellare> listaTipologie8 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == 8).ToList();
+                List<RichiestaTabellare> listaTipologie8 = richiestaFilter.RichiestaTabellare.Where(P => P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.ModelloMotore).ToList();
                 foreach (RichiestaTabellare ric in listaTipologie8)
                 {
                     foreach (Richiesta r in ListaRichiestaDB)
                     {
-                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == 8).ToList();
+                        List<RichiestaTabellare> Tabellari = r.RichiestaTabellare.Where(P => P.IdentificativoTabellare == ric.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.ModelloMotore).ToList();
                         if (Tabellari.Count > 0)
                         {
                             foreach (RichiestaTabellare tabella in Tabellari)

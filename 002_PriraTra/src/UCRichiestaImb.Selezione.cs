@@ -116,49 +116,49 @@ namespace PriraTra
         {
             // The dialog receives listCategoria itself and is modal. The text box is rebuilt from
             // that same list after the dialog closes, however it was closed.
-            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, 1, listCategoria, parametriLocal.IDLingua, parametriLocal);
+            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, (int)EnumTipologiaRichiestaTabellare.Categoria, listCategoria, parametriLocal.IDLingua, parametriLocal);
             frm.ShowDialog();
             this.txtCategoria.Text = this.getRichiestaTabellareCategoria(listCategoria);
         }
 
         private void btnStato_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, 2, listStato, parametriLocal.IDLingua, parametriLocal);
+            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, (int)EnumTipologiaRichiestaTabellare.Stato, listStato, parametriLocal.IDLingua, parametriLocal);
             frm.ShowDialog();
             this.txtStato.Text = this.getRichiestaTabellareStato(listStato);
         }
 
         private void btnCantiere_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, 4, listCantiere, parametriLocal.IDLingua, parametriLocal);
+            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, (int)EnumTipologiaRichiestaTabellare.Cantiere, listCantiere, parametriLocal.IDLingua, parametriLocal);
             frm.ShowDialog();
             this.txtCantiere.Text = this.getRichiestaTabellareCantiere(listCantiere);
         }
 
         private void btnTipologia_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, 5, listTipologia, parametriLocal.IDLingua, parametriLocal);
+            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, (int)EnumTipologiaRichiestaTabellare.Tipologia, listTipologia, parametriLocal.IDLingua, parametriLocal);
             frm.ShowDialog();
             this.txtTipologia.Text = this.getRichiestaTabellareTipologia(listTipologia);
         }
 
         private void btnModello_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, 7, listModello, parametriLocal.IDLingua, parametriLocal);
+            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, (int)EnumTipologiaRichiestaTabellare.Modello, listModello, parametriLocal.IDLingua, parametriLocal);
             frm.ShowDialog();
             this.txtModello.Text = this.getRichiestaTabellareModello(listModello);
         }
 
         private void btnMateriale_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, 6, listMateriale, parametriLocal.IDLingua, parametriLocal);
+            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, (int)EnumTipologiaRichiestaTabellare.Materiale, listMateriale, parametriLocal.IDLingua, parametriLocal);
             frm.ShowDialog();
             this.txtMateriale.Text = this.getRichiestaTabellareMateriale(listMateriale);
         }
 
         private void btnModelloMotore_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, 8, listModelloMotore, parametriLocal.IDLingua, parametriLocal);
+            System.Windows.Forms.Form frm = new frmRichiestaTabellare(parametriLocal.IDAzienda, (int)EnumTipologiaRichiestaTabellare.ModelloMotore, listModelloMotore, parametriLocal.IDLingua, parametriLocal);
             frm.ShowDialog();
             this.txtModelloMotore.Text = this.getRichiestaTabellareModelloMotore(listModelloMotore);
         }

@@ -273,7 +273,7 @@ namespace PriraTra
             // 4 shipyard, 5 type, 6 material, 7 model, 8 engine model. The dialog changes
             // listCategoria in place, which is why the text is rebuilt from the same list after it
             // closes.
-            Form form = new frmRichiestaTabellare(IDAzienda, 1, listCategoria, IDLingua, parametrilocal);
+            Form form = new frmRichiestaTabellare(IDAzienda, (int)EnumTipologiaRichiestaTabellare.Categoria, listCategoria, IDLingua, parametrilocal);
             form.ShowDialog();
             // Rebuilt after ShowDialog returns, so the box shows the list as the dialog left it,
             // whether it was confirmed or cancelled.
@@ -292,7 +292,7 @@ namespace PriraTra
 
         private void btnStato_Click(object sender, EventArgs e)
         {
-            Form form = new frmRichiestaTabellare(IDAzienda, 2, listStato, IDLingua, parametrilocal);
+            Form form = new frmRichiestaTabellare(IDAzienda, (int)EnumTipologiaRichiestaTabellare.Stato, listStato, IDLingua, parametrilocal);
             form.ShowDialog();
             txtStato.Text = getRichiestaTabellareStato(listStato);
             // An empty result leaves chkQualsiasiStato as it was.
@@ -305,7 +305,7 @@ namespace PriraTra
         private void btnCantiere_Click(object sender, EventArgs e)
         {
             // Kind 4 marks shipyards; the dialog edits listCantiere in place.
-            Form form = new frmRichiestaTabellare(IDAzienda, 4, listCantiere, IDLingua, parametrilocal);
+            Form form = new frmRichiestaTabellare(IDAzienda, (int)EnumTipologiaRichiestaTabellare.Cantiere, listCantiere, IDLingua, parametrilocal);
             form.ShowDialog();
             txtCantiere.Text = getRichiestaTabellareCantiere(listCantiere);
             if (txtCantiere.Text.Length > 0)
@@ -317,7 +317,7 @@ namespace PriraTra
         private void btnTipologia_Click(object sender, EventArgs e)
         {
             // Kind 5 marks boat types.
-            Form form = new frmRichiestaTabellare(IDAzienda, 5, listTipologia, IDLingua, parametrilocal);
+            Form form = new frmRichiestaTabellare(IDAzienda, (int)EnumTipologiaRichiestaTabellare.Tipologia, listTipologia, IDLingua, parametrilocal);
             form.ShowDialog();
             txtTipologia.Text = getRichiestaTabellareTipologia(listTipologia);
             if (txtTipologia.Text.Length > 0)
@@ -331,7 +331,7 @@ namespace PriraTra
         {
             // Kind 7 marks models, while materials use 6; the two codes differ from the order of
             // the buttons.
-            Form form = new frmRichiestaTabellare(IDAzienda, 7, listModello, IDLingua, parametrilocal);
+            Form form = new frmRichiestaTabellare(IDAzienda, (int)EnumTipologiaRichiestaTabellare.Modello, listModello, IDLingua, parametrilocal);
             form.ShowDialog();
             txtModello.Text = getRichiestaTabellareModello(listModello);
             if (txtModello.Text.Length > 0)
@@ -342,7 +342,7 @@ namespace PriraTra
 
         private void btnMateriale_Click(object sender, EventArgs e)
         {
-            Form form = new frmRichiestaTabellare(IDAzienda, 6, listMateriale, IDLingua, parametrilocal);
+            Form form = new frmRichiestaTabellare(IDAzienda, (int)EnumTipologiaRichiestaTabellare.Materiale, listMateriale, IDLingua, parametrilocal);
             form.ShowDialog();
             txtMateriale.Text = getRichiestaTabellareMateriale(listMateriale);
             if (txtMateriale.Text.Length > 0)
@@ -356,7 +356,7 @@ namespace PriraTra
 
             // Kind 8 marks engine models; the text and checkbox are updated from listModelloMotore
             // after the dialog closes.
-            Form form = new frmRichiestaTabellare(IDAzienda, 8, listModelloMotore, IDLingua, parametrilocal);
+            Form form = new frmRichiestaTabellare(IDAzienda, (int)EnumTipologiaRichiestaTabellare.ModelloMotore, listModelloMotore, IDLingua, parametrilocal);
             form.ShowDialog();
             txtModelloMotore.Text = getRichiestaTabellareModelloMotore(listModelloMotore);
             if (txtModelloMotore.Text.Length > 0)

@@ -227,15 +227,15 @@ namespace PriraTra
 
                 // The per-request lists share one table, split by IDTipologiaRichiestaTabellare: 1
                 // category, 2 state, 3 zone, 4 yard, 5 type, 6 material, 7 model, 8 engine model.
-                listCategoria = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == 1).ToList<RichiestaTabellare>();
-                listStato = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == 2).ToList<RichiestaTabellare>();
+                listCategoria = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Categoria).ToList<RichiestaTabellare>();
+                listStato = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Stato).ToList<RichiestaTabellare>();
                 // The zone list is loaded here but not written to any text box below.
-                listZona = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == 3).ToList<RichiestaTabellare>();
-                listCantiere = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == 4).ToList<RichiestaTabellare>();
-                listTipologia = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == 5).ToList<RichiestaTabellare>();
-                listMateriale = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == 6).ToList<RichiestaTabellare>();
-                listModello = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == 7).ToList<RichiestaTabellare>();
-                listModelloMotore = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == 8).ToList<RichiestaTabellare>();
+                listZona = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Zona).ToList<RichiestaTabellare>();
+                listCantiere = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Cantiere).ToList<RichiestaTabellare>();
+                listTipologia = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Tipologia).ToList<RichiestaTabellare>();
+                listMateriale = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Materiale).ToList<RichiestaTabellare>();
+                listModello = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.Modello).ToList<RichiestaTabellare>();
+                listModelloMotore = richiestaLocal.RichiestaTabellare.Where(P => P.IDRichiesta == richiestaLocal.ID && P.IDTipologiaRichiestaTabellare == (int)EnumTipologiaRichiestaTabellare.ModelloMotore).ToList<RichiestaTabellare>();
 
                 txtCategoria.Text = getRichiestaTabellareCategoria(listCategoria);
                 txtStato.Text = getRichiestaTabellareStato(listStato);
