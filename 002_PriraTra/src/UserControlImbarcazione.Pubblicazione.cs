@@ -663,10 +663,10 @@ namespace PriraTra
             switch (id)
             {
                 case 1:
-                    cboStatoImb.EditValue = Convert.ToInt32(2);
+                    cboStatoImb.EditValue = 2;
                     break;
                 case 2:
-                    cboStatoImb.EditValue = Convert.ToInt32(1);
+                    cboStatoImb.EditValue = 1;
                     break;
                 case 3:
                     break;
