@@ -1,13 +1,13 @@
 #!/bin/bash
-# Starts PriraTra: builds it when needed, makes its databases from 002_PriraTra/db/*.sql when they are
+# Starts PriraTra: builds it when needed, makes its databases from PriraTra/db/*.sql when they are
 # missing, starts the local FTP server and SMTP sink (stubs/servers), points the exchange rates at the
 # local file, and runs the program (under Xvfb where there is no display).
 set -e
 cd "$(dirname "$0")"
-out=002_PriraTra/bin/Release/net48
-[ -f "$out/PriraTra.exe" ] || dotnet build 002_PriraTra/PriraTra.csproj -c Release -nologo -v q
-[ -f "$out/PriraTra.db" ] || cat 002_PriraTra/db/PriraTra.schema.sql 002_PriraTra/db/PriraTra.data.sql | sqlite3 "$out/PriraTra.db"
-[ -f "$out/wellelia.db" ] || cat 002_PriraTra/db/wellelia.schema.sql 002_PriraTra/db/wellelia.data.sql | sqlite3 "$out/wellelia.db"
+out=PriraTra/bin/Release/net48
+[ -f "$out/PriraTra.exe" ] || dotnet build PriraTra/PriraTra.csproj -c Release -nologo -v q
+[ -f "$out/PriraTra.db" ] || cat PriraTra/db/PriraTra.schema.sql PriraTra/db/PriraTra.data.sql | sqlite3 "$out/PriraTra.db"
+[ -f "$out/wellelia.db" ] || cat PriraTra/db/wellelia.schema.sql PriraTra/db/wellelia.data.sql | sqlite3 "$out/wellelia.db"
 stubs/servers/start-servers.sh
 rates="file://$(pwd)/stubs/servers/eurofxref-daily.xml"
 sed -i "s#key=\"IndirizzoCambiValute\" value=\"[^\"]*\"#key=\"IndirizzoCambiValute\" value=\"$rates\"#" "$out/PriraTra.exe.config"
