@@ -524,15 +524,14 @@ namespace PriraTra
                     }
                 }
 
-                // Same rule as CabinaMarinaio, applied to Catamarano. The list reuses the name
-                // RichiesteCabina.
+                // Same rule as CabinaMarinaio, applied to Catamarano.
                 if (richiestaFilter.Catamarano.HasValue)
                 {
                     bool valoreCatamarano = richiestaFilter.Catamarano.Value;
-                    List<Richiesta> RichiesteCabina = ListaRichiestaDB.Where(P => P.Catamarano == valoreCatamarano).ToList();
-                    if (RichiesteCabina.Count > 0)
+                    List<Richiesta> RichiesteCatamarano = ListaRichiestaDB.Where(P => P.Catamarano == valoreCatamarano).ToList();
+                    if (RichiesteCatamarano.Count > 0)
                     {
-                        foreach (Richiesta r in RichiesteCabina)
+                        foreach (Richiesta r in RichiesteCatamarano)
                         {
                             ContattiSel c = new ContattiSel();
                             c.IDContatto = r.IDContatto.Value;

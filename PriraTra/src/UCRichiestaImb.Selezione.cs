@@ -24,19 +24,19 @@ namespace PriraTra
             string n = "";
             int numE = 1;
             ABEntities context = new ABEntities();
-            var listaCat = context.MaterialeImbarcazione.ToList();
+            var listaMateriale = context.MaterialeImbarcazione.ToList();
             foreach (RichiestaTabellare e in listaTabellare)
             {
                 // IDLingua 1 to 5 selects Descrizione, DescrizioneEng, DescrizioneEs,
                 // DescrizioneFra or DescrizioneTed. Any other value falls back to Descrizione.
                 switch (parametriLocal.IDLingua)
                 {
-                    case 1: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().Descrizione; break;
-                    case 2: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneEng; break;
-                    case 3: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneEs; break;
-                    case 4: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneFra; break;
-                    case 5: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneTed; break;
-                    default: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().Descrizione; break;
+                    case 1: n = n + listaMateriale.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().Descrizione; break;
+                    case 2: n = n + listaMateriale.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneEng; break;
+                    case 3: n = n + listaMateriale.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneEs; break;
+                    case 4: n = n + listaMateriale.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneFra; break;
+                    case 5: n = n + listaMateriale.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneTed; break;
+                    default: n = n + listaMateriale.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().Descrizione; break;
                 }
 
                 // The separator goes after every entry except the last. For three entries numE is
@@ -59,17 +59,17 @@ namespace PriraTra
             string n = "";
             int numE = 1;
             ABEntities context = new ABEntities();
-            var listaCat = context.ModelloImbarcazione.Where(P => P.IDAzienda == parametriLocal.IDAzienda).ToList();
+            var listaModello = context.ModelloImbarcazione.Where(P => P.IDAzienda == parametriLocal.IDAzienda).ToList();
             foreach (RichiestaTabellare e in listaTabellare)
             {
                 switch (parametriLocal.IDLingua)
                 {
-                    case 1: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().Descrizione; break;
-                    case 2: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneEng; break;
-                    case 3: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneEs; break;
-                    case 4: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneFra; break;
-                    case 5: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneTed; break;
-                    default: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().Descrizione; break;
+                    case 1: n = n + listaModello.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().Descrizione; break;
+                    case 2: n = n + listaModello.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneEng; break;
+                    case 3: n = n + listaModello.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneEs; break;
+                    case 4: n = n + listaModello.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneFra; break;
+                    case 5: n = n + listaModello.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneTed; break;
+                    default: n = n + listaModello.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().Descrizione; break;
                 }
 
                 if (numE < listaTabellare.Count)
@@ -90,17 +90,17 @@ namespace PriraTra
             int numE = 1;
             ABEntities context = new ABEntities();
 
-            var listaCat = context.ModelloMotore.Where(P => P.IDAzienda == parametriLocal.IDAzienda).ToList();
+            var listaModelloMotore = context.ModelloMotore.Where(P => P.IDAzienda == parametriLocal.IDAzienda).ToList();
             foreach (RichiestaTabellare e in listaTabellare)
             {
                 switch (parametriLocal.IDLingua)
                 {
-                    case 1: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().Descrizione; break;
-                    case 2: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneEng; break;
-                    case 3: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneEs; break;
-                    case 4: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneFra; break;
-                    case 5: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneTed; break;
-                    default: n = n + listaCat.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().Descrizione; break;
+                    case 1: n = n + listaModelloMotore.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().Descrizione; break;
+                    case 2: n = n + listaModelloMotore.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneEng; break;
+                    case 3: n = n + listaModelloMotore.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneEs; break;
+                    case 4: n = n + listaModelloMotore.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneFra; break;
+                    case 5: n = n + listaModelloMotore.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().DescrizioneTed; break;
+                    default: n = n + listaModelloMotore.Where(P => P.ID == e.IdentificativoTabellare).FirstOrDefault().Descrizione; break;
                 }
 
                 if (numE < listaTabellare.Count)

@@ -76,8 +76,7 @@ namespace PriraTra
 
         /// <summary>
         /// Same output and rules as getRichiestaTabellareCategoria, but it reads boat condition
-        /// descriptions from StatoImbarcazione. The local list keeps the name listaStaticaCategoria
-        /// even though it holds conditions.
+        /// descriptions from StatoImbarcazione.
         /// </summary>
         private String getRichiestaTabellareStato(List<RichiestaTabellare> listaTabellare)
         {
@@ -86,7 +85,7 @@ namespace PriraTra
             int i = 1;
 
             ABEntities classeEntities = new ABEntities();
-            List<StatoImbarcazione> listaStaticaCategoria = classeEntities.StatoImbarcazione.ToList();
+            List<StatoImbarcazione> listaStato = classeEntities.StatoImbarcazione.ToList();
 
             foreach (RichiestaTabellare ricTab in listaTabellare)
             {
@@ -94,24 +93,24 @@ namespace PriraTra
                 switch (parametriLocal.IDLingua)
                 {
                     case 1:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
+                        retString = retString + listaStato.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
                         break;
                     case 2:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEng;
+                        retString = retString + listaStato.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEng;
 
                         break;
                     case 3:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEs;
+                        retString = retString + listaStato.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEs;
 
                         break;
                     case 4:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneFra;
+                        retString = retString + listaStato.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneFra;
                         break;
                     case 5:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneTed;
+                        retString = retString + listaStato.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneTed;
                         break;
                     default:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
+                        retString = retString + listaStato.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
                         break;
 
                 }
@@ -143,7 +142,7 @@ namespace PriraTra
             // IdentificativoTabellare in the list must therefore be a zone of that same company. A
             // zone ID from another company finds no row, and FirstOrDefault then returns null
             // before Descrizione is read.
-            List<ZonaImbarcazione> listaStaticaCategoria = classeEntities.ZonaImbarcazione.Where(P => P.IDAzienda == parametriLocal.IDAzienda).ToList();
+            List<ZonaImbarcazione> listaZona = classeEntities.ZonaImbarcazione.Where(P => P.IDAzienda == parametriLocal.IDAzienda).ToList();
 
             foreach (RichiestaTabellare ricTab in listaTabellare)
             {
@@ -151,24 +150,24 @@ namespace PriraTra
                 switch (parametriLocal.IDLingua)
                 {
                     case 1:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
+                        retString = retString + listaZona.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
                         break;
                     case 2:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEng;
+                        retString = retString + listaZona.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEng;
 
                         break;
                     case 3:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEs;
+                        retString = retString + listaZona.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEs;
 
                         break;
                     case 4:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneFra;
+                        retString = retString + listaZona.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneFra;
                         break;
                     case 5:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneTed;
+                        retString = retString + listaZona.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneTed;
                         break;
                     default:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
+                        retString = retString + listaZona.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
                         break;
 
                 }
@@ -199,7 +198,7 @@ namespace PriraTra
             // Only shipyards of the current company are loaded, so each requested ID must be a
             // shipyard of parametriLocal.IDAzienda. An ID outside that set yields null from
             // FirstOrDefault in the switch below.
-            List<CantiereImbarcazione> listaStaticaCategoria = classeEntities.CantiereImbarcazione.Where(P => P.IDAzienda == parametriLocal.IDAzienda).ToList();
+            List<CantiereImbarcazione> listaCantiere = classeEntities.CantiereImbarcazione.Where(P => P.IDAzienda == parametriLocal.IDAzienda).ToList();
 
             foreach (RichiestaTabellare ricTab in listaTabellare)
             {
@@ -207,24 +206,24 @@ namespace PriraTra
                 switch (parametriLocal.IDLingua)
                 {
                     case 1:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
+                        retString = retString + listaCantiere.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
                         break;
                     case 2:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEng;
+                        retString = retString + listaCantiere.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEng;
 
                         break;
                     case 3:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEs;
+                        retString = retString + listaCantiere.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEs;
 
                         break;
                     case 4:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneFra;
+                        retString = retString + listaCantiere.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneFra;
                         break;
                     case 5:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneTed;
+                        retString = retString + listaCantiere.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneTed;
                         break;
                     default:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
+                        retString = retString + listaCantiere.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
                         break;
 
                 }
@@ -252,7 +251,7 @@ namespace PriraTra
             int i = 1;
 
             ABEntities classeEntities = new ABEntities();
-            List<TipologiaImbarcazione> listaStaticaCategoria = classeEntities.TipologiaImbarcazione.ToList();
+            List<TipologiaImbarcazione> listaTipologia = classeEntities.TipologiaImbarcazione.ToList();
 
             foreach (RichiestaTabellare ricTab in listaTabellare)
             {
@@ -260,24 +259,24 @@ namespace PriraTra
                 switch (parametriLocal.IDLingua)
                 {
                     case 1:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
+                        retString = retString + listaTipologia.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
                         break;
                     case 2:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEng;
+                        retString = retString + listaTipologia.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEng;
 
                         break;
                     case 3:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEs;
+                        retString = retString + listaTipologia.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneEs;
 
                         break;
                     case 4:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneFra;
+                        retString = retString + listaTipologia.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneFra;
                         break;
                     case 5:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneTed;
+                        retString = retString + listaTipologia.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().DescrizioneTed;
                         break;
                     default:
-                        retString = retString + listaStaticaCategoria.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
+                        retString = retString + listaTipologia.Where(P => P.ID == ricTab.IdentificativoTabellare).FirstOrDefault().Descrizione;
                         break;
 
                 }
