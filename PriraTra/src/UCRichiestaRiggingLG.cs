@@ -312,6 +312,8 @@ namespace PriraTra
             List<ContattiSel> ListaContattiGlobal = new List<ContattiSel>();
             try
             {
+                // A request with no contact contributes nothing to the list.
+                ListaRichiestaDB = ListaRichiestaDB.Where(P => P.IDContatto.HasValue).ToList();
                 // Set before ShowWaitForm so the wait form opens over the hosting form; if the
                 // control is not on a Form yet, the cast gives null.
                 splashScreenManager1.Properties.ParentForm = this.TopLevelControl as Form;
@@ -330,8 +332,6 @@ namespace PriraTra
 
                     foreach (var RichiestaAttrezzatura in ListaRichiesta)
                     {
-                        // A request with no contact is skipped and contributes nothing to the list.
-                        if (RichiestaAttrezzatura.IDContatto == null) continue;
                         ContattiSel ContattoSel = new ContattiSel();
                         ContattoSel.IDContatto = (int)RichiestaAttrezzatura.IDContatto;
                         ContattoSel.Nominativo = RichiestaAttrezzatura.Contatto.Nominativo;
@@ -349,7 +349,6 @@ namespace PriraTra
 
                     foreach (var RichiestaAttrezzatura in ListaRichiesta)
                     {
-                        if (RichiestaAttrezzatura.IDContatto == null) continue;
                         ContattiSel ContattoSel = new ContattiSel();
                         ContattoSel.IDContatto = (int)RichiestaAttrezzatura.IDContatto;
                         ContattoSel.Nominativo = RichiestaAttrezzatura.Contatto.Nominativo;

@@ -162,6 +162,8 @@ namespace PriraTra
             var ListaContatti = new List<ContattiSel>();
             try
             {
+                // A request with no contact contributes nothing to the list.
+                ListaRichiestaDB = ListaRichiestaDB.Where(P => P.IDContatto.HasValue).ToList();
                 // The wait form is parented to the hosting Form. If the top-level control is not a
                 // Form, the cast yields null.
                 splashScreenManager1.Properties.ParentForm = TopLevelControl as Form;
@@ -178,8 +180,6 @@ namespace PriraTra
                     foreach (var item in Lista)
                     {
                         var contatto = new ContattiSel();
-                        // A request with no contact is skipped and contributes nothing to the list.
-                        if (!item.IDContatto.HasValue) continue;
                         contatto.IDContatto = item.IDContatto.Value;
                         contatto.Nominativo = item.Contatto.Nominativo;
                         contatto.Email = item.Contatto.EmailPrincipale;
@@ -194,7 +194,6 @@ namespace PriraTra
                     var Lista = ListaRichiestaDB.Where(P => P.IDAzienda == parametriLocal.IDAzienda && P.IDKeywordServizi2 == richiestaFilter.IDKeywordServizi2).ToList();
                     foreach (var item in Lista)
                     {
-                        if (!item.IDContatto.HasValue) continue;
                         var contatto = new ContattiSel();
                         contatto.IDContatto = item.IDContatto.Value;
                         contatto.Nominativo = item.Contatto.Nominativo;
@@ -209,7 +208,6 @@ namespace PriraTra
                     var Lista = ListaRichiestaDB.Where(P => P.IDAzienda == parametriLocal.IDAzienda && P.IDKeywordServizi3 == richiestaFilter.IDKeywordServizi3).ToList();
                     foreach (var item in Lista)
                     {
-                        if (!item.IDContatto.HasValue) continue;
                         var contatto = new ContattiSel();
                         contatto.IDContatto = item.IDContatto.Value;
                         contatto.Nominativo = item.Contatto.Nominativo;

@@ -9,8 +9,8 @@ namespace PriraTra
     /// <summary>
     /// Edits one of the company's stands (AziendaStand): its contact data and logo here, the
     /// initial presentation, descriptions, videos and layout through frmStandInfo,
-    /// frmStandDescrizioni, frmStandVideo and frmTipologiaStand. Those forms change the stand in place, in this
-    /// form's context; nothing is written until Salva.
+    /// frmStandDescrizioni, frmStandVideo and frmTipologiaStand. Those forms change the stand in
+    /// place, in this form's context; nothing is written until Salva.
     /// </summary>
     public partial class frmStand : Form
     {
