@@ -131,6 +131,8 @@ namespace PriraTra.Tests
             TestDatabase.Create();
             // a request for about 25 m and one for 30 m; a 24 m boat is within 20% of the first only
             Richieste(25m, 30m);
+            // and one that asks only for a width, its length and the rest left empty
+            TestDatabase.Execute("INSERT INTO Richiesta (IDAzienda, Attiva, Larghezza) VALUES (@p0, 1, 6)", Azienda);
             var p = new Parametri { IDAzienda = Azienda, IDUtente = 1, IDLingua = 1, IDStand1 = 1, PrefissoUtente = "T", LinguaLocal = new GTLocalization("it-IT") };
 
             var main = Sezione(p);
@@ -139,7 +141,11 @@ namespace PriraTra.Tests
             // the editors hand their new rows back to the panel's lookups
             Assert.Equal(barca.IDCantiere, ((LookUpEdit)Campo(barca, "cboCantiereImb")).EditValue);
             Assert.Equal("SL 78", ((LookUpEdit)Campo(barca, "cboModelloImb")).Text);
-            Premi(barca, "btnSalva");
+            using (var messaggi = new GuardiaMessaggi())
+            {
+                Premi(barca, "btnSalva");
+                messaggi.Nessuno();
+            }
 
             var lista = (UserControlImbarcazioneLista)Campo(main, "userControlImbarcazioneLista1");
             var riga = (IEImbarcazione)lista.gridview.GetRow(lista.gridview.FocusedRowHandle);

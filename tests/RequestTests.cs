@@ -95,7 +95,13 @@ namespace PriraTra.Tests
                 Premi(f, "btnConferma");
             });
             Assert.Equal("Barca a vela", ((TextBox)Campo(richiesta, "txtCategoria")).Text);
-            Premi(richiesta, "btnSalva");
+            // two bathrooms asked, which neither boat has on record
+            ((CalcEdit)Campo(richiesta, "txtNBagni")).Value = 2;
+            using (var messaggi = new GuardiaMessaggi())
+            {
+                Premi(richiesta, "btnSalva");
+                messaggi.Nessuno();
+            }
 
             Richiesta salvata = new ABEntities().Richiesta.Include("RichiestaTabellare").Include("RichiestaTolleranza").Single(P => P.IDAzienda == Azienda);
             Assert.Equal(cliente, salvata.IDContatto);

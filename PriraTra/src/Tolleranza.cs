@@ -162,9 +162,9 @@ namespace PriraTra
                 nbagniMin = (decimal)richiesta.NumeroBagni / (1 + (tolleranza / 100));
                 nbagniMax = (decimal)richiesta.NumeroBagni * (1 + (tolleranza / 100));
                 lstImbarcazionebyRicercaX = new List<Imbarcazione>();
-                // The casts to decimal let the integer-like fields be compared with the decimal
-                // bounds.
-                lstImbarcazionebyRicercaX = lstImbarcazione.Where(P => (decimal)P.NumeroBagni >= nbagniMin && (decimal)P.NumeroBagni <= nbagniMax).ToList();
+                // The integer-like fields are compared with the decimal bounds as nullable values,
+                // so a boat without the count is left out instead of throwing.
+                lstImbarcazionebyRicercaX = lstImbarcazione.Where(P => P.NumeroBagni >= nbagniMin && P.NumeroBagni <= nbagniMax).ToList();
                 if (lstImbarcazionebyRicercaX.Count > 0)
                 {
                     foreach (var imblung in lstImbarcazionebyRicercaX)
@@ -183,7 +183,7 @@ namespace PriraTra
                 npostilettoMin = (decimal)richiesta.PostiLetto / (1 + (tolleranza / 100));
                 npostilettoMax = (decimal)richiesta.PostiLetto * (1 + (tolleranza / 100));
                 lstImbarcazionebyRicercaX = new List<Imbarcazione>();
-                lstImbarcazionebyRicercaX = lstImbarcazione.Where(P => (decimal)P.PostiLetto >= npostilettoMin && (decimal)P.PostiLetto <= npostilettoMax).ToList();
+                lstImbarcazionebyRicercaX = lstImbarcazione.Where(P => P.PostiLetto >= npostilettoMin && P.PostiLetto <= npostilettoMax).ToList();
                 if (lstImbarcazionebyRicercaX.Count > 0)
                 {
                     foreach (var imblung in lstImbarcazionebyRicercaX)
@@ -205,7 +205,7 @@ namespace PriraTra
                 annoMin =(decimal)richiesta.Anno / (1 + (tolleranza / 100));
                 annoMax = (decimal)richiesta.Anno * (1 + (tolleranza / 100));
                 lstImbarcazionebyRicercaX = new List<Imbarcazione>();
-                lstImbarcazionebyRicercaX = lstImbarcazione.Where(P => (decimal)P.Anno >= annoMin && (decimal)P.Anno <= annoMax).ToList();
+                lstImbarcazionebyRicercaX = lstImbarcazione.Where(P => P.Anno >= annoMin && P.Anno <= annoMax).ToList();
                 if (lstImbarcazionebyRicercaX.Count > 0)
                 {
                     foreach (var imblung in lstImbarcazionebyRicercaX)
@@ -282,7 +282,7 @@ namespace PriraTra
                 potenzamotoreMin = (decimal)richiesta.PotenzaMotore / (1 + (tolleranza / 100));
                 potenzamotoreMax = (decimal)richiesta.PotenzaMotore * (1 + (tolleranza / 100));
                 lstImbarcazionebyRicercaX = new List<Imbarcazione>();
-                lstImbarcazionebyRicercaX = lstImbarcazione.Where(P => (decimal)P.PotenzaMotore >= potenzamotoreMin && (decimal)P.PotenzaMotore <= potenzamotoreMax).ToList();
+                lstImbarcazionebyRicercaX = lstImbarcazione.Where(P => P.PotenzaMotore >= potenzamotoreMin && P.PotenzaMotore <= potenzamotoreMax).ToList();
                 if (lstImbarcazionebyRicercaX.Count > 0)
                 {
                     foreach (var imblung in lstImbarcazionebyRicercaX)
@@ -751,7 +751,8 @@ namespace PriraTra
             decimal velamqMax = 0;
 
             // The bounds are recomputed for each request, because here the band is centred on the
-            // request value and the boat value is tested against it.
+            // request value and the boat value is tested against it. A request that leaves a value
+            // empty gives a band of 0 to 0 for it, so it is not matched on that field.
             foreach (Richiesta ric in lstRichiesta)
             {
                 //Lunghezza
@@ -759,8 +760,8 @@ namespace PriraTra
                 {
                     // The band is the same as in the forward search. A request of 10 with a
                     // tolerance of 10 accepts a boat from 9.0909 to 11.
-                    lunghezzaMin = (decimal)ric.Lunghezza / (1 + (tolleranza / 100));
-                    lunghezzaMax = (decimal)ric.Lunghezza * (1 + (tolleranza / 100));
+                    lunghezzaMin = (ric.Lunghezza ?? 0) / (1 + (tolleranza / 100));
+                    lunghezzaMax = (ric.Lunghezza ?? 0) * (1 + (tolleranza / 100));
                     if (imbarcazione.Lunghezza >= lunghezzaMin && imbarcazione.Lunghezza <= lunghezzaMax)
                     {
                         Richiesta rich = lstRichiestaCorretta.Where(P => P.ID == ric.ID).FirstOrDefault();
@@ -773,8 +774,8 @@ namespace PriraTra
                 //Larghezza
                 if (imbarcazione.Larghezza > 0 && imbarcazione.Larghezza != null)
                 {
-                    larghezzaMin = (decimal)ric.Larghezza / (1 + (tolleranza / 100));
-                    larghezzaMax = (decimal)ric.Larghezza * (1 + (tolleranza / 100));
+                    larghezzaMin = (ric.Larghezza ?? 0) / (1 + (tolleranza / 100));
+                    larghezzaMax = (ric.Larghezza ?? 0) * (1 + (tolleranza / 100));
                     if (imbarcazione.Larghezza >= larghezzaMin && imbarcazione.Larghezza <= larghezzaMax)
                     {
                         Richiesta rich = lstRichiestaCorretta.Where(P => P.ID == ric.ID).FirstOrDefault();
@@ -787,8 +788,8 @@ namespace PriraTra
                 //Pescaggio
                 if (imbarcazione.DaPescaggio > 0 && imbarcazione.DaPescaggio != null)
                 {
-                    pescaggioMin = (decimal)ric.Pescaggio / (1 + (tolleranza / 100));
-                    pescaggioMax = (decimal)ric.Pescaggio * (1 + (tolleranza / 100));
+                    pescaggioMin = (ric.Pescaggio ?? 0) / (1 + (tolleranza / 100));
+                    pescaggioMax = (ric.Pescaggio ?? 0) * (1 + (tolleranza / 100));
                     if (imbarcazione.DaPescaggio >= pescaggioMin && imbarcazione.DaPescaggio <= pescaggioMax)
                     {
                         Richiesta rich = lstRichiestaCorretta.Where(P => P.ID == ric.ID).FirstOrDefault();
@@ -801,8 +802,8 @@ namespace PriraTra
                 //Numero Bagni
                 if (imbarcazione.NumeroBagni > 0 && imbarcazione.NumeroBagni != null)
                 {
-                    nbagniMin = (decimal)ric.NumeroBagni / (1 + (tolleranza / 100));
-                    nbagniMax = (decimal)ric.NumeroBagni * (1 + (tolleranza / 100));
+                    nbagniMin = (ric.NumeroBagni ?? 0) / (1 + (tolleranza / 100));
+                    nbagniMax = (ric.NumeroBagni ?? 0) * (1 + (tolleranza / 100));
                     if ((decimal)imbarcazione.NumeroBagni >= nbagniMin && (decimal)imbarcazione.NumeroBagni <= nbagniMax)
                     {
                         Richiesta rich = lstRichiestaCorretta.Where(P => P.ID == ric.ID).FirstOrDefault();
@@ -815,8 +816,8 @@ namespace PriraTra
                 //Posti Letto
                 if (imbarcazione.PostiLetto > 0 && imbarcazione.PostiLetto != null)
                 {
-                    npostilettoMin = (decimal)ric.PostiLetto / (1 + (tolleranza / 100));
-                    npostilettoMax = (decimal)ric.PostiLetto * (1 + (tolleranza / 100));
+                    npostilettoMin = (ric.PostiLetto ?? 0) / (1 + (tolleranza / 100));
+                    npostilettoMax = (ric.PostiLetto ?? 0) * (1 + (tolleranza / 100));
                     if ((decimal)imbarcazione.PostiLetto >= npostilettoMin && (decimal)imbarcazione.PostiLetto <= npostilettoMax)
                     {
                         Richiesta rich = lstRichiestaCorretta.Where(P => P.ID == ric.ID).FirstOrDefault();
@@ -829,8 +830,8 @@ namespace PriraTra
                 //Anno
                 if (imbarcazione.Anno > 0 && imbarcazione.Anno != null)
                 {
-                    annoMin = (decimal)ric.Anno / (1 + (tolleranza / 100));
-                    annoMax = (decimal)ric.Anno * (1 + (tolleranza / 100));
+                    annoMin = (ric.Anno ?? 0) / (1 + (tolleranza / 100));
+                    annoMax = (ric.Anno ?? 0) * (1 + (tolleranza / 100));
                     if ((decimal)imbarcazione.Anno >= annoMin && (decimal)imbarcazione.Anno <= annoMax)
                     {
                         Richiesta rich = lstRichiestaCorretta.Where(P => P.ID == ric.ID).FirstOrDefault();
@@ -843,8 +844,8 @@ namespace PriraTra
                 //Prezzo
                 if (imbarcazione.Prezzo > 0 && imbarcazione.Prezzo != null)
                 {
-                    prezzoMin = (decimal)ric.Prezzo / (1 + (tolleranza / 100));
-                    prezzoMax = (decimal)ric.Prezzo * (1 + (tolleranza / 100));
+                    prezzoMin = (ric.Prezzo ?? 0) / (1 + (tolleranza / 100));
+                    prezzoMax = (ric.Prezzo ?? 0) * (1 + (tolleranza / 100));
                     if (imbarcazione.Prezzo >= prezzoMin && imbarcazione.Prezzo <= prezzoMax)
                     {
                         Richiesta rich = lstRichiestaCorretta.Where(P => P.ID == ric.ID).FirstOrDefault();
@@ -875,8 +876,8 @@ namespace PriraTra
                 //OreMotore
                 if (imbarcazione.OreMotore > 0 && imbarcazione.OreMotore != null)
                 {
-                    oremotoriMin = (decimal)ric.OreMotore / (1 + (tolleranza / 100));
-                    oremotoriMax = (decimal)ric.OreMotore * (1 + (tolleranza / 100));
+                    oremotoriMin = (ric.OreMotore ?? 0) / (1 + (tolleranza / 100));
+                    oremotoriMax = (ric.OreMotore ?? 0) * (1 + (tolleranza / 100));
                     if (imbarcazione.OreMotore >= oremotoriMin && imbarcazione.OreMotore <= oremotoriMax)
                     {
                         Richiesta rich = lstRichiestaCorretta.Where(P => P.ID == ric.ID).FirstOrDefault();
@@ -889,8 +890,8 @@ namespace PriraTra
                 //PotenzaMotore
                 if (imbarcazione.PotenzaMotore > 0 && imbarcazione.PotenzaMotore != null)
                 {
-                    potenzamotoreMin = (decimal)ric.PotenzaMotore / (1 + (tolleranza / 100));
-                    potenzamotoreMax = (decimal)ric.PotenzaMotore * (1 + (tolleranza / 100));
+                    potenzamotoreMin = (ric.PotenzaMotore ?? 0) / (1 + (tolleranza / 100));
+                    potenzamotoreMax = (ric.PotenzaMotore ?? 0) * (1 + (tolleranza / 100));
                     if ((decimal)imbarcazione.PotenzaMotore >= potenzamotoreMin && (decimal)imbarcazione.PotenzaMotore <= potenzamotoreMax)
                     {
                         Richiesta rich = lstRichiestaCorretta.Where(P => P.ID == ric.ID).FirstOrDefault();
@@ -903,8 +904,8 @@ namespace PriraTra
                 //VelaMetriQuadrati
                 if (imbarcazione.VelaMetriQuadrati > 0 && imbarcazione.VelaMetriQuadrati != null)
                 {
-                    velamqMin = (decimal)ric.VelaMetriQuadri / (1 + (tolleranza / 100));
-                    velamqMax = (decimal)ric.VelaMetriQuadri * (1 + (tolleranza / 100));
+                    velamqMin = (ric.VelaMetriQuadri ?? 0) / (1 + (tolleranza / 100));
+                    velamqMax = (ric.VelaMetriQuadri ?? 0) * (1 + (tolleranza / 100));
                     if (imbarcazione.VelaMetriQuadrati >= velamqMin && imbarcazione.VelaMetriQuadrati <= velamqMax)
                     {
                         Richiesta rich = lstRichiestaCorretta.Where(P => P.ID == ric.ID).FirstOrDefault();
