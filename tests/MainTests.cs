@@ -118,6 +118,30 @@ namespace PriraTra.Tests
             }
         }
 
+        [Fact]
+        public void DemoPreparationWithAStepThatFailsShowsItAndLeavesTheCompanyToPrepareAgain()
+        {
+            TestDatabase.Create();
+            // a demo campaign with no resource, which the campaigns step cannot copy
+            TestDatabase.Execute("INSERT INTO TrattativaPadre (IDAzienda, Titolo) SELECT IDAziendaDemo, 'Senza risorsa' FROM ParametriGenerali WHERE ID = 1");
+            var db = new ABEntities();
+            var azienda = new Azienda { RagioneSociale = "Nautica Ripresa", IDLingua = 1, PreparazioneAziendaDemo = false };
+            db.Azienda.Add(azienda);
+            db.SaveChanges();
+            var p = new Parametri { IDAzienda = azienda.ID, IDUtente = 1, PrefissoUtente = "A", LinguaLocal = new IxriLia.GTLocalization("it-IT") };
+            using (var messaggi = new GuardiaMessaggi())
+            using (var form = new frmPreparazioneDatiDemo(p))
+            {
+                form.Show();
+                var errori = messaggi.Mostrati(() => Finestra.Invoca(form, "btnConferma_Click"));
+                Assert.StartsWith(p.LinguaLocal.GetString("Campagna") + "...: ", Assert.Single(errori));
+            }
+            db = new ABEntities();
+            Assert.NotEqual(true, db.Azienda.Single(P => P.ID == azienda.ID).PreparazioneAziendaDemo);
+            // the other steps copied theirs
+            Assert.True(db.Contatto.Any(P => P.IDAzienda == azienda.ID));
+        }
+
         /// <summary>
         /// Builds frmMain as Program does. Its constructor shows the login and then the demo
         /// preparation modally: each is answered once, as the user would, while it is open.

@@ -78,7 +78,7 @@ namespace PriraTra
             // Contacts go first because the request, quote and negotiation steps resolve each demo
             // contact through getIDDemoContatto, which only finds contacts already copied here
             // with IDDemo set.
-            PreparazioneAziendaContatti(listaContatto, parametrilocal.IDAzienda);
+            bool esito = PreparazioneAziendaContatti(listaContatto, parametrilocal.IDAzienda);
 
             //Imbarcazioni
             lblInfoDemo.Text = parametrilocal.LinguaLocal.GetString("Imbarcazioni") + "...";
@@ -88,42 +88,42 @@ namespace PriraTra
             // Boats, equipment and services must run before campaigns, quotes and negotiations.
             // Those steps find resources through getIDDemoRisorsa, which matches the
             // Risorsa.IDDemo written by these three steps.
-            PreparazioneAziendaImbarcazioni(listaImbarcazione, parametrilocal.IDAzienda);
+            esito &= PreparazioneAziendaImbarcazioni(listaImbarcazione, parametrilocal.IDAzienda);
 
             // Attrezzature
             lblInfoDemo.Text = parametrilocal.LinguaLocal.GetString("Attrezzature") + "...";
             conta = conta + 1;
             progressBarControl1.Text = conta.ToString();
             this.Update();
-            PreparazioneAziendaAttrezzature(listaAttrezzatura, parametrilocal.IDAzienda);
+            esito &= PreparazioneAziendaAttrezzature(listaAttrezzatura, parametrilocal.IDAzienda);
 
             // Servizi
             lblInfoDemo.Text = parametrilocal.LinguaLocal.GetString("Servizi") + "...";
             conta = conta + 1;
             progressBarControl1.Text = conta.ToString();
             this.Update();
-            PreparazioneAziendaServizi(listaServizio, parametrilocal.IDAzienda);
+            esito &= PreparazioneAziendaServizi(listaServizio, parametrilocal.IDAzienda);
 
             // Richieste Imbarcazioni
             lblInfoDemo.Text = parametrilocal.LinguaLocal.GetString("Richieste") + " " + parametrilocal.LinguaLocal.GetString("Imbarcazioni") + "...";
             conta = conta + 1;
             progressBarControl1.Text = conta.ToString();
             this.Update();
-            PreparazioneAziendaRichiesteImb(listaRichiesta, parametrilocal.IDAzienda);
+            esito &= PreparazioneAziendaRichiesteImb(listaRichiesta, parametrilocal.IDAzienda);
 
             // Richieste Attrezzatura
             lblInfoDemo.Text = parametrilocal.LinguaLocal.GetString("Richieste") + " " + parametrilocal.LinguaLocal.GetString("Attrezzature") + "...";
             conta = conta + 1;
             progressBarControl1.Text = conta.ToString();
             this.Update();
-            PreparazioneAziendaRichiesteAttrezzature(listaRichiestaAttr, parametrilocal.IDAzienda);
+            esito &= PreparazioneAziendaRichiesteAttrezzature(listaRichiestaAttr, parametrilocal.IDAzienda);
 
             //Richieste Servizi
             lblInfoDemo.Text = parametrilocal.LinguaLocal.GetString("Richieste") + " " + parametrilocal.LinguaLocal.GetString("Servizi") + "...";
             conta = conta + 1;
             progressBarControl1.Text = conta.ToString();
             this.Update();
-            PreparazioneAziendaRichiesteServizio(listaRichiestaServizi, parametrilocal.IDAzienda);
+            esito &= PreparazioneAziendaRichiesteServizio(listaRichiestaServizi, parametrilocal.IDAzienda);
 
             // Campagne
             lblInfoDemo.Text = parametrilocal.LinguaLocal.GetString("Campagna") + "...";
@@ -132,28 +132,28 @@ namespace PriraTra
             this.Update();
             // Campaigns must be copied before mailings and negotiations, which look up their
             // parent TrattativaPadre by IDDemo.
-            PreparazioneAziendaCampagne(listaTrattativePadri, parametrilocal.IDAzienda);
+            esito &= PreparazioneAziendaCampagne(listaTrattativePadri, parametrilocal.IDAzienda);
             
             //Mailing
             lblInfoDemo.Text = parametrilocal.LinguaLocal.GetString("Mailing") + "...";
             conta = conta + 1;
             progressBarControl1.Text = conta.ToString();
             this.Update();
-            PreparazioneAziendaMailing(listaMailing, parametrilocal.IDAzienda);
+            esito &= PreparazioneAziendaMailing(listaMailing, parametrilocal.IDAzienda);
 
             //Preventivo
             lblInfoDemo.Text = parametrilocal.LinguaLocal.GetString("Preventivo") + "...";
             conta = conta + 1;
             progressBarControl1.Text = conta.ToString();
             this.Update();
-            PreparazioneAziendaPreventivo(listaPreventivo, parametrilocal.IDAzienda);
+            esito &= PreparazioneAziendaPreventivo(listaPreventivo, parametrilocal.IDAzienda);
 
             //Trattativa
             lblInfoDemo.Text = parametrilocal.LinguaLocal.GetString("Trattativa") + "...";
             conta = conta + 1;
             progressBarControl1.Text = conta.ToString();
             this.Update();
-            PreparazioneAziendaTrattative(listaTrattativa, parametrilocal.IDAzienda);
+            esito &= PreparazioneAziendaTrattative(listaTrattativa, parametrilocal.IDAzienda);
 
             //Azioni
             lblInfoDemo.Text = parametrilocal.LinguaLocal.GetString("Azioni") + "...";
@@ -162,19 +162,20 @@ namespace PriraTra
             this.Update();
             // Actions run last because each one resolves its negotiation and mailing through
             // IDDemo, so both of those steps must already have saved.
-            PreparazioneAziendaTrattativeAzioni(listaTrattativeAzioni, parametrilocal.IDAzienda);
+            esito &= PreparazioneAziendaTrattativeAzioni(listaTrattativeAzioni, parametrilocal.IDAzienda);
 
 
 
-            // The flag is set after all twelve steps, whatever each step reports. Every step
-            // catches its own exceptions and its result is ignored, so a failed step does not stop
-            // the flag.
+            // The flag is set only when all twelve steps report success. Every step catches and
+            // shows its own exception, so a failed step does not stop the others, and the company
+            // is prepared again at the next sign-in.
             splashScreenManager1.Properties.ParentForm = (Form)this.TopLevelControl;
             splashScreenManager1.ShowWaitForm();
             splashScreenManager1.SetWaitFormDescription("");
 
             //Setta il Flag PreparazioneAziendaDemo
-            setPrepazioneAzienda(parametrilocal.IDAzienda);
+            if (esito)
+                setPrepazioneAzienda(parametrilocal.IDAzienda);
 
             splashScreenManager1.CloseWaitForm();
 
@@ -671,8 +672,8 @@ namespace PriraTra
         /// <summary>
         /// Copies the demo contacts into the target company. It updates in place when a contact
         /// with the same IDDemo already exists, so running it again updates rows instead of
-        /// duplicating them. It always returns false. An exception ends the loop, but rows saved
-        /// before it stay saved.
+        /// duplicating them. It returns true when every contact was copied. An exception ends the
+        /// loop and is shown, but rows saved before it stay saved.
         /// </summary>
         private bool PreparazioneAziendaContatti(List<Demo.Contatto> lista, int IDAziendaNew)
         {
@@ -743,10 +744,12 @@ namespace PriraTra
                     dataContext.SaveChanges();
 
                 }
+                ris = true;
             }
             catch (Exception ex)
             {
                 string valore = ex.Message;
+                MessageBox.Show(valore, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ris;
         }
@@ -883,10 +886,12 @@ namespace PriraTra
                     m.VideoUK = xDemo.VideoUK;
                     dataContext.SaveChanges();
                 }
+                ris = true;
             }
             catch (Exception ex)
             {
                 string valore = ex.Message;
+                MessageBox.Show(valore, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ris;
         }
@@ -976,10 +981,12 @@ namespace PriraTra
                     m.Video = xDemo.Video;
                     dataContext.SaveChanges();
                 }
+                ris = true;
             }
             catch (Exception ex)
             {
                 string valore = ex.Message;
+                MessageBox.Show(valore, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ris;
         }
@@ -1064,10 +1071,12 @@ namespace PriraTra
                     m.Video = xDemo.Video;
                     dataContext.SaveChanges();
                 }
+                ris = true;
             }
             catch (Exception ex)
             {
                 string valore = ex.Message;
+                MessageBox.Show(valore, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ris;
         }
@@ -1176,10 +1185,12 @@ namespace PriraTra
 
                 }
 
+                ris = true;
             }
             catch (Exception ex)
             {
                 string valore = ex.Message;
+                MessageBox.Show(valore, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ris;
         }
@@ -1252,10 +1263,12 @@ namespace PriraTra
 
                     dataContext.SaveChanges();
                 }
+                ris = true;
             }
             catch (Exception ex)
             {
                 string valore = ex.Message;
+                MessageBox.Show(valore, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ris;
         }
@@ -1326,10 +1339,12 @@ namespace PriraTra
                     
                     dataContext.SaveChanges();
                 }
+                ris = true;
             }
             catch (Exception ex)
             {
                 string valore = ex.Message;
+                MessageBox.Show(valore, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ris;
         }
@@ -1387,10 +1402,12 @@ namespace PriraTra
                     dataContext.SaveChanges();
 
                 }
+                ris = true;
             }
             catch (Exception ex)
             {
                 string valore = ex.Message;
+                MessageBox.Show(valore, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ris;
         }
@@ -1448,10 +1465,12 @@ namespace PriraTra
                     dataContext.SaveChanges();
 
                 }
+                ris = true;
             }
             catch (Exception ex)
             {
                 string valore = ex.Message;
+                MessageBox.Show(valore, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ris;
         }
@@ -1511,10 +1530,12 @@ namespace PriraTra
                     dataContext.SaveChanges();
 
                 }
+                ris = true;
             }
             catch (Exception ex)
             {
                 string valore = ex.Message;
+                MessageBox.Show(valore, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ris;
         }
@@ -1583,10 +1604,12 @@ namespace PriraTra
                     dataContext.SaveChanges();
 
                 }
+                ris = true;
             }
             catch (Exception ex)
             {
                 string valore = ex.Message;
+                MessageBox.Show(valore, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ris;
         }
@@ -1644,10 +1667,12 @@ namespace PriraTra
                     dataContext.SaveChanges();
 
                 }
+                ris = true;
             }
             catch (Exception ex)
             {
                 string valore = ex.Message;
+                MessageBox.Show(valore, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return ris;
         }
