@@ -136,6 +136,20 @@ namespace PriraTra.Tests
         }
 
         [Fact]
+        public void ImportStoppedByAPortalAccountWithNoTypologyShowsItAndRunsAgainAtTheNextSignIn()
+        {
+            int id = AziendaDelPortale();
+            var portale = new welleliaEntities();
+            portale.account.First(P => P.id_account == 4).tipologia_account = null;
+            portale.SaveChanges();
+            using (var messaggi = new GuardiaMessaggi())
+            {
+                Assert.Single(messaggi.Mostrati(() => Importa(id)));
+            }
+            Assert.NotEqual(true, new ABEntities().Azienda.Single(P => P.ID == id).PreparazioneAziendaWELLELIA);
+        }
+
+        [Fact]
         public void ImportAgainUpdatesTheRecordsItImportedBefore()
         {
             int id = AziendaDelPortale();

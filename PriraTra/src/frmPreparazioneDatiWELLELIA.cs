@@ -34,9 +34,9 @@ namespace PriraTra
 
         /// <summary>
         /// Runs the whole import on the UI thread. It connects to FTP, refreshes every stand of the
-        /// current company, then flags the company as prepared. The import still runs when the FTP
-        /// connection fails, only without logos, brochures or photos. Setting DialogResult closes
-        /// the form when it is shown as a dialog.
+        /// current company, then, if that ran through, flags the company as prepared. The import
+        /// still runs when the FTP connection fails, only without logos, brochures or photos.
+        /// Setting DialogResult closes the form when it is shown as a dialog.
         /// </summary>
         private void btnConferma_Click(object sender, EventArgs e)
         {
@@ -48,15 +48,16 @@ namespace PriraTra
             conn = initFTP(parftp.Hostftp, parftp.UserFtp, parftp.PasswordFtp);
 
             //Recupero i dati dello stand in base all'azienda corrente
-            getStand();
+            int esito = getStand();
 
             //set Preparazione dati azienda eseguita
             splashScreenManager1.Properties.ParentForm = (Form)this.TopLevelControl;
             splashScreenManager1.ShowWaitForm();
             splashScreenManager1.SetWaitFormDescription("");
-            // Saved in its own context after getStand, so the flag is written whatever getStand
-            // returned, even when it stopped early in its catch.
-            setPrepazioneAzienda(parametrilocal.IDAzienda);
+            // Saved in its own context after getStand, and only when getStand did not stop in its
+            // catch, so an import that failed runs again at the next sign-in.
+            if (esito >= 0)
+                setPrepazioneAzienda(parametrilocal.IDAzienda);
             splashScreenManager1.CloseWaitForm();
 
             this.DialogResult = DialogResult.OK;
@@ -356,7 +357,7 @@ namespace PriraTra
         /// Refreshes each stand of the current company that has a portal account. It updates the
         /// stand details and logo, then the videos, then the products matching the account's
         /// tipologia. Returns the tipologia of the last stand processed, or 0 if there was none.
-        /// Any exception ends the loop and returns the value reached so far.
+        /// Any exception ends the loop, is shown, and returns -1.
         /// </summary>
         private int getStand()
         {
@@ -523,7 +524,10 @@ namespace PriraTra
             catch (Exception ex)
             {
                 string msg = ex.Message;
-                return ret;
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
+                MessageBox.Show(msg, lblInfoDemo.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return -1;
             }
             finally
             {
