@@ -291,6 +291,11 @@ namespace PriraTra.Tests
                 ftp.DeleteFile(file);
             }
             ftp.DeleteDirectory(par.CartellaFtpImage + "2/" + idPortale);
+
+            // published again while the FTP server cannot be reached: the failure is shown
+            TestDatabase.Execute("UPDATE ParametriGenerali SET ftpHost = '127.0.0.1:1' WHERE ID = 1");
+            using (var messaggi = new GuardiaMessaggi())
+                Assert.Equal(new[] { "pubblicaImmagini: Pubblicazione di immagini e brochure non riuscita" }, messaggi.Mostrati(() => Premi(barca, "btnPubblica")));
         }
     }
 }

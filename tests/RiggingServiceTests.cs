@@ -156,6 +156,9 @@ namespace PriraTra.Tests
                              new object[] { link.ref_account_link_attrezzatura, link.titolo_link_attrezzatura, link.keyword_link_attrezzatura, link.keyword_2_link_attrezzatura, link.lingua_link_attrezzatura, link.pubblicato_link_attrezzatura });
                 // stand type 3 is the portal's rigging typology 5
                 FotoSulServer(5, idPortale);
+                // published again while the FTP server cannot be reached: the failure is shown
+                TestDatabase.Execute("UPDATE ParametriGenerali SET ftpHost = '127.0.0.1:1' WHERE ID = 1");
+                Assert.Equal(new[] { "pubblicaImmagini: Pubblicazione di immagini e brochure non riuscita" }, messaggi.Mostrati(() => Finestra.Invoca(attrezzatura, "btnPubblica_Click")));
 
                 // Modifica, Elimina answered Yes: the item goes with its photo and its match
                 Finestra.Invoca(attrezzatura, "btnModifica_Click");
@@ -207,6 +210,9 @@ namespace PriraTra.Tests
                              new object[] { link.ref_account_link_servizio, link.titolo_link_servizio, link.main_keyword_link_servizio, link.keyword_link_servizio, link.lingua_link_servizio, link.pubblicato_link_servizio });
                 // stand type 4 is the portal's services typology 6
                 FotoSulServer(6, idPortale);
+                // published again while the FTP server cannot be reached: the failure is shown
+                TestDatabase.Execute("UPDATE ParametriGenerali SET ftpHost = '127.0.0.1:1' WHERE ID = 1");
+                Assert.Equal(new[] { "pubblicaImmagini: Pubblicazione di immagini e brochure non riuscita" }, messaggi.Mostrati(() => Finestra.Invoca(servizio, "btnPubblica_Click")));
 
                 // Modifica, Elimina answered Yes: the service goes with its photo and its match
                 Finestra.Invoca(servizio, "btnModifica_Click");

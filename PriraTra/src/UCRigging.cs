@@ -1006,6 +1006,7 @@ namespace PriraTra
                 if (client == null)
                 {
                     this.splashScreenManager1.CloseWaitForm();
+                    MessageBox.Show("Pubblicazione di immagini e brochure non riuscita", "pubblicaImmagini", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 
@@ -1016,6 +1017,7 @@ namespace PriraTra
                 if (!esito)
                 {
                     this.splashScreenManager1.CloseWaitForm();
+                    MessageBox.Show("Pubblicazione di immagini e brochure non riuscita", "pubblicaImmagini", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
@@ -1027,31 +1029,34 @@ namespace PriraTra
                 foreach (AttrezzaturaFoto foto in attrezzatura.AttrezzaturaFoto)
                 {
                     this.splashScreenManager1.SetWaitFormDescription("pubblicazione in corso di " + i.ToString() + " di " + quante.ToString() + "...");
-                    // Upload results are not checked, so one failed file does not stop the others.
-                    uploadfile(client, foto.Foto, pathfileimmagini + "/" + foto.Posizione.ToString() + ".jpg");
+                    // One failed file does not stop the others, and is shown at the end.
+                    esito &= uploadfile(client, foto.Foto, pathfileimmagini + "/" + foto.Posizione.ToString() + ".jpg");
                     // The thumbnail is whichever photo the collection enumerates first, not
                     // necessarily the one with Posizione 1.
                     if (i == 1)
                     {
-                        uploadfile(client, foto.Foto, pathfilelink + "/" + idimbarcazione + ".jpg");
+                        esito &= uploadfile(client, foto.Foto, pathfilelink + "/" + idimbarcazione + ".jpg");
                     }
                     i++;
                 }
                 if (attrezzatura.Brochure != null)
                 {
                     this.splashScreenManager1.SetWaitFormDescription("pubblicazione in corso della brochure...");
-                    uploadfile(client, attrezzatura.Brochure, pathfilebrochure + "/" + idimbarcazione + ".pdf");                    
+                    esito &= uploadfile(client, attrezzatura.Brochure, pathfilebrochure + "/" + idimbarcazione + ".pdf");                    
                 }
 
                 this.splashScreenManager1.CloseWaitForm();
+                if (!esito)
+                    MessageBox.Show("Pubblicazione di immagini e brochure non riuscita", "pubblicaImmagini", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
             catch (Exception ex)
             {
-                // Errors end the publish without a message, and files already uploaded stay on the
-                // server.
+                // Errors end the publish with their message, and files already uploaded stay on
+                // the server.
                 this.splashScreenManager1.CloseWaitForm();
                 string err = ex.Message;
+                MessageBox.Show(err, "pubblicaImmagini", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -1027,7 +1027,8 @@ namespace PriraTra
             return ret;
         }
         /// <summary>
-        /// Every exit path closes the wait form. Errors are not shown to the user.
+        /// Every exit path closes the wait form. A failed connection, folder or upload is shown to
+        /// the user.
         /// </summary>
         private void pubblicaImmagini(int idtipostand, Servizio servizio, int idimbarcazione)
         {
@@ -1050,6 +1051,7 @@ namespace PriraTra
                 if (clienteftp == null)
                 {
                     splashScreenManager1.CloseWaitForm();
+                    MessageBox.Show("Pubblicazione di immagini e brochure non riuscita", "pubblicaImmagini", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
@@ -1057,8 +1059,10 @@ namespace PriraTra
                 if (!inited)
                 {
                     splashScreenManager1.CloseWaitForm();
+                    MessageBox.Show("Pubblicazione di immagini e brochure non riuscita", "pubblicaImmagini", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
+                bool caricato = true;
                 splashScreenManager1.SetWaitFormDescription("Recupero file da pubblicare");
                 int conta = 1;
                 // The total is used only for the progress text, for example "pubblicazione in
@@ -1069,11 +1073,11 @@ namespace PriraTra
                     splashScreenManager1.SetWaitFormDescription("pubblicazione in corso di " + conta.ToString() + " di " + totale.ToString() + "...");
                     // Each photo is named after its Posizione, so 3 becomes "3.jpg" inside the
                     // listing folder. Only the first photo in enumeration order is also copied to
-                    // the links folder, named after the portal id, for example "320.jpg". The
-                    // upload results are not checked.
-                    uploadfile(clienteftp, item.Foto, pass + "/" + item.Posizione + ".jpg" );
+                    // the links folder, named after the portal id, for example "320.jpg". A failed
+                    // upload does not stop the others, and is shown at the end.
+                    caricato &= uploadfile(clienteftp, item.Foto, pass + "/" + item.Posizione + ".jpg" );
                     if (conta==1)
-                        uploadfile(clienteftp, item.Foto, passlink + "/" + idimbarcazione + ".jpg");
+                        caricato &= uploadfile(clienteftp, item.Foto, passlink + "/" + idimbarcazione + ".jpg");
 
                     conta += 1;
                 }
@@ -1082,9 +1086,11 @@ namespace PriraTra
                 if (servizio.Brochure!=null)
                 {
                     splashScreenManager1.SetWaitFormDescription("pubblicazione in corso della brochure..." );
-                    uploadfile(clienteftp, servizio.Brochure, passpdf + "/" + idimbarcazione + ".pdf");
+                    caricato &= uploadfile(clienteftp, servizio.Brochure, passpdf + "/" + idimbarcazione + ".pdf");
                 }
                 splashScreenManager1.CloseWaitForm();
+                if (!caricato)
+                    MessageBox.Show("Pubblicazione di immagini e brochure non riuscita", "pubblicaImmagini", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
             catch (Exception ex)
@@ -1092,6 +1098,7 @@ namespace PriraTra
 
                 splashScreenManager1.CloseWaitForm();
                 string msg = ex.Message;
+                MessageBox.Show(msg, "pubblicaImmagini", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>

@@ -157,6 +157,7 @@ namespace PriraTra
                 if (conn == null)
                 {
                     splashScreenManager1.CloseWaitForm();
+                    MessageBox.Show("Pubblicazione di immagini e brochure non riuscita", "pubblicaImmagini", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
@@ -168,10 +169,11 @@ namespace PriraTra
                 if (initdir == false)
                 {
                     splashScreenManager1.CloseWaitForm();
+                    MessageBox.Show("Pubblicazione di immagini e brochure non riuscita", "pubblicaImmagini", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 splashScreenManager1.SetWaitFormDescription("Recupero file da pubblicare");
-
+                bool caricato = true;
 
                 int i = 1;
                 // n is only the total shown in the progress text; i counts from 1 so the message
@@ -183,13 +185,13 @@ namespace PriraTra
                     // Each photo is named after its Posizione, e.g. position 3 becomes
                     // ".../3.jpg"; two photos with the same position write to the same remote file
                     // and the later one remains.
-                    uploadfile(conn, f.Foto, cartellaFtpLinks + "/" + f.Posizione + ".jpg");
+                    caricato &= uploadfile(conn, f.Foto, cartellaFtpLinks + "/" + f.Posizione + ".jpg");
                     // The first photo in the collection is uploaded a second time as
                     // "<idimbarcazione>.jpg" in the other folder, so whichever photo the
                     // collection yields first becomes the single cover image.
                     if (i == 1)
                     {
-                        uploadfile(conn, f.Foto, cartellaFtpImage + "/" + idimbarcazione + ".jpg");
+                        caricato &= uploadfile(conn, f.Foto, cartellaFtpImage + "/" + idimbarcazione + ".jpg");
                     }
                     i++;
                 }
@@ -198,18 +200,22 @@ namespace PriraTra
                 if (imbarcazione.Brochure != null)
                 {
                     splashScreenManager1.SetWaitFormDescription("pubblicazione in corso della brochure...");
-                    uploadfile(conn, imbarcazione.Brochure, cartellaFtpBrochure + "/" + idimbarcazione + ".pdf");
+                    caricato &= uploadfile(conn, imbarcazione.Brochure, cartellaFtpBrochure + "/" + idimbarcazione + ".pdf");
 
                 }
                 splashScreenManager1.CloseWaitForm();
+                // A failed upload does not stop the others, and is shown here.
+                if (!caricato)
+                    MessageBox.Show("Pubblicazione di immagini e brochure non riuscita", "pubblicaImmagini", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
-                // Any failure in the publish steps ends here with the wait form closed and no
-                // message shown, so a partial upload is possible without the user seeing it.
+                // Any failure in the publish steps ends here with the wait form closed and its
+                // message shown; files already uploaded stay on the server.
                 splashScreenManager1.CloseWaitForm();
                 string msg;
                 msg = ex.Message;
+                MessageBox.Show(msg, "pubblicaImmagini", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
         }
