@@ -61,15 +61,15 @@ namespace PriraTra
         }
 
         /// <summary>
-        /// Each call adds its rows to the same Local cache, so the returned list also holds the
-        /// actions of every negotiation loaded before.
+        /// Each call adds its rows to the same Local cache, where their edits are tracked; the
+        /// returned list holds only the actions of the given negotiation.
         /// </summary>
         public BindingList<TrattativaAzioni> getTrattativaAzioni(Trattativa trattativa)
         {
 
             abEntities.TrattativaAzioni.Where(P => P.IDTrattativa == trattativa.ID).Load();
 
-            return abEntities.TrattativaAzioni.Local.ToBindingList();
+            return new BindingList<TrattativaAzioni>(abEntities.TrattativaAzioni.Local.Where(P => P.IDTrattativa == trattativa.ID).ToList());
         }
 
         /// <summary>
