@@ -389,6 +389,7 @@ namespace PriraTra
             string Title1 = wbID.DocumentTitle;
             string folderPath = @"c:\" + Title1;
             string subfolderPath = folderPath + @"\Images";
+            System.IO.Directory.CreateDirectory(subfolderPath);
             int i = 1;
             for (int num = 0; num < links.Count; num++)
             {
@@ -397,7 +398,7 @@ namespace PriraTra
                 if (link.Contains("/image/photogallery/2/610/"))
                 {
                     a = links[num].GetAttribute("href");
-                    myWebClient.DownloadFile(a, @"C:\_730\" + i + ".jpg");
+                    myWebClient.DownloadFile(a, subfolderPath + @"\" + i + ".jpg");
                     i++;
                 }
             }
